@@ -1,0 +1,37 @@
+namespace AIS { public class AIS_EllipseRadiusDimension : AIS_Relation { internal AIS_EllipseRadiusDimension(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) { }
+  protected override void disposeUnused() {
+  }
+  private void ensureTransientInheritance() {checkTransientInheritance(); }
+  /// <summary>
+  /// Overrides the base relation's kind; the native enum value is cast straight to the managed
+  /// enum, so both must keep the same numbering.
+  /// </summary>
+  public override AIS_KindOfDimension KindOfDimension() {
+	AIS_KindOfDimension ret = (AIS_KindOfDimension)SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_KindOfDimension(f);;
+    return ret;
+  }
+  public override bool IsMovable() {
+	bool ret = SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_IsMovable(f);;
+    return ret;
+  }
+  public void ComputeGeometry() {
+    SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_ComputeGeometry(f);
+  }
+  public override Standard.Standard_Type DynamicType() {
+	// The returned type handle is owned by the new wrapper, which frees it on disposal.
+	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_DynamicType(f), true);;
+    return ret;
+  }
+  public static AIS_EllipseRadiusDimension DownCast(Standard.Standard_Transient T) {
+	// The wrapper owns the result even when the cast fails; check the type with DynamicType first
+	// if a failed cast matters.
+	AIS_EllipseRadiusDimension ret = new AIS_EllipseRadiusDimension(SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);;
+if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+
+    return ret;
+  }
+  public static Standard.Standard_Type TypeOf() { 
+	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_TypeOf(), true);;
+    return ret;
+  }
+} }

@@ -1,0 +1,165 @@
+namespace AIS {
+using System;
+using SWIG;
+
+/// <summary>
+/// Managed presentation of an identity relation between two shapes in a plane. Native lifetime is
+/// handled by the AIS_Relation base, which receives the pointer and ownership flag unchanged.
+/// </summary>
+public class AIS_IdenticRelation : AIS_Relation {
+  internal AIS_IdenticRelation(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  /// <summary>
+  /// Left empty so this class adds no cleanup of its own on top of the base disposal path.
+  /// </summary>
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  /// <summary>
+  /// The three arguments are passed as native pointers. The pending-exception check below turns a
+  /// native failure during construction into a managed exception before the caller sees the object.
+  /// </summary>
+  public AIS_IdenticRelation(TopoDS.TopoDS_Shape FirstShape, TopoDS.TopoDS_Shape SecondShape, Geom.Geom_Plane aPlane) : this(BribeNo680PINVOKE.new_AIS_IdenticRelation(TopoDS.TopoDS_Shape.getCPtr(FirstShape), TopoDS.TopoDS_Shape.getCPtr(SecondShape), Standard.Standard_Transient.getCPtr(aPlane)), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override bool IsMovable() {
+    bool ret = BribeNo680PINVOKE.AIS_IdenticRelation_IsMovable(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// A native error raised while computing is stored as pending and rethrown here, so the call
+  /// never returns silently after a failure.
+  /// </summary>
+  public virtual void Compute(Prs3d.Prs3d_Projector aProjector, Geom.Geom_Transformation aTrsf, Prs3d.Prs3d_Presentation aPresentation) {
+    BribeNo680PINVOKE.AIS_IdenticRelation_Compute(swigCPtr, Standard.Standard_Transient.getCPtr(aProjector), Standard.Standard_Transient.getCPtr(aTrsf), Standard.Standard_Transient.getCPtr(aPresentation));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_IdenticRelation_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The result always owns its native pointer, even when the cast fails. Callers therefore have to
+  /// tell a failed cast apart by other means than a null reference.
+  /// </summary>
+  public static AIS_IdenticRelation DownCast(Standard.Standard_Transient T) {
+    AIS_IdenticRelation ret = new AIS_IdenticRelation(BribeNo680PINVOKE.AIS_IdenticRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Each call wraps a new owning Standard_Type. Disposing one returned instance does not affect
+  /// another.
+  /// </summary>
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_IdenticRelation_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}
+namespace AIS {
+using System;
+using SWIG;
+
+/// <summary>
+/// Managed presentation of a fix relation on a shape in a plane, optionally tied to a wire, a
+/// position and an arrow size. Each overload maps to a distinct native constructor, so argument
+/// order selects the native variant.
+/// </summary>
+public class AIS_FixRelation : AIS_Relation {
+  internal AIS_FixRelation(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public AIS_FixRelation(TopoDS.TopoDS_Shape aShape, Geom.Geom_Plane aPlane, TopoDS.TopoDS_Wire aWire) : this(BribeNo680PINVOKE.new_AIS_FixRelation__SWIG_0(TopoDS.TopoDS_Shape.getCPtr(aShape), Standard.Standard_Transient.getCPtr(aPlane), TopoDS.TopoDS_Wire.getCPtr(aWire)), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// This overload takes the full argument list. The shorter overloads below leave the omitted
+  /// values to the native side.
+  /// </summary>
+  public AIS_FixRelation(TopoDS.TopoDS_Shape aShape, Geom.Geom_Plane aPlane, TopoDS.TopoDS_Wire aWire, gp.gp_Pnt aPosition, double anArrowSize) : this(BribeNo680PINVOKE.new_AIS_FixRelation__SWIG_1(TopoDS.TopoDS_Shape.getCPtr(aShape), Standard.Standard_Transient.getCPtr(aPlane), TopoDS.TopoDS_Wire.getCPtr(aWire), gp.gp_Pnt.getCPtr(aPosition), anArrowSize), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public AIS_FixRelation(TopoDS.TopoDS_Shape aShape, Geom.Geom_Plane aPlane, TopoDS.TopoDS_Wire aWire, gp.gp_Pnt aPosition) : this(BribeNo680PINVOKE.new_AIS_FixRelation__SWIG_2(TopoDS.TopoDS_Shape.getCPtr(aShape), Standard.Standard_Transient.getCPtr(aPlane), TopoDS.TopoDS_Wire.getCPtr(aWire), gp.gp_Pnt.getCPtr(aPosition)), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public AIS_FixRelation(TopoDS.TopoDS_Shape aShape, Geom.Geom_Plane aPlane) : this(BribeNo680PINVOKE.new_AIS_FixRelation__SWIG_3(TopoDS.TopoDS_Shape.getCPtr(aShape), Standard.Standard_Transient.getCPtr(aPlane)), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public AIS_FixRelation(TopoDS.TopoDS_Shape aShape, Geom.Geom_Plane aPlane, gp.gp_Pnt aPosition, double anArrowSize) : this(BribeNo680PINVOKE.new_AIS_FixRelation__SWIG_4(TopoDS.TopoDS_Shape.getCPtr(aShape), Standard.Standard_Transient.getCPtr(aPlane), gp.gp_Pnt.getCPtr(aPosition), anArrowSize), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public AIS_FixRelation(TopoDS.TopoDS_Shape aShape, Geom.Geom_Plane aPlane, gp.gp_Pnt aPosition) : this(BribeNo680PINVOKE.new_AIS_FixRelation__SWIG_5(TopoDS.TopoDS_Shape.getCPtr(aShape), Standard.Standard_Transient.getCPtr(aPlane), gp.gp_Pnt.getCPtr(aPosition)), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The returned wire owns its native copy and can be disposed independently of this relation.
+  /// </summary>
+  public TopoDS.TopoDS_Wire Wire() {
+    TopoDS.TopoDS_Wire ret = new TopoDS.TopoDS_Wire(BribeNo680PINVOKE.AIS_FixRelation_Wire(swigCPtr), true);
+    return ret;
+  }
+
+  public void SetWire(TopoDS.TopoDS_Wire aWire) {
+    BribeNo680PINVOKE.AIS_FixRelation_SetWire(swigCPtr, TopoDS.TopoDS_Wire.getCPtr(aWire));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override bool IsMovable() {
+    bool ret = BribeNo680PINVOKE.AIS_FixRelation_IsMovable(swigCPtr);
+    return ret;
+  }
+
+  public virtual void Compute(Prs3d.Prs3d_Projector aProjector, Geom.Geom_Transformation aTrsf, Prs3d.Prs3d_Presentation aPresentation) {
+    BribeNo680PINVOKE.AIS_FixRelation_Compute(swigCPtr, Standard.Standard_Transient.getCPtr(aProjector), Standard.Standard_Transient.getCPtr(aTrsf), Standard.Standard_Transient.getCPtr(aPresentation));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_FixRelation_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// As with the other casts, the returned wrapper claims ownership of whatever pointer the native
+  /// cast yields.
+  /// </summary>
+  public static AIS_FixRelation DownCast(Standard.Standard_Transient T) {
+    AIS_FixRelation ret = new AIS_FixRelation(BribeNo680PINVOKE.AIS_FixRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_FixRelation_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,144 @@
+namespace Aspect {
+using System;
+using SWIG;
+
+/// <summary>
+/// Reference-counted grid; every call goes to native code through the base pointer f.
+/// </summary>
+public class Aspect_Grid : MMgt.MMgt_TShared {
+  internal Aspect_Grid(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance()
+  {
+    checkTransientInheritance();
+  }
+
+  public void SetXOrigin(double anOrigin) {
+    BribeNo680PINVOKE.Aspect_Grid_SetXOrigin(f, anOrigin);
+  }
+
+  public void SetYOrigin(double anOrigin) {
+    BribeNo680PINVOKE.Aspect_Grid_SetYOrigin(f, anOrigin);
+  }
+
+  /// <summary>
+  /// Sets an absolute angle; Rotate below adds to the current angle instead.
+  /// </summary>
+  public void SetRotationAngle(double anAngle) {
+    BribeNo680PINVOKE.Aspect_Grid_SetRotationAngle(f, anAngle);
+  }
+
+  public void Rotate(double anAngle) {
+    BribeNo680PINVOKE.Aspect_Grid_Rotate(f, anAngle);
+  }
+
+  public void Translate(double aDx, double aDy) {
+    BribeNo680PINVOKE.Aspect_Grid_Translate(f, aDx, aDy);
+  }
+
+  public virtual void SetColors(Quantity.Quantity_Color aColor, Quantity.Quantity_Color aTenthColor) {
+    BribeNo680PINVOKE.Aspect_Grid_SetColors(f, Quantity.Quantity_Color.getCPtr(aColor), Quantity.Quantity_Color.getCPtr(aTenthColor));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// gridX and gridY are outputs filled in natively with the grid point for (X, Y).
+  /// </summary>
+  public void Hit(double X, double Y, ref double gridX, ref double gridY) {
+    BribeNo680PINVOKE.Aspect_Grid_Hit(f, X, Y, ref gridX, ref gridY);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void Compute(double X, double Y, ref double gridX, ref double gridY) {
+    BribeNo680PINVOKE.Aspect_Grid_Compute(f, X, Y, ref gridX, ref gridY);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Activate() {
+    BribeNo680PINVOKE.Aspect_Grid_Activate(f);
+  }
+
+  public void Deactivate() {
+    BribeNo680PINVOKE.Aspect_Grid_Deactivate(f);
+  }
+
+  public double XOrigin() {
+    double ret = BribeNo680PINVOKE.Aspect_Grid_XOrigin(f);
+    return ret;
+  }
+
+  public double YOrigin() {
+    double ret = BribeNo680PINVOKE.Aspect_Grid_YOrigin(f);
+    return ret;
+  }
+
+  public double RotationAngle() {
+    double ret = BribeNo680PINVOKE.Aspect_Grid_RotationAngle(f);
+    return ret;
+  }
+
+  public bool IsActive() {
+    bool ret = BribeNo680PINVOKE.Aspect_Grid_IsActive(f);
+    return ret;
+  }
+
+  /// <summary>
+  /// The colors are written into the native objects behind the arguments; both must be non-null so
+  /// they have memory to receive the values.
+  /// </summary>
+  public void Colors(ref Quantity.Quantity_Color aColor, ref Quantity.Quantity_Color aTenthColor) {
+    BribeNo680PINVOKE.Aspect_Grid_Colors(f, Quantity.Quantity_Color.getCPtr(aColor), Quantity.Quantity_Color.getCPtr(aTenthColor));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void SetDrawMode(Aspect_GridDrawMode aDrawMode) {
+    // The enum crosses the boundary as an int, so its values must match the native enumeration.
+    BribeNo680PINVOKE.Aspect_Grid_SetDrawMode(f, (int)aDrawMode);
+  }
+
+  public Aspect_GridDrawMode DrawMode() {
+    Aspect_GridDrawMode ret = (Aspect_GridDrawMode)BribeNo680PINVOKE.Aspect_Grid_DrawMode(f);
+    return ret;
+  }
+
+  public virtual void Display() {
+    BribeNo680PINVOKE.Aspect_Grid_Display(f);
+  }
+
+  public virtual void Erase() {
+    BribeNo680PINVOKE.Aspect_Grid_Erase(f);
+  }
+
+  public virtual bool IsDisplayed() {
+    bool ret = BribeNo680PINVOKE.Aspect_Grid_IsDisplayed(f);
+    return ret;
+  }
+
+  public virtual void Init() {
+    BribeNo680PINVOKE.Aspect_Grid_Init(f);
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Aspect_Grid_DynamicType(f), true);
+    return ret;
+  }
+
+  public static Aspect_Grid DownCast(Standard.Standard_Transient T) {
+    // The result is owned and always constructed, even when the downcast fails.
+    Aspect_Grid ret = new Aspect_Grid(BribeNo680PINVOKE.Aspect_Grid_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Aspect_Grid_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

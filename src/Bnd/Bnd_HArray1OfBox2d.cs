@@ -1,0 +1,94 @@
+namespace Bnd {
+    /// <summary>
+    /// Handle-managed array of 2D boxes indexed from Low to Up inclusive; native lifetime is left
+    /// to the base class.
+    /// </summary>
+    public class Bnd_HArray1OfBox2d : MMgt.MMgt_TShared {
+        internal Bnd_HArray1OfBox2d(nint cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)  {
+        }
+
+        protected override void disposeUnused() {
+        }
+
+        private void ensureTransientInheritance() {
+            checkTransientInheritance();
+        }
+
+        /// <summary>
+        /// Bounds are inclusive, so Low 1 and Up 5 give Length 5.
+        /// </summary>
+        public Bnd_HArray1OfBox2d(int Low, int Up) : this(SWIG.BribeNo680PINVOKE.new_Bnd_HArray1OfBox2d__SWIG_0(Low, Up), true) {
+        }
+
+        public Bnd_HArray1OfBox2d(int Low, int Up, Bnd_Box2d V) : this(SWIG.BribeNo680PINVOKE.new_Bnd_HArray1OfBox2d__SWIG_1(Low, Up, Bnd_Box2d.getCPtr(V)), true) {
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        /// <summary>
+        /// Copies V into every slot of the array.
+        /// </summary>
+        public void Init(Bnd_Box2d V) {
+            SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Init(f, Bnd_Box2d.getCPtr(V));
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public int Length() {
+            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Length(f);
+            return ret;
+        }
+
+        public int Lower() {
+            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Lower(f);
+            return ret;
+        }
+
+        public int Upper() {
+            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Upper(f);
+            return ret;
+        }
+
+        public void SetValue(int Index, Bnd_Box2d Value) {
+            SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_SetValue(f, Index, Bnd_Box2d.getCPtr(Value));
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public Bnd_Box2d Value(int Index) {
+            // Borrowed element without a parent link. Do not use it after this array is released.
+            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Value(f, Index), false);
+            return ret;
+        }
+
+        public Bnd_Box2d ChangeValue(int Index) {
+            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeValue(f, Index), false);
+            return ret;
+        }
+
+        public Bnd_Array1OfBox2d Array1() {
+            // The whole-array view is borrowed and not tied to this object's lifetime either.
+            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Array1(f), false);
+            return ret;
+        }
+
+        public Bnd_Array1OfBox2d ChangeArray1() {
+            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeArray1(f), false);
+            return ret;
+        }
+
+        public override Standard.Standard_Type DynamicType() {
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_DynamicType(f), true);
+            return ret;
+        }
+
+        public static Bnd_HArray1OfBox2d DownCast(Standard.Standard_Transient T) {
+            Bnd_HArray1OfBox2d ret = new Bnd_HArray1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public static Standard.Standard_Type TypeOf() {
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_TypeOf(), true);
+            return ret;
+        }
+
+    }
+}

@@ -1,0 +1,127 @@
+namespace GccInt {
+  /// <summary>
+  /// Managed view of a native bisector. ArcType reports which kind of curve it holds, and the
+  /// accessors below return that curve as a point, line, circle, hyperbola, parabola or ellipse.
+  /// </summary>
+  public class GccInt_Bisec : MMgt.MMgt_TShared {
+    internal GccInt_Bisec(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+    }
+
+    /// <summary>
+    /// Has no work of its own, so this level releases nothing beyond what the base releases.
+    /// </summary>
+    protected override void disposeUnused() {
+    }
+
+    private void ensureTransientInheritance() {
+      checkTransientInheritance();
+    }
+
+    public virtual GccInt_IType ArcType() {
+      // A cast to an enum does no range check, so an unknown native value comes through as an
+      // unnamed GccInt_IType.
+      GccInt_IType ret = (GccInt_IType)SWIG.BribeNo680PINVOKE.GccInt_Bisec_ArcType(f);
+      return ret;
+    }
+
+    public virtual gp.gp_Pnt2d Point() {
+      // The result owns its native memory (true), as do the results of the other accessors below.
+      gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Point(f), true);
+      return ret;
+    }
+
+    public virtual gp.gp_Lin2d Line() {
+      gp.gp_Lin2d ret = new gp.gp_Lin2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Line(f), true);
+      return ret;
+    }
+
+    public virtual gp.gp_Circ2d Circle() {
+      gp.gp_Circ2d ret = new gp.gp_Circ2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Circle(f), true);
+      return ret;
+    }
+
+    public virtual gp.gp_Hypr2d Hyperbola() {
+      gp.gp_Hypr2d ret = new gp.gp_Hypr2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Hyperbola(f), true);
+      return ret;
+    }
+
+    public virtual gp.gp_Parab2d Parabola() {
+      gp.gp_Parab2d ret = new gp.gp_Parab2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Parabola(f), true);
+      return ret;
+    }
+
+    public virtual gp.gp_Elips2d Ellipse() {
+      gp.gp_Elips2d ret = new gp.gp_Elips2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Ellipse(f), true);
+      return ret;
+    }
+
+    public override Standard.Standard_Type DynamicType() {
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_Bisec_DynamicType(f), true);
+      return ret;
+    }
+
+    public static GccInt_Bisec DownCast(Standard.Standard_Transient T) {
+      // The wrapper is always created, so the result is never null, even when the native cast
+      // yields a zero pointer. Compare the handle rather than the reference.
+      GccInt_Bisec ret = new GccInt_Bisec(SWIG.BribeNo680PINVOKE.GccInt_Bisec_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public static Standard.Standard_Type TypeOf() {
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_Bisec_TypeOf(), true);
+      return ret;
+    }
+
+}
+
+  /// <summary>
+  /// The bisector case that is a single point. Only Point and ArcType are overridden here.
+  /// </summary>
+  public class GccInt_BPoint : GccInt_Bisec {
+    internal GccInt_BPoint(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+    }
+
+    protected override void disposeUnused() {
+    }
+
+    private void ensureTransientInheritance() {
+      checkTransientInheritance();
+    }
+
+    /// <summary>
+    /// Any exception raised by the native constructor is rethrown after the object has been built.
+    /// </summary>
+    public GccInt_BPoint(gp.gp_Pnt2d Point) : this(SWIG.BribeNo680PINVOKE.new_GccInt_BPoint(gp.gp_Pnt2d.getCPtr(Point)), true) {
+      if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public override gp.gp_Pnt2d Point() {
+      gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GccInt_BPoint_Point(f), true);
+      return ret;
+    }
+
+    public override GccInt_IType ArcType() {
+      GccInt_IType ret = (GccInt_IType)SWIG.BribeNo680PINVOKE.GccInt_BPoint_ArcType(f);
+      return ret;
+    }
+
+    public override Standard.Standard_Type DynamicType() {
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_BPoint_DynamicType(f), true);
+      return ret;
+    }
+
+    public static GccInt_BPoint DownCast(Standard.Standard_Transient T) {
+      GccInt_BPoint ret = new GccInt_BPoint(SWIG.BribeNo680PINVOKE.GccInt_BPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+
+    public static Standard.Standard_Type TypeOf() {
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_BPoint_TypeOf(), true);
+      return ret;
+    }
+
+}
+
+}

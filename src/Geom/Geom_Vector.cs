@@ -1,0 +1,170 @@
+namespace Geom {
+using System;
+using SWIG;
+
+/// <summary>
+/// Managed handle over a native vector geometry; every member forwards to native code through the
+/// field f held by the base class.
+/// </summary>
+public class Geom_Vector : Geom_Geometry {
+  /// <summary>
+  /// Pass cMemoryOwn as true only when this wrapper must free the native object; wrappers built
+  /// from a borrowed pointer pass false.
+  /// </summary>
+  internal Geom_Vector(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  /// <summary>
+  /// Changes this vector in place and does not check for a pending native error, so a native
+  /// failure here is not rethrown.
+  /// </summary>
+  public void Reverse() {
+    BribeNo680PINVOKE.Geom_Vector_Reverse(f);
+  }
+
+  /// <summary>
+  /// Returns a new owning wrapper and leaves this vector unchanged, unlike Reverse.
+  /// </summary>
+  public Geom_Vector Reversed() {
+    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_Reversed(f), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// Any pending native error, for example from a null or zero-length operand, is rethrown only
+  /// after the call returns, and the value read before the check is then discarded.
+  /// </summary>
+  public double Angle(Geom_Vector Other) {
+    double ret = BribeNo680PINVOKE.Geom_Vector_Angle(f, Standard.Standard_Transient.getCPtr(Other));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double AngleWithRef(Geom_Vector Other, Geom_Vector VRef) {
+    double ret = BribeNo680PINVOKE.Geom_Vector_AngleWithRef(f, Standard.Standard_Transient.getCPtr(Other), Standard.Standard_Transient.getCPtr(VRef));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The three values are written through ref parameters, so callers must pass assignable
+  /// variables; their incoming values are overwritten.
+  /// </summary>
+  public void Coord(ref double X, ref double Y, ref double Z) {
+    BribeNo680PINVOKE.Geom_Vector_Coord(f, ref X, ref Y, ref Z);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual double Magnitude() {
+    double ret = BribeNo680PINVOKE.Geom_Vector_Magnitude(f);
+    return ret;
+  }
+
+  public virtual double SquareMagnitude() {
+    double ret = BribeNo680PINVOKE.Geom_Vector_SquareMagnitude(f);
+    return ret;
+  }
+
+  public double X() {
+    double ret = BribeNo680PINVOKE.Geom_Vector_X(f);
+    return ret;
+  }
+
+  public double Y() {
+    double ret = BribeNo680PINVOKE.Geom_Vector_Y(f);
+    return ret;
+  }
+
+  public double Z() {
+    double ret = BribeNo680PINVOKE.Geom_Vector_Z(f);
+    return ret;
+  }
+
+  /// <summary>
+  /// Changes this vector to its cross product with Other; Crossed gives the same result as a new
+  /// wrapper.
+  /// </summary>
+  public virtual void Cross(Geom_Vector Other) {
+    BribeNo680PINVOKE.Geom_Vector_Cross(f, Standard.Standard_Transient.getCPtr(Other));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual Geom_Vector Crossed(Geom_Vector Other) {
+    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_Crossed(f, Standard.Standard_Transient.getCPtr(Other)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The in-place form of CrossCrossed: this vector is replaced and the operands are left
+  /// unchanged.
+  /// </summary>
+  public virtual void CrossCross(Geom_Vector V1, Geom_Vector V2) {
+    BribeNo680PINVOKE.Geom_Vector_CrossCross(f, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual Geom_Vector CrossCrossed(Geom_Vector V1, Geom_Vector V2) {
+    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_CrossCrossed(f, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double Dot(Geom_Vector Other) {
+    double ret = BribeNo680PINVOKE.Geom_Vector_Dot(f, Standard.Standard_Transient.getCPtr(Other));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Takes two vectors and returns a scalar, so neither this vector nor V1 or V2 is modified.
+  /// </summary>
+  public double DotCross(Geom_Vector V1, Geom_Vector V2) {
+    double ret = BribeNo680PINVOKE.Geom_Vector_DotCross(f, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The returned gp_Vec borrows native memory (ownership false) and keeps this wrapper as its
+  /// parent, so it stays valid only while this vector is not freed.
+  /// </summary>
+  public gp.gp_Vec Vec() {
+    gp.gp_Vec ret = new gp.gp_Vec(BribeNo680PINVOKE.Geom_Vector_Vec(f), false, this);
+    return ret;
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Vector_DynamicType(f), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// Always returns a wrapper, even when the native downcast fails; the error check comes after
+  /// construction, so a thrown error drops that wrapper.
+  /// </summary>
+  public static Geom_Vector DownCast(Standard.Standard_Transient T) {
+    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Hides the base TypeOf with new rather than override, so which version runs depends on the
+  /// static type used at the call.
+  /// </summary>
+  public new static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Vector_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

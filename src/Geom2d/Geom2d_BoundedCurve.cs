@@ -1,0 +1,58 @@
+namespace Geom2d {
+using System;
+using SWIG;
+using gp;
+using Standard;
+
+/// <summary>
+/// Managed base for 2D curves with defined ends; the constructor passes the pointer and ownership
+/// straight to Geom2d_Curve.
+/// </summary>
+public class Geom2d_BoundedCurve : Geom2d_Curve {
+  internal Geom2d_BoundedCurve(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  /// <summary>
+  /// Returns a new owning point wrapper on each call, with no pending-error check after the native
+  /// call.
+  /// </summary>
+  public virtual gp_Pnt2d EndPoint() {
+    gp_Pnt2d ret = new gp_Pnt2d(BribeNo680PINVOKE.Geom2d_BoundedCurve_EndPoint(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual gp_Pnt2d StartPoint() {
+    gp_Pnt2d ret = new gp_Pnt2d(BribeNo680PINVOKE.Geom2d_BoundedCurve_StartPoint(swigCPtr), true);
+    return ret;
+  }
+
+  public override Standard_Type DynamicType() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.Geom2d_BoundedCurve_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// Even when the native cast finds no bounded curve, the wrapper is still created with ownership,
+  /// so callers must test the pointer before use.
+  /// </summary>
+  public static Geom2d_BoundedCurve DownCast(Standard_Transient T) {
+    Geom2d_BoundedCurve ret = new Geom2d_BoundedCurve(BribeNo680PINVOKE.Geom2d_BoundedCurve_DownCast(Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard_Type TypeOf() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.Geom2d_BoundedCurve_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,97 @@
+using System;
+using SWIG;
+using Standard;
+using gp;
+
+namespace IGESData {
+/// <summary>
+/// Wrapper for the IGES transformation entity. Construction and disposal are inherited from
+/// IGESData_IGESEntity.
+/// </summary>
+public class IGESData_TransfEntity : IGESData_IGESEntity {
+  internal IGESData_TransfEntity(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  /// <summary>
+  /// This override is intentionally empty, so this subclass adds no cleanup of its own beyond the
+  /// base class.
+  /// </summary>
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+  /// <summary>
+  /// Each call returns a new gp_GTrsf that owns its native copy.
+  /// </summary>
+  public virtual gp_GTrsf Value() {
+    gp_GTrsf ret = new gp_GTrsf(BribeNo680PINVOKE.IGESData_TransfEntity_Value(swigCPtr), true);
+    return ret;
+  }
+
+  public override Standard_Type DynamicType() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.IGESData_TransfEntity_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The result is always wrapped, even when T is not of this type. Check the wrapped handle, not
+  /// the C# reference, to tell whether the cast succeeded.
+  /// </summary>
+  public static IGESData_TransfEntity DownCast(Standard_Transient T) {
+    IGESData_TransfEntity ret = new IGESData_TransfEntity(BribeNo680PINVOKE.IGESData_TransfEntity_DownCast(Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) {
+      throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    }
+    return ret;
+  }
+
+  public static Standard_Type TypeOf() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.IGESData_TransfEntity_TypeOf(), true);
+    return ret;
+  }
+}
+
+
+/// <summary>
+/// Wrapper for the IGES label display entity. Lifetime handling is inherited from
+/// IGESData_IGESEntity.
+/// </summary>
+public class IGESData_LabelDisplayEntity : IGESData_IGESEntity {
+  internal IGESData_LabelDisplayEntity(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+  public override Standard_Type DynamicType() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.IGESData_LabelDisplayEntity_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// Like TransfEntity.DownCast, this never returns null in C#, even when T is not of this type.
+  /// </summary>
+  public static IGESData_LabelDisplayEntity DownCast(Standard_Transient T) {
+    IGESData_LabelDisplayEntity ret = new IGESData_LabelDisplayEntity(BribeNo680PINVOKE.IGESData_LabelDisplayEntity_DownCast(Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) {
+      throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    }
+    return ret;
+  }
+
+  public static Standard_Type TypeOf() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.IGESData_LabelDisplayEntity_TypeOf(), true);
+    return ret;
+  }
+
+  public IGESData_LabelDisplayEntity() : this(BribeNo680PINVOKE.new_IGESData_LabelDisplayEntity(), true) {
+  }
+
+}
+
+}

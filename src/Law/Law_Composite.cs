@@ -1,0 +1,122 @@
+namespace Law {
+using System;
+using Standard;
+using SWIG;
+using TColStd;
+using GeomAbs;
+
+/// <summary>
+/// Composite law; all calls forward through the inherited handle f.
+/// </summary>
+public class Law_Composite : Law_Function {
+
+  internal Law_Composite(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {}
+  private void ensureTransientInheritance()
+  {
+     checkTransientInheritance();
+  }
+
+  public Law_Composite() : this(BribeNo680PINVOKE.new_Law_Composite__SWIG_0(), true) {
+  }
+
+  public Law_Composite(double First, double Last, double Tol) : this(BribeNo680PINVOKE.new_Law_Composite__SWIG_1(First, Last, Tol), true) {
+  }
+
+  public override SWIGTYPE_p_GeomAbs_Shape Continuity() {
+    SWIGTYPE_p_GeomAbs_Shape ret = new SWIGTYPE_p_GeomAbs_Shape(BribeNo680PINVOKE.Law_Composite_Continuity(f), true);
+    return ret;
+  }
+
+  public override int NbIntervals(SWIGTYPE_p_GeomAbs_Shape S) {
+    int ret = BribeNo680PINVOKE.Law_Composite_NbIntervals(f, SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// T is filled in place by native code; a native error is rethrown after the call.
+  /// </summary>
+  public override void Intervals(SWIGTYPE_p_TColStd_Array1OfReal T, SWIGTYPE_p_GeomAbs_Shape S) {
+    BribeNo680PINVOKE.Law_Composite_Intervals(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(T), SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override double Value(double X) {
+    double ret = BribeNo680PINVOKE.Law_Composite_Value(f, X);
+    return ret;
+  }
+
+  /// <summary>
+  /// Results come back through ref arguments, so the caller's variables must be assigned before the
+  /// call; D2 below works the same way.
+  /// </summary>
+  public override void D1(double X, ref double F, ref double D) {
+    BribeNo680PINVOKE.Law_Composite_D1(f, X, ref F, ref D);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override void D2(double X, ref double F, ref double D, ref double D2) {
+    BribeNo680PINVOKE.Law_Composite_D2(f, X, ref F, ref D, ref D2);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override Law_Function Trim(double PFirst, double PLast, double Tol) {
+    Law_Function ret = new Law_Function(BribeNo680PINVOKE.Law_Composite_Trim(f, PFirst, PLast, Tol), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// PFirst and PLast are overwritten with the law's bounds.
+  /// </summary>
+  public override void Bounds(ref double PFirst, ref double PLast) {
+    BribeNo680PINVOKE.Law_Composite_Bounds(f, ref PFirst, ref PLast);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Law_Function ChangeElementaryLaw(double W) {
+    // The returned law is wrapped as owning, the same way as the result of Trim.
+    Law_Function ret = new Law_Function(BribeNo680PINVOKE.Law_Composite_ChangeElementaryLaw(f, W), true);
+    return ret;
+  }
+
+  public Law_Laws ChangeLaws() {
+    // This wrapper is non-owning and, unlike the views elsewhere, keeps no parent. The composite
+    // must therefore stay alive for as long as the returned Law_Laws is used.
+    Law_Laws ret = new Law_Laws(BribeNo680PINVOKE.Law_Composite_ChangeLaws(f), false);
+    return ret;
+  }
+
+  public bool IsPeriodic() {
+    bool ret = BribeNo680PINVOKE.Law_Composite_IsPeriodic(f);
+    return ret;
+  }
+
+  /// <summary>
+  /// IsPeriodic() reports the state set here.
+  /// </summary>
+  public void SetPeriodic() {
+    BribeNo680PINVOKE.Law_Composite_SetPeriodic(f);
+  }
+
+  public override Standard_Type DynamicType() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.Law_Composite_DynamicType(f), true);
+    return ret;
+  }
+
+  new public static Law_Composite DownCast(Standard_Transient T) {
+    Law_Composite ret = new Law_Composite(BribeNo680PINVOKE.Law_Composite_DownCast(Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  new public static Standard_Type TypeOf() {
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.Law_Composite_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SWIG {
+  /// <summary>
+  /// Opaque handle to a native handle of a boolean array; it has no Dispose and never frees memory.
+  /// </summary>
+  public class SWIGTYPE_p_Handle_TColStd_HArray1OfBoolean {
+    private HandleRef swigCPtr;
+
+    /// <summary>
+    /// futureUse is ignored, so no ownership is taken.
+    /// </summary>
+    internal SWIGTYPE_p_Handle_TColStd_HArray1OfBoolean(IntPtr cPtr, bool futureUse) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    protected SWIGTYPE_p_Handle_TColStd_HArray1OfBoolean() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_Handle_TColStd_HArray1OfBoolean obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+  }
+
+}

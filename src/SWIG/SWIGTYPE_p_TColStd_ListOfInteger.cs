@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SWIG {
+
+/// <summary>
+/// Opaque handle with no operations. It never frees the native object.
+/// </summary>
+public class SWIGTYPE_p_TColStd_ListOfInteger {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// futureUse is ignored, and the pointer is stored as given.
+  /// </summary>
+  internal SWIGTYPE_p_TColStd_ListOfInteger(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Subclasses start with a zero handle.
+  /// </summary>
+  protected SWIGTYPE_p_TColStd_ListOfInteger() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_TColStd_ListOfInteger obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

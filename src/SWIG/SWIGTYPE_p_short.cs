@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SWIG {
+/// <summary>
+/// Opaque pointer to a native short. Nothing can be read through it here.
+/// </summary>
+public class SWIGTYPE_p_short {
+	private HandleRef swigCPtr;
+
+	internal SWIGTYPE_p_short(IntPtr cPtr, bool futureUse) {
+		swigCPtr = new HandleRef(this, cPtr);
+	}
+
+	protected SWIGTYPE_p_short() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+	}
+
+	internal static HandleRef getCPtr(SWIGTYPE_p_short obj) {
+		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+	}
+}
+
+}

@@ -1,0 +1,79 @@
+namespace SelectMgr {
+    using System;
+    
+    /// <summary>
+    /// Filter that holds other filters in a native list stored inside this object.
+    /// </summary>
+    public class SelectMgr_CompositionFilter : SelectMgr_Filter {
+        internal SelectMgr_CompositionFilter(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+        }
+        
+        protected override void disposeUnused() {
+        }
+        
+        private void ensureTransientInheritance() {
+            checkTransientInheritance();
+        }
+        
+        public void Add(SelectMgr_Filter afilter) {
+            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Add(f, Standard.Standard_Transient.getCPtr(afilter));
+            // A native error recorded during the call is rethrown here as a managed exception,
+            // before any result is used.
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+        }
+        
+        public void Remove(SelectMgr_Filter aFilter) {
+            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Remove(f, Standard.Standard_Transient.getCPtr(aFilter));
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+        }
+        
+        public bool IsEmpty() {
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_IsEmpty(f);
+            return ret;
+        }
+        
+        public bool IsIn(SelectMgr_Filter aFilter) {
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_IsIn(f, Standard.Standard_Transient.getCPtr(aFilter));
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+        
+        public SelectMgr_ListOfFilter StoredFilters() {
+            // The list is borrowed. False means the wrapper never deletes it, and passing this
+            // keeps the filter reachable while the list wrapper exists. The list reflects later
+            // calls to Add, Remove and Clear.
+            SelectMgr_ListOfFilter ret = new SelectMgr_ListOfFilter(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_StoredFilters(f), false, this);
+            return ret;
+        }
+        
+        public void Clear() {
+            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Clear(f);
+        }
+        
+        public override bool ActsOn(TopAbs.TopAbs_ShapeEnum aStandardMode) {
+            // The enum is passed as its integer value, so its numbering must match the native
+            // enumeration.
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_ActsOn(f, (int) aStandardMode);
+            return ret;
+        }
+        
+        public override Standard.Standard_Type DynamicType() {
+            // The returned type wrapper owns its handle and releases it on Dispose or
+            // finalization.
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_DynamicType(f), true);
+            return ret;
+        }
+        
+        public static SelectMgr_CompositionFilter DownCast(Standard.Standard_Transient T) {
+            // A null T reaches the native side as a zero pointer.
+            SelectMgr_CompositionFilter ret = new SelectMgr_CompositionFilter(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+        
+        public static Standard.Standard_Type TypeOf() {
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_TypeOf(), true);
+            return ret;
+        }
+    }
+}

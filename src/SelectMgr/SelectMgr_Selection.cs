@@ -1,0 +1,91 @@
+namespace SelectMgr {
+    /// <summary>
+    /// A selection set for one selection mode. Iterate it with Init, then More and Next, and read
+    /// each entity with Sensitive.
+    /// </summary>
+    public class SelectMgr_Selection : MMgt.MMgt_TShared {
+        internal SelectMgr_Selection(nint cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+        }
+        protected override void disposeUnused() {
+        }
+        private void ensureTransientInheritance() {
+            checkTransientInheritance();
+        }
+        /// <summary>
+        /// IdMode is stored as the set's mode and returned by Mode().
+        /// </summary>
+        public SelectMgr_Selection(int IdMode) : this(SWIG.BribeNo680PINVOKE.new_SelectMgr_Selection__SWIG_0(IdMode), true) {
+        }
+        public SelectMgr_Selection() : this(SWIG.BribeNo680PINVOKE.new_SelectMgr_Selection__SWIG_1(), true) {
+        }
+        public void Destroy() {
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Destroy(f);
+        }
+        /// <summary>
+        /// Only this call can raise a native exception, so only it checks for one afterwards.
+        /// </summary>
+        public void Add(SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity aprimitive) {
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Add(f, SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity.getCPtr(aprimitive));
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
+                throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+            }
+        }
+        public void Clear() {
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Clear(f);
+        }
+        public bool IsEmpty() {
+            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_IsEmpty(f);
+            return a;
+        }
+        public int Mode() {
+            int a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Mode(f);
+            return a;
+        }
+        /// <summary>
+        /// Call this before More/Next/Sensitive. It starts the traversal from the first entity
+        /// again.
+        /// </summary>
+        public void Init() {
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Init(f);
+        }
+        public bool More() {
+            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_More(f);
+            return a;
+        }
+        public void Next() {
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Next(f);
+        }
+        /// <summary>
+        /// The wrapper does not own the handle (false), so disposing it never frees the entity held
+        /// by the selection.
+        /// </summary>
+        public SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity Sensitive() {
+            SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity a = new SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Sensitive(f), false);
+            return a;
+        }
+        public SelectMgr_TypeOfUpdate UpdateStatus() {
+            // The native value is an int cast to the enum. A value that no member defines still
+            // casts without error.
+            SelectMgr_TypeOfUpdate a = (SelectMgr_TypeOfUpdate)SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_0(f);
+            return a;
+        }
+        public void UpdateStatus(SelectMgr_TypeOfUpdate UpdateFlag) {
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_1(f, (int)UpdateFlag);
+        }
+        public override Standard.Standard_Type DynamicType() {
+            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DynamicType(f), true);
+            return a;
+        }
+        public static SelectMgr_Selection DownCast(Standard.Standard_Transient T) {
+            SelectMgr_Selection a = new SelectMgr_Selection(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
+                throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+            }
+            return a;
+        }
+        public static Standard.Standard_Type TypeOf() {
+            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_TypeOf(), true);
+            return a;
+        }
+    }
+}

@@ -1,0 +1,295 @@
+#pragma warning disable 1591
+
+namespace ShapeConstruct {
+/// <summary>
+/// Handle-managed native object; lifetime is governed by the MMgt_TShared base, and every call
+/// passes the pointer field f held by that base.
+/// </summary>
+public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
+  internal ShapeConstruct_ProjectCurveOnSurface(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  /// <summary>
+  /// Left empty, so this class adds no cleanup of its own beyond the base class.
+  /// </summary>
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public ShapeConstruct_ProjectCurveOnSurface() : this(SWIG.BribeNo680PINVOKE.new_ShapeConstruct_ProjectCurveOnSurface(), true) {
+  }
+
+  public virtual void Init(Geom.Geom_Surface surf, double preci) {
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Init__SWIG_0(f, Standard.Standard_Transient.getCPtr(surf), preci);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void Init(ShapeAnalysis.ShapeAnalysis_Surface surf, double preci) {
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Init__SWIG_1(f, Standard.Standard_Transient.getCPtr(surf), preci);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void SetSurface(Geom.Geom_Surface surf) {
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetSurface__SWIG_0(f, Standard.Standard_Transient.getCPtr(surf));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void SetSurface(ShapeAnalysis.ShapeAnalysis_Surface surf) {
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetSurface__SWIG_1(f, Standard.Standard_Transient.getCPtr(surf));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// SetPrecision, BuildCurveMode, AdjustOverDegenMode and Status do not check for a pending native
+  /// exception, so a native error here is not rethrown by these calls.
+  /// </summary>
+  public void SetPrecision(double preci) {
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetPrecision(f, preci);
+  }
+
+  public bool BuildCurveMode() {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_BuildCurveMode(f);
+    return ret;
+  }
+
+  public int AdjustOverDegenMode() {
+    int ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_AdjustOverDegenMode(f);
+    return ret;
+  }
+
+  /// <summary>
+  /// The status flag goes across as its integer value; the managed enum must keep the native
+  /// numbering.
+  /// </summary>
+  public bool Status(ShapeExtend.ShapeExtend_Status Status) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Status(f, (int)Status);
+    return ret;
+  }
+
+  /// <summary>
+  /// Perform overloads differ only in trailing arguments; the shorter ones leave continuity, maxdeg
+  /// and nbinterval to native defaults.
+  /// </summary>
+  public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg, int nbinterval) {
+    // c2d is passed by pointer only; the managed c2d reference is not reassigned by this call.
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_0(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg, nbinterval);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_1(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_2(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_3(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Same argument pattern as Perform, routed to a separate native projection entry point; the
+  /// shorter overloads likewise rely on native defaults.
+  /// </summary>
+  public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg, int nbinterval) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_0(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg, nbinterval);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_1(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_2(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_3(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool PerformAdvanced(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformAdvanced(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns a newly owned type descriptor for the native runtime type, which may be a subclass.
+  /// </summary>
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_DynamicType(f), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// The result wrapper is always created and marked as owning, even when the native downcast
+  /// yields a null pointer, so callers must check the handle rather than compare to null.
+  /// </summary>
+  public static ShapeConstruct_ProjectCurveOnSurface DownCast(Standard.Standard_Transient T) {
+    ShapeConstruct_ProjectCurveOnSurface ret = new ShapeConstruct_ProjectCurveOnSurface(SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+/// <summary>
+/// Plain value wrapper with the same ownership and disposal rules as ShapeExtend_Explorer.
+/// </summary>
+public class ShapeConstruct_Curve : System.IDisposable {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal ShapeConstruct_Curve(global::System.IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Parent is held only for non-owning wrappers, tying the native pointer's validity to the
+  /// parent's lifetime.
+  /// </summary>
+  internal ShapeConstruct_Curve(global::System.IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(ShapeConstruct_Curve obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ShapeConstruct_Curve() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    // Ownership is cleared before the native delete so repeated Dispose or finalization deletes at
+    // most once.
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SWIG.BribeNo680PINVOKE.delete_ShapeConstruct_Curve(swigCPtr);
+        }
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+      global::System.GC.SuppressFinalize(this);
+    }
+  }
+
+  /// <summary>
+  /// P1 and P2 are target end points; take1 and take2 select which ends are adjusted, and the
+  /// shorter overloads leave them to native defaults.
+  /// </summary>
+  public bool AdjustCurve(Geom.Geom_Curve C3D, gp.gp_Pnt P1, gp.gp_Pnt P2, bool take1, bool take2) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_AdjustCurve__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(C3D), gp.gp_Pnt.getCPtr(P1), gp.gp_Pnt.getCPtr(P2), take1, take2);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool AdjustCurve(Geom.Geom_Curve C3D, gp.gp_Pnt P1, gp.gp_Pnt P2, bool take1) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_AdjustCurve__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(C3D), gp.gp_Pnt.getCPtr(P1), gp.gp_Pnt.getCPtr(P2), take1);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool AdjustCurve(Geom.Geom_Curve C3D, gp.gp_Pnt P1, gp.gp_Pnt P2) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_AdjustCurve__SWIG_2(swigCPtr, Standard.Standard_Transient.getCPtr(C3D), gp.gp_Pnt.getCPtr(P1), gp.gp_Pnt.getCPtr(P2));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// U1 and U2 bound the parameter range of the segment being adjusted to P1 and P2.
+  /// </summary>
+  public bool AdjustCurveSegment(Geom.Geom_Curve C3D, gp.gp_Pnt P1, gp.gp_Pnt P2, double U1, double U2) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_AdjustCurveSegment(swigCPtr, Standard.Standard_Transient.getCPtr(C3D), gp.gp_Pnt.getCPtr(P1), gp.gp_Pnt.getCPtr(P2), U1, U2);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool AdjustCurve2d(Geom2d.Geom2d_Curve C2D, gp.gp_Pnt2d P1, gp.gp_Pnt2d P2, bool take1, bool take2) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_AdjustCurve2d__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(C2D), gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2), take1, take2);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool AdjustCurve2d(Geom2d.Geom2d_Curve C2D, gp.gp_Pnt2d P1, gp.gp_Pnt2d P2, bool take1) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_AdjustCurve2d__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(C2D), gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2), take1);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool AdjustCurve2d(Geom2d.Geom2d_Curve C2D, gp.gp_Pnt2d P1, gp.gp_Pnt2d P2) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_AdjustCurve2d__SWIG_2(swigCPtr, Standard.Standard_Transient.getCPtr(C2D), gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns an owning wrapper for the new B-spline; prec is the conversion tolerance, on the range
+  /// first to last.
+  /// </summary>
+  public Geom.Geom_BSplineCurve ConvertToBSpline(Geom.Geom_Curve C, double first, double last, double prec) {
+    Geom.Geom_BSplineCurve ret = new Geom.Geom_BSplineCurve(SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_ConvertToBSpline__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(C), first, last, prec), true);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Geom2d.Geom2d_BSplineCurve ConvertToBSpline(Geom2d.Geom2d_Curve C, double first, double last, double prec) {
+    Geom2d.Geom2d_BSplineCurve ret = new Geom2d.Geom2d_BSplineCurve(SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_ConvertToBSpline__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(C), first, last, prec), true);
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Static, so no instance pointer is passed; the knots array is altered in place on the native
+  /// side.
+  /// </summary>
+  public static bool FixKnots(SWIG.SWIGTYPE_p_Handle_TColStd_HArray1OfReal knots) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_FixKnots__SWIG_0(SWIG.SWIGTYPE_p_Handle_TColStd_HArray1OfReal.getCPtr(knots));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static bool FixKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal knots) {
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_Curve_FixKnots__SWIG_1(SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(knots));
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public ShapeConstruct_Curve() : this(SWIG.BribeNo680PINVOKE.new_ShapeConstruct_Curve(), true) {
+  }
+
+}
+
+}
+#pragma warning restore 1591

@@ -1,0 +1,40 @@
+using System;
+using SWIG;
+
+namespace StepGeom {
+/// <summary>
+/// Common base for STEP geometric items such as placements and curves.
+/// </summary>
+public class StepGeom_GeometricRepresentationItem : StepRepr.StepRepr_RepresentationItem {
+  internal StepGeom_GeometricRepresentationItem(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public StepGeom_GeometricRepresentationItem() : this(BribeNo680PINVOKE.new_StepGeom_GeometricRepresentationItem(), true) {
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_GeometricRepresentationItem_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static StepGeom_GeometricRepresentationItem DownCast(Standard.Standard_Transient T) {
+    // A type mismatch gives a wrapper over a null pointer rather than throwing.
+    StepGeom_GeometricRepresentationItem ret = new StepGeom_GeometricRepresentationItem(BribeNo680PINVOKE.StepGeom_GeometricRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_GeometricRepresentationItem_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,47 @@
+using System;
+using SWIG;
+
+namespace StepShape {
+/// <summary>
+/// Managed view of a closed shell. Type queries are answered by the native side through
+/// DynamicType, DownCast and TypeOf.
+/// </summary>
+public class StepShape_ClosedShell : StepShape_ConnectedFaceSet {
+  internal StepShape_ClosedShell(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  /// <summary>
+  /// Empty override, so this class adds no cleanup step of its own.
+  /// </summary>
+  protected override void disposeUnused() {
+  }
+
+  new private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public StepShape_ClosedShell() : this(BribeNo680PINVOKE.new_StepShape_ClosedShell(), true) {
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_ClosedShell_DynamicType(f), true);
+    return ret;
+  }
+
+  public static new StepShape_ClosedShell DownCast(Standard.Standard_Transient T) {
+    // The result is marked as owning its native handle. A pending native exception is rethrown
+    // only after the wrapper has been built.
+    StepShape_ClosedShell ret = new StepShape_ClosedShell(BribeNo680PINVOKE.StepShape_ClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static new Standard.Standard_Type TypeOf() {
+    // Each call wraps a newly returned native type handle as an owning wrapper.
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_ClosedShell_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,119 @@
+using System;
+using SWIG;
+
+namespace StepShape {
+/// <summary>
+/// Ownership and disposal come from the open shell base; this class only adds the wrapped element
+/// and its orientation flag.
+/// </summary>
+public class StepShape_OrientedDravaVo : StepShape_DravaVo {
+  internal StepShape_OrientedDravaVo(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  /// <summary>
+  /// Left empty so that nothing extra is released beyond what the base disposal already frees.
+  /// </summary>
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public StepShape_OrientedDravaVo() : this(BribeNo680PINVOKE.new_StepShape_OrientedDravaVo(), true) {
+  }
+
+  /// <summary>
+  /// This overload only sets name and faces; the wrapped element and orientation stay as the native
+  /// object had them.
+  /// </summary>
+  public override void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepShape_HArray1OfFace aCfsFaces) {
+    BribeNo680PINVOKE.StepShape_OrientedDravaVo_Init__SWIG_0(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aCfsFaces));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Separate virtual overload rather than an override, because the base has no three-argument Init
+  /// to replace.
+  /// </summary>
+  public virtual void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepShape_DravaVo aDravaVoElement, bool aOrientation) {
+    BribeNo680PINVOKE.StepShape_OrientedDravaVo_Init__SWIG_1(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aDravaVoElement), aOrientation);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void SetDravaVoElement(StepShape_DravaVo aDravaVoElement) {
+    BribeNo680PINVOKE.StepShape_OrientedDravaVo_SetDravaVoElement(swigCPtr, Standard.Standard_Transient.getCPtr(aDravaVoElement));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Each call creates a new owning wrapper around the returned handle, so every result must be
+  /// disposed on its own.
+  /// </summary>
+  public StepShape_DravaVo DravaVoElement() {
+    StepShape_DravaVo ret = new StepShape_DravaVo(BribeNo680PINVOKE.StepShape_OrientedDravaVo_DravaVoElement(swigCPtr), true);
+    return ret;
+  }
+
+  public void SetOrientation(bool aOrientation) {
+    // Unlike the other setters, no pending-exception check follows this call, so a native failure
+    // here is not rethrown.
+    BribeNo680PINVOKE.StepShape_OrientedDravaVo_SetOrientation(swigCPtr, aOrientation);
+  }
+
+  public bool Orientation() {
+    bool ret = BribeNo680PINVOKE.StepShape_OrientedDravaVo_Orientation(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// Overridden so that face access is routed to the oriented shell's own native entry points
+  /// instead of the base ones.
+  /// </summary>
+  public override void SetCfsFaces(StepShape_HArray1OfFace aCfsFaces) {
+    BribeNo680PINVOKE.StepShape_OrientedDravaVo_SetCfsFaces(swigCPtr, Standard.Standard_Transient.getCPtr(aCfsFaces));
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public override StepShape_HArray1OfFace CfsFaces() {
+    StepShape_HArray1OfFace ret = new StepShape_HArray1OfFace(BribeNo680PINVOKE.StepShape_OrientedDravaVo_CfsFaces(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// num is forwarded unchecked; valid range and base index are decided by the native array, not
+  /// here.
+  /// </summary>
+  public override StepShape_Face CfsFacesValue(int num) {
+    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_OrientedDravaVo_CfsFacesValue(swigCPtr, num), true);
+    return ret;
+  }
+
+  public override int NbCfsFaces() {
+    int ret = BribeNo680PINVOKE.StepShape_OrientedDravaVo_NbCfsFaces(swigCPtr);
+    return ret;
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OrientedDravaVo_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  /// <summary>
+  /// Always returns a wrapper, even when T is not of this type; a failed cast yields one around a
+  /// zero pointer rather than null.
+  /// </summary>
+  public static StepShape_OrientedDravaVo DownCast(Standard.Standard_Transient T) {
+    StepShape_OrientedDravaVo ret = new StepShape_OrientedDravaVo(BribeNo680PINVOKE.StepShape_OrientedDravaVo_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OrientedDravaVo_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}
