@@ -62,8 +62,8 @@ public class AIS_Chamf3dDimension : AIS_Relation {
   /// <summary>
   /// Owning wrapper even when the cast fails, so check the pointer before use.
   /// </summary>
-  public new static AIS.AIS_Chamf3dDimension DownCast(Standard.Standard_Transient T) {
-    AIS.AIS_Chamf3dDimension ret = new global::AIS.AIS_Chamf3dDimension(BribeNo680PINVOKE.AIS_Chamf3dDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+  public new static global::AIS.AIS_Chamf3dDimension DownCast(Standard.Standard_Transient T) {
+    global::AIS.AIS_Chamf3dDimension ret = new global::AIS.AIS_Chamf3dDimension(BribeNo680PINVOKE.AIS_Chamf3dDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,7 +48,7 @@ class AIS_DataMapOfIOStatus : TCollection.TCollection_BasicMap {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // The base is disposed last, after the native object is already gone.
         base.Dispose();
       }

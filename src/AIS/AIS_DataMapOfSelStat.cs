@@ -40,7 +40,7 @@ public class AIS_DataMapOfSelStat : TCollection.TCollection_BasicMap {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

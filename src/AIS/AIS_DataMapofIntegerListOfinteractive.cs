@@ -46,7 +46,7 @@ public class AIS_DataMapofIntegerListOfinteractive : TCollection.TCollection_Bas
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

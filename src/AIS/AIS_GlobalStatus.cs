@@ -90,8 +90,8 @@ public class AIS_GlobalStatus : MMgt.MMgt_TShared {
     BribeNo680PINVOKE.AIS_GlobalStatus_ClearSelectionModes(swigCPtr);
   }
 
-  public AIS.AIS_DisplayStatus GraphicStatus() {
-    AIS.AIS_DisplayStatus ret = (AIS.AIS_DisplayStatus)BribeNo680PINVOKE.AIS_GlobalStatus_GraphicStatus(swigCPtr);
+  public global::AIS.AIS_DisplayStatus GraphicStatus() {
+    global::AIS.AIS_DisplayStatus ret = (global::AIS.AIS_DisplayStatus)BribeNo680PINVOKE.AIS_GlobalStatus_GraphicStatus(swigCPtr);
     return ret;
   }
 
@@ -139,8 +139,8 @@ public class AIS_GlobalStatus : MMgt.MMgt_TShared {
   /// <summary>
   /// A failed cast still returns a wrapper, so test its pointer before use.
   /// </summary>
-  public new static AIS.AIS_GlobalStatus DownCast(Standard.Standard_Transient T) {
-    AIS.AIS_GlobalStatus ret = new global::AIS.AIS_GlobalStatus(BribeNo680PINVOKE.AIS_GlobalStatus_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+  public new static global::AIS.AIS_GlobalStatus DownCast(Standard.Standard_Transient T) {
+    global::AIS.AIS_GlobalStatus ret = new global::AIS.AIS_GlobalStatus(BribeNo680PINVOKE.AIS_GlobalStatus_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

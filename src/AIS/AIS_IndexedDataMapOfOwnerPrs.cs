@@ -56,7 +56,7 @@ public class AIS_IndexedDataMapOfOwnerPrs : TCollection.TCollection_BasicMap {
       }
       // Finalization is suppressed after the first Dispose, and base.Dispose then releases the
       // base's own pointer.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -58,7 +58,7 @@ public class AIS_ListOfInteractive : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Finalization is suppressed even for borrowed lists, since nothing remains to release.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ public class AIS_MapOfInteractive : TCollection.TCollection_BasicMap {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -59,8 +59,8 @@ public class AIS_OffsetDimension : AIS_Relation {
   /// The wrapper always owns what comes back; a failed cast still yields an object, so check its
   /// pointer before use.
   /// </summary>
-  public new static AIS.AIS_OffsetDimension DownCast(Standard.Standard_Transient T) {
-    AIS.AIS_OffsetDimension ret = new global::AIS.AIS_OffsetDimension(BribeNo680PINVOKE.AIS_OffsetDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+  public new static global::AIS.AIS_OffsetDimension DownCast(Standard.Standard_Transient T) {
+    global::AIS.AIS_OffsetDimension ret = new global::AIS.AIS_OffsetDimension(BribeNo680PINVOKE.AIS_OffsetDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

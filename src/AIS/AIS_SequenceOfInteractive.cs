@@ -40,7 +40,7 @@ public class AIS_SequenceOfInteractive : TCollection.TCollection_BaseSequence {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Called last so that the derived delete has already run. The base then only resets its own
       // handle.
       base.Dispose();

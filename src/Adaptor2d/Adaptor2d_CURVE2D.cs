@@ -56,7 +56,7 @@ namespace Adaptor2d {
       // The pointer is reset even for non-owned objects, so later calls send a zero pointer
       // instead of a released one.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ public class Adaptor3d_Surface : IDisposable {
         // Once the handle is reset, later method calls pass a null native pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -50,7 +50,7 @@ namespace AdvApp2Var {
                 }
                 // Suppressing finalization after an explicit Dispose stops the finalizer from
                 // running Dispose again.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
         public bool IsApproximated() {

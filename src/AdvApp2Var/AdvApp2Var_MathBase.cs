@@ -84,7 +84,7 @@ public class AdvApp2Var_MathBase : IDisposable {
       }
       // Called on every path, including when the handle was already zero, because there is then
       // nothing left for the finalizer to release.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

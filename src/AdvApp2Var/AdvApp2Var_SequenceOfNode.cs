@@ -59,7 +59,7 @@ public class AdvApp2Var_SequenceOfNode : TCollection.TCollection_BaseSequence {
       }
       // The finalizer is suppressed even for non-owning wrappers, because they have nothing to
       // free.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -50,7 +50,7 @@ public class AdvApp2Var_SequenceOfPatch : TCollection.TCollection_BaseSequence {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class releases its own upcast handle afterwards; the derived pointer must already
       // be cleared at this point.
       base.Dispose();

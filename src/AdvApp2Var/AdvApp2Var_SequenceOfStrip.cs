@@ -44,7 +44,7 @@ public class AdvApp2Var_SequenceOfStrip : TCollection.TCollection_BaseSequence {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -45,7 +45,7 @@ public class AdvApp2Var_Strip : TCollection.TCollection_BaseSequence {
           BribeNo680PINVOKE.delete_AdvApp2Var_Strip(swigCPtr);
         }        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -44,7 +44,7 @@ public class AppDef_BSpGradient_BFGSOfMyBSplGradientOfBSplineCompute : math.math
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

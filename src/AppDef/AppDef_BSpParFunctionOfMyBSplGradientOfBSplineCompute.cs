@@ -54,7 +54,7 @@ public class AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute : math.math_M
         // wrapper pass a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class releases its own copy of the upcast handle after this class has run the
       // native delete.
       base.Dispose();

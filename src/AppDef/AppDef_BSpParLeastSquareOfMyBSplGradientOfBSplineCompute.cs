@@ -45,7 +45,7 @@ public class AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute : IDisposa
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

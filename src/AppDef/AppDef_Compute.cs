@@ -63,7 +63,7 @@ public class AppDef_Compute : IDisposable {
       }
       // Once the handle is released, finalization is unnecessary. Suppressing it also covers the
       // case where the finalizer itself called Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

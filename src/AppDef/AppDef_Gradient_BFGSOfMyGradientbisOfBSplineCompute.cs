@@ -39,7 +39,7 @@ public class AppDef_Gradient_BFGSOfMyGradientbisOfBSplineCompute : math.math_BFG
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

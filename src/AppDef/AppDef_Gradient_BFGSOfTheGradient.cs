@@ -43,7 +43,7 @@ public class AppDef_Gradient_BFGSOfTheGradient : math.math_BFGS {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

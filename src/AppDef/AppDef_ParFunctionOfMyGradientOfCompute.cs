@@ -39,7 +39,7 @@ public class AppDef_ParFunctionOfMyGradientOfCompute : math.math_MultipleVarFunc
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // This is called even when the handle was already zero, so the base wrapper is released on
       // every path.
       base.Dispose();

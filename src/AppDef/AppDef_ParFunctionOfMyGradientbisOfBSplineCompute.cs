@@ -40,7 +40,7 @@ public class AppDef_ParFunctionOfMyGradientbisOfBSplineCompute : math.math_Multi
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -48,7 +48,7 @@ public class AppDef_ParFunctionOfTheGradient : math.math_MultipleVarFunctionWith
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed after this level has released its pointer, so the upcast pointer is
       // never freed by a second delete.
       base.Dispose();

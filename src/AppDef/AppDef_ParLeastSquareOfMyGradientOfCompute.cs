@@ -53,7 +53,7 @@ namespace AppDef {
         // pointer to native code.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ namespace AppDef {
                     // disposed wrapper pass a null pointer.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
     

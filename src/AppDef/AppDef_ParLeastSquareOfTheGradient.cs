@@ -46,7 +46,7 @@ namespace AppDef {
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         // After an explicit Dispose the finalizer has nothing left to do.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -38,7 +38,7 @@ public class AppDef_TheFunction : math.math_MultipleVarFunctionWithGradient {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

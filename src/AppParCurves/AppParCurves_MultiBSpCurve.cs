@@ -59,7 +59,7 @@ public class AppParCurves_MultiBSpCurve : IDisposable {
       }
       // Runs even when the handle is already zero, so a disposed object never reaches the
       // finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

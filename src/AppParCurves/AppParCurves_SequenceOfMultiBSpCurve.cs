@@ -45,7 +45,7 @@ public class AppParCurves_SequenceOfMultiBSpCurve : TCollection.TCollection_Base
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

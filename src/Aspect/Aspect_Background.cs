@@ -42,7 +42,7 @@ public class Aspect_Background : IDisposable {
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
   }
 

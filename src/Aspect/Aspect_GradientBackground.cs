@@ -41,7 +41,7 @@ public class Aspect_GradientBackground : Aspect_Background {
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
     // Runs last so the base zeroes its upcast handle. By then ownership is already cleared, so it
     // deletes nothing.
     base.Dispose();

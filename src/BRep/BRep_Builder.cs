@@ -28,7 +28,7 @@ namespace BRep {
                 swigCPtr = new HandleRef(null, IntPtr.Zero);
                 // The finalizer also calls Dispose. Suppressing it here means a disposed builder
                 // is not cleaned up a second time by the garbage collector.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 // Base cleanup runs after this class has released its own pointer. The base holds
                 // only the upcast pointer, and the flags it checks govern its own delete.
                 base.Dispose();

@@ -62,7 +62,7 @@ public class BRep_Tool : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Nothing is left to release after this point, so the finalizer is skipped.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -46,7 +46,7 @@ public class BRepAdaptor_CompCurve : Adaptor3d.Adaptor3d_Curve {
         // rather than a dangling one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

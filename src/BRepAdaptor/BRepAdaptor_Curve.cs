@@ -50,7 +50,7 @@ public class BRepAdaptor_Curve : Adaptor3d.Adaptor3d_Curve {
         // pointer instead of a stale one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class releases its own upcast handle. It runs after this class's handle is
       // cleared.
       base.Dispose();

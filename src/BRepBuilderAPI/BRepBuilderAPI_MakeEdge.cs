@@ -59,7 +59,7 @@ public class BRepBuilderAPI_MakeEdge : BRepBuilderAPI_MakeShape {
         // on a disposed wrapper get a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class is disposed even when this level had nothing left to release, because it
       // holds its own upcast handle and ownership state.
       base.Dispose();

@@ -59,7 +59,7 @@ public class BRepBuilderAPI_MakeEdge2d : BRepBuilderAPI_MakeShape {
         // Zeroing the handle makes later calls pass a null pointer instead of a dangling one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base releases its own state after this class has freed the derived native object, so
       // derived-first order must be kept.
       base.Dispose();

@@ -55,7 +55,7 @@ public class BRepBuilderAPI_MakeFace : BRepBuilderAPI_MakeShape {
       }
       // Once native memory is released, finalization is suppressed so the finalizer does not run
       // Dispose again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class holds its own pointer to the same native object, upcast to the base type,
       // and releases its part here after this class has finished.
       base.Dispose();

@@ -59,7 +59,7 @@ public class BRepBuilderAPI_MakePolygon : BRepBuilderAPI_MakeShape {
       // The handle is reset even for non-owning wrappers, so later native calls get a null pointer
       // rather than a dangling one.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class then releases its own state with the upcast pointer.
       base.Dispose();
     }

@@ -38,7 +38,7 @@ public class BRepBuilderAPI_MakeShape : BRepBuilderAPI_Command {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

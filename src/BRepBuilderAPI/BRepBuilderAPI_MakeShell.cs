@@ -37,7 +37,7 @@ public class BRepBuilderAPI_MakeShell : BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

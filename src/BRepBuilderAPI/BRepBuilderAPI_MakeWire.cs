@@ -38,7 +38,7 @@ namespace BRepBuilderAPI {
           SWIG.BribeNo680PINVOKE.delete_BRepBuilderAPI_MakeWire(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         base.Dispose();
       }
     }

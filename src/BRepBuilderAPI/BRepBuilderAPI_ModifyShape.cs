@@ -2,7 +2,7 @@ namespace BRepBuilderAPI {
   using System;
   using System.Runtime.InteropServices;
   
-  public class BRepBuilderAPI_ModifyShape : BRepBuilderAPI.BRepBuilderAPI_MakeShape {
+  public class BRepBuilderAPI_ModifyShape : global::BRepBuilderAPI.BRepBuilderAPI_MakeShape {
     private HandleRef swigCPtr;
   
     /// <summary>
@@ -40,7 +40,7 @@ namespace BRepBuilderAPI {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         base.Dispose();
       }
     }

@@ -48,7 +48,7 @@ public double Tolerance() {
     return ret;
   }
 
-public void SetStatus(BRepCheck.BRepCheck_Status theStatus) {
+public void SetStatus(global::BRepCheck.BRepCheck_Status theStatus) {
     SWIG.BribeNo680PINVOKE.BRepCheck_Edge_SetStatus(swigCPtr, (int)theStatus);
   }
 
@@ -56,8 +56,8 @@ public void SetStatus(BRepCheck.BRepCheck_Status theStatus) {
 /// Throws if the native check raised an error; otherwise the status tells whether the edge's
 /// polygon agrees with the triangulation.
 /// </summary>
-public BRepCheck.BRepCheck_Status CheckPolygonOnTriangulation(TopoDS.TopoDS_Edge theEdge) {
-    BRepCheck.BRepCheck_Status ret = (BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Edge_CheckPolygonOnTriangulation(swigCPtr, TopoDS.TopoDS_Edge.getCPtr(theEdge));
+public global::BRepCheck.BRepCheck_Status CheckPolygonOnTriangulation(TopoDS.TopoDS_Edge theEdge) {
+    global::BRepCheck.BRepCheck_Status ret = (global::BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Edge_CheckPolygonOnTriangulation(swigCPtr, TopoDS.TopoDS_Edge.getCPtr(theEdge));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

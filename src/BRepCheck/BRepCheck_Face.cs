@@ -36,33 +36,33 @@ public override void Blind() {
 /// With Update true, the computed status is also stored in the result; the overload without a flag
 /// uses the native default.
 /// </summary>
-public BRepCheck.BRepCheck_Status IntersectWires(bool Update) {
-    BRepCheck.BRepCheck_Status ret = (BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_IntersectWires__SWIG_0(swigCPtr, Update);
+public global::BRepCheck.BRepCheck_Status IntersectWires(bool Update) {
+    global::BRepCheck.BRepCheck_Status ret = (global::BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_IntersectWires__SWIG_0(swigCPtr, Update);
     return ret;
   }
 
-public BRepCheck.BRepCheck_Status IntersectWires() {
-    BRepCheck.BRepCheck_Status ret = (BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_IntersectWires__SWIG_1(swigCPtr);
+public global::BRepCheck.BRepCheck_Status IntersectWires() {
+    global::BRepCheck.BRepCheck_Status ret = (global::BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_IntersectWires__SWIG_1(swigCPtr);
     return ret;
   }
 
-public BRepCheck.BRepCheck_Status ClassifyWires(bool Update) {
-    BRepCheck.BRepCheck_Status ret = (BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_ClassifyWires__SWIG_0(swigCPtr, Update);
+public global::BRepCheck.BRepCheck_Status ClassifyWires(bool Update) {
+    global::BRepCheck.BRepCheck_Status ret = (global::BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_ClassifyWires__SWIG_0(swigCPtr, Update);
     return ret;
   }
 
-public BRepCheck.BRepCheck_Status ClassifyWires() {
-    BRepCheck.BRepCheck_Status ret = (BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_ClassifyWires__SWIG_1(swigCPtr);
+public global::BRepCheck.BRepCheck_Status ClassifyWires() {
+    global::BRepCheck.BRepCheck_Status ret = (global::BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_ClassifyWires__SWIG_1(swigCPtr);
     return ret;
   }
 
-public BRepCheck.BRepCheck_Status OrientationOfWires(bool Update) {
-    BRepCheck.BRepCheck_Status ret = (BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_OrientationOfWires__SWIG_0(swigCPtr, Update);
+public global::BRepCheck.BRepCheck_Status OrientationOfWires(bool Update) {
+    global::BRepCheck.BRepCheck_Status ret = (global::BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_OrientationOfWires__SWIG_0(swigCPtr, Update);
     return ret;
   }
 
-public BRepCheck.BRepCheck_Status OrientationOfWires() {
-    BRepCheck.BRepCheck_Status ret = (BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_OrientationOfWires__SWIG_1(swigCPtr);
+public global::BRepCheck.BRepCheck_Status OrientationOfWires() {
+    global::BRepCheck.BRepCheck_Status ret = (global::BRepCheck.BRepCheck_Status)SWIG.BribeNo680PINVOKE.BRepCheck_Face_OrientationOfWires__SWIG_1(swigCPtr);
     return ret;
   }
 
@@ -73,7 +73,7 @@ public void SetUnorientable() {
 /// <summary>
 /// The enum is sent as int, so its values must match the native status codes.
 /// </summary>
-public void SetStatus(BRepCheck.BRepCheck_Status theStatus) {
+public void SetStatus(global::BRepCheck.BRepCheck_Status theStatus) {
     SWIG.BribeNo680PINVOKE.BRepCheck_Face_SetStatus(swigCPtr, (int)theStatus);
   }
 

@@ -54,7 +54,7 @@ public class BRepFilletAPI_LocalOperation : BRepBuilderAPI.BRepBuilderAPI_MakeSh
         // native side.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base wrapper releases its own upcast handle after this class has dropped its handle.
       base.Dispose();
     }

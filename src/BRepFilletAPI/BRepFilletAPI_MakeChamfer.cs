@@ -40,7 +40,7 @@ public class BRepFilletAPI_MakeChamfer : BRepFilletAPI_LocalOperation {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

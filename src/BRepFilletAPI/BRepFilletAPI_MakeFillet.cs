@@ -54,7 +54,7 @@ public class BRepFilletAPI_MakeFillet : BRepFilletAPI_LocalOperation {
       }
       // The finalizer is suppressed only after native cleanup, so an object disposed explicitly is
       // not finalized again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base wrapper releases its own state last, after this class has dropped its pointer.
       base.Dispose();
     }

@@ -57,7 +57,7 @@ public class BRepGProp : IDisposable {
       }
       // Called even when the handle is already zero, so a disposed object never goes through
       // finalization again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ public class BRepOffsetAPI_DraftAngle : BRepBuilderAPI.BRepBuilderAPI_ModifyShap
         // pointer instead of a stale one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

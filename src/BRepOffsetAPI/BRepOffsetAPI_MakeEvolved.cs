@@ -42,7 +42,7 @@ public class BRepOffsetAPI_MakeEvolved : BRepBuilderAPI.BRepBuilderAPI_MakeShape
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

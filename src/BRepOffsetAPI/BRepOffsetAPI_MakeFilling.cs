@@ -60,7 +60,7 @@ public class BRepOffsetAPI_MakeFilling : BRepBuilderAPI.BRepBuilderAPI_MakeShape
         // pointer rather than one that may have been freed.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed after this class, so the base releases its upcast handle last.
       base.Dispose();
     }

@@ -38,7 +38,7 @@ public class BRepOffsetAPI_MakeOffset : BRepBuilderAPI.BRepBuilderAPI_MakeShape 
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

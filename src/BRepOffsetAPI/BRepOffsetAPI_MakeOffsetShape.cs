@@ -33,7 +33,7 @@ public class BRepOffsetAPI_MakeOffsetShape : BRepBuilderAPI.BRepBuilderAPI_MakeS
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

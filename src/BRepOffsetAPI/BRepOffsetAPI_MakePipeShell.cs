@@ -58,7 +58,7 @@ namespace BRepOffsetAPI {
           SWIG.BribeNo680PINVOKE.delete_BRepOffsetAPI_MakePipeShell(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // The base Dispose runs after this class has cleared its own pointer, so the base never
         // frees the same object through the upcast pointer while this layer still holds it.
         base.Dispose();

@@ -42,7 +42,7 @@ public class BRepOffsetAPI_MakeThickSolid : BRepOffsetAPI_MakeOffsetShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -37,7 +37,7 @@ public class BRepOffsetAPI_MiddlePath : BRepBuilderAPI.BRepBuilderAPI_MakeShape 
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -33,7 +33,7 @@ public class BRepOffsetAPI_ThruSections : BRepBuilderAPI.BRepBuilderAPI_MakeShap
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

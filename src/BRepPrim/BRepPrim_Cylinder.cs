@@ -42,7 +42,7 @@ public class BRepPrim_Cylinder : BRepPrim_Revolution {
       }
       // Finalization is suppressed even when the handle was already zero, so repeated Dispose
       // calls stay harmless.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -61,7 +61,7 @@ public class BRepPrim_GWedge : IDisposable {
         // pointer to any later native call.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ public class BRepPrim_Torus : BRepPrim_Revolution {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // This class's native object is released before base.Dispose runs.
       base.Dispose();
     }

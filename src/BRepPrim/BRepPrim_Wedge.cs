@@ -44,7 +44,7 @@ namespace BRepPrim {
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 // The base wedge releases its own handle after this class has dropped its pointer.
                 base.Dispose();
             }

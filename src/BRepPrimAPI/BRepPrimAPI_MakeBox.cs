@@ -51,7 +51,7 @@ public class BRepPrimAPI_MakeBox : BRepBuilderAPI.BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

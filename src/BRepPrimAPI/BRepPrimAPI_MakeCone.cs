@@ -32,7 +32,7 @@ public class BRepPrimAPI_MakeCone : BRepPrimAPI_MakeOneAxis {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

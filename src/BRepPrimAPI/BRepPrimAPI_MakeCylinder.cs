@@ -42,7 +42,7 @@ public class BRepPrimAPI_MakeCylinder : BRepPrimAPI.BRepPrimAPI_MakeOneAxis {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

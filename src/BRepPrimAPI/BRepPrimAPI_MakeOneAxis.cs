@@ -41,7 +41,7 @@ public class BRepPrimAPI_MakeOneAxis : BRepBuilderAPI.BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -50,7 +50,7 @@ public class BRepPrimAPI_MakeRevol : BRepPrimAPI_MakeSweep {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -37,7 +37,7 @@ public class BRepPrimAPI_MakeRevolution : BRepPrimAPI_MakeOneAxis {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -43,7 +43,7 @@ public class BRepPrimAPI_MakeSphere : BRepPrimAPI_MakeOneAxis {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -34,7 +34,7 @@ public class BRepPrimAPI_MakeSweep : BRepBuilderAPI.BRepBuilderAPI_MakeShape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

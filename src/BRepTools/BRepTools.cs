@@ -62,7 +62,7 @@ public class BRepTools : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Once freed, the finalizer has nothing left to do, so it is suppressed.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -86,7 +86,7 @@ public class BSplCLib : IDisposable {
       }
       // Nothing is left for the finalizer once this has run. Suppressing it also stops an explicit
       // Dispose from being followed by a second, finalizer-driven pass.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

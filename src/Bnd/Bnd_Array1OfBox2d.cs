@@ -41,7 +41,7 @@ public class Bnd_Array1OfBox2d : IDisposable {
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
   }
 

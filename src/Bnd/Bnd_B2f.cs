@@ -52,7 +52,7 @@ namespace Bnd {
         }
         // Called even when nothing was freed, so a wrapper that was disposed or never owned its
         // memory is not finalized again.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -56,7 +56,7 @@ public class Bnd_Box2d : IDisposable {
       // A zeroed handle makes later Dispose calls no-ops.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
   }
 

@@ -41,7 +41,7 @@ public class Bnd_SeqOfBox : TCollection.TCollection_BaseSequence {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Called inside the lock so the base teardown always follows this class's pointer reset.
       base.Dispose();
     }

@@ -41,7 +41,7 @@ public class ChFi2d : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Once the native object has been released, the finalizer is no longer needed.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -45,7 +45,7 @@ public class ChFi3d_FilBuilder : ChFi3d_Builder {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Called inside the lock so the base cleanup runs as part of the same single disposal.
       base.Dispose();
     }
@@ -54,11 +54,11 @@ public class ChFi3d_FilBuilder : ChFi3d_Builder {
   /// <summary>
   /// The enum is passed as its int value, so native and managed enum orderings must stay identical.
   /// </summary>
-  public ChFi3d_FilBuilder(TopoDS.TopoDS_Shape S, ChFi3d.ChFi3d_FilletShape FShape, double Ta) : this(SWIG.BribeNo680PINVOKE.new_ChFi3d_FilBuilder__SWIG_0(TopoDS.TopoDS_Shape.getCPtr(S), (int)FShape, Ta), true) {
+  public ChFi3d_FilBuilder(TopoDS.TopoDS_Shape S, global::ChFi3d.ChFi3d_FilletShape FShape, double Ta) : this(SWIG.BribeNo680PINVOKE.new_ChFi3d_FilBuilder__SWIG_0(TopoDS.TopoDS_Shape.getCPtr(S), (int)FShape, Ta), true) {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public ChFi3d_FilBuilder(TopoDS.TopoDS_Shape S, ChFi3d.ChFi3d_FilletShape FShape) : this(SWIG.BribeNo680PINVOKE.new_ChFi3d_FilBuilder__SWIG_1(TopoDS.TopoDS_Shape.getCPtr(S), (int)FShape), true) {
+  public ChFi3d_FilBuilder(TopoDS.TopoDS_Shape S, global::ChFi3d.ChFi3d_FilletShape FShape) : this(SWIG.BribeNo680PINVOKE.new_ChFi3d_FilBuilder__SWIG_1(TopoDS.TopoDS_Shape.getCPtr(S), (int)FShape), true) {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -66,13 +66,13 @@ public class ChFi3d_FilBuilder : ChFi3d_Builder {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetFilletShape(ChFi3d.ChFi3d_FilletShape FShape) {
+  public void SetFilletShape(global::ChFi3d.ChFi3d_FilletShape FShape) {
     // No pending-exception check here, so native errors from this call are not rethrown.
     SWIG.BribeNo680PINVOKE.ChFi3d_FilBuilder_SetFilletShape(swigCPtr, (int)FShape);
   }
 
-  public ChFi3d.ChFi3d_FilletShape GetFilletShape() {
-    ChFi3d.ChFi3d_FilletShape ret = (ChFi3d.ChFi3d_FilletShape)SWIG.BribeNo680PINVOKE.ChFi3d_FilBuilder_GetFilletShape(swigCPtr);
+  public global::ChFi3d.ChFi3d_FilletShape GetFilletShape() {
+    global::ChFi3d.ChFi3d_FilletShape ret = (global::ChFi3d.ChFi3d_FilletShape)SWIG.BribeNo680PINVOKE.ChFi3d_FilBuilder_GetFilletShape(swigCPtr);
     return ret;
   }
 

@@ -37,7 +37,7 @@ public class ChFi3d_SearchSing : math.math_FunctionWithDerivative {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -59,7 +59,7 @@ public class Convert_CompPolynomialToPoles : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Once native memory is released the finalizer has nothing left to do, so it is skipped.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

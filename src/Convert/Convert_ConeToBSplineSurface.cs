@@ -45,7 +45,7 @@ public class Convert_ConeToBSplineSurface : Convert_ElementarySurfaceToBSplineSu
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -45,7 +45,7 @@ public class Convert_CylinderToBSplineSurface : Convert_ElementarySurfaceToBSpli
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -55,7 +55,7 @@ namespace Convert {
                     // pointer instead of a freed one.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

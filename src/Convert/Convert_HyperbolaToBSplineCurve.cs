@@ -45,7 +45,7 @@ public class Convert_HyperbolaToBSplineCurve : Convert_ConicToBSplineCurve {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

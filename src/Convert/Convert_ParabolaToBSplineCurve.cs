@@ -38,7 +38,7 @@ public class Convert_ParabolaToBSplineCurve : Convert_ConicToBSplineCurve {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -54,7 +54,7 @@ public class Convert_SequenceOfArray1OfPoles : TCollection.TCollection_BaseSeque
       }
       // Suppressing finalization after an explicit Dispose means the finalizer cannot run this
       // again on another thread.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

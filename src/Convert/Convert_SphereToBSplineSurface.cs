@@ -45,7 +45,7 @@ public class Convert_SphereToBSplineSurface : Convert_ElementarySurfaceToBSpline
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

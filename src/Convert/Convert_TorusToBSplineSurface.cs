@@ -39,7 +39,7 @@ namespace Convert {
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 // Called inside the lock so the base handle is cleared in the same step as this
                 // one.
                 base.Dispose();

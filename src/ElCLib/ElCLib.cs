@@ -61,7 +61,7 @@ public class ElCLib : IDisposable {
       }
       // The finalizer is suppressed only after the handle is zeroed, so once Dispose has run the
       // finalizer has nothing left to release.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -62,7 +62,7 @@ public class ElSLib : IDisposable {
       }
       // Suppressing finalization here means an explicit Dispose stops the finalizer from running
       // Dispose again; when called from the finalizer it has no further effect.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

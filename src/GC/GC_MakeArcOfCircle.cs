@@ -41,7 +41,7 @@ public class GC_MakeArcOfCircle : GC_Root {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base wrapper is disposed only after this class's handle has been reset.
       base.Dispose();
     }

@@ -38,7 +38,7 @@ public class GCE2d_MakeArcOfCircle : GCE2d_Root {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -40,7 +40,7 @@ namespace GCE2d {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // This is called after the inherited ownership flag is cleared, so the base only drops its
         // pointer and never deletes the arc builder a second time.
         base.Dispose();

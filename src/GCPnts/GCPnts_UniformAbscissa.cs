@@ -67,7 +67,7 @@ public class GCPnts_UniformAbscissa : IDisposable {
       swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Once native memory is released the finalizer has nothing left to do, so finalization is
       // skipped.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

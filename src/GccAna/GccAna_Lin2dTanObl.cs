@@ -75,7 +75,7 @@ namespace GccAna
                     }
                     this.swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

@@ -42,7 +42,7 @@ if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         SWIG.BribeNo680PINVOKE.delete_GccAna_Lin2dTanPar(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
 		}
   }
 

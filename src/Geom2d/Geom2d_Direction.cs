@@ -3,11 +3,8 @@ using SWIG;
 using Standard;
 using gp;
 using TColgp;
-using TColStd;
 using Geom2d;
 using Geom;
-using Storage;
-using Resource;
 
 namespace Geom2d {
   /// <summary>

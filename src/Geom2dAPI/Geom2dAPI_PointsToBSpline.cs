@@ -60,7 +60,7 @@ namespace Geom2dAPI {
         }
         // Finalization is suppressed even when the handle was already zero, so an explicit Dispose
         // always spares the finalizer a second, empty run.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
     

@@ -55,7 +55,7 @@ public class Geom2dGcc_Circ2dTanOnRad : IDisposable {
         // pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

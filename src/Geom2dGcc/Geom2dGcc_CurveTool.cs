@@ -37,7 +37,7 @@ public class Geom2dGcc_CurveTool : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public static double FirstParameter(SWIGTYPE_p_Geom2dAdaptor_Curve C) {

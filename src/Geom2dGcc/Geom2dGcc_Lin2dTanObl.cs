@@ -47,7 +47,7 @@ public class Geom2dGcc_Lin2dTanObl : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public Geom2dGcc_Lin2dTanObl(Geom2dGcc_QualifiedCurve Qualified1, gp.gp_Lin2d TheLin, double TolAng, double Angle) : this(SWIG.BribeNo680PINVOKE.new_Geom2dGcc_Lin2dTanObl__SWIG_0(Geom2dGcc_QualifiedCurve.getCPtr(Qualified1), gp.gp_Lin2d.getCPtr(TheLin), TolAng, Angle), true) {

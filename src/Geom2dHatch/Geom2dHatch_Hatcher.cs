@@ -58,7 +58,7 @@ public class Geom2dHatch_Hatcher : IDisposable {
         // pointer instead of a dangling one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   

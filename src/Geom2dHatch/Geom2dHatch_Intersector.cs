@@ -43,7 +43,7 @@ public class Geom2dHatch_Intersector : Geom2dInt.Geom2dInt_GInter {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -43,7 +43,7 @@ public class Geom2dInt_GInter : IntRes2d.IntRes2d_Intersection {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -38,7 +38,7 @@ public class Geom2dInt_IntConicCurveOfGInter : IntRes2d.IntRes2d_Intersection {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs inside the same lock, after this level's handle is zeroed.
       base.Dispose();
     }

@@ -36,7 +36,7 @@ namespace Geom2dInt {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // This runs after the inherited ownership flag is cleared, so the base only drops its
         // pointer and does not delete the object again.
         base.Dispose();

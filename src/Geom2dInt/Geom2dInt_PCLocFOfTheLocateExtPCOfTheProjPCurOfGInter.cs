@@ -38,7 +38,7 @@ if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
         SWIG.BribeNo680PINVOKE.delete_Geom2dInt_PCLocFOfTheLocateExtPCOfTheProjPCurOfGInter(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
 		}
   }

@@ -49,7 +49,7 @@ if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
       }
       // The handle is zeroed even when not owned, so any call after Dispose passes a null pointer.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base releases its own state last, after the derived pointer has already been cleared.
       base.Dispose();
 		}

@@ -44,7 +44,7 @@ public class Geom2dInt_TheCurveLocatorOfTheProjPCurOfGInter : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public Geom2dInt_TheCurveLocatorOfTheProjPCurOfGInter() : this(BribeNo680PINVOKE.new_Geom2dInt_TheCurveLocatorOfTheProjPCurOfGInter(), true) {

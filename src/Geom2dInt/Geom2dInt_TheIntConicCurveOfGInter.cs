@@ -50,7 +50,7 @@ public class Geom2dInt_TheIntConicCurveOfGInter : IntRes2d.IntRes2d_Intersection
         // Resetting the handle makes later calls pass a null pointer instead of freed memory.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base wrapper is disposed last, after this class's own pointer has been cleared.
       base.Dispose();
     }

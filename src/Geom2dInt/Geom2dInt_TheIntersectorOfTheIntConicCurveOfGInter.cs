@@ -54,7 +54,7 @@ public class Geom2dInt_TheIntersectorOfTheIntConicCurveOfGInter : IntRes2d.IntRe
         // pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class then releases its own view; it runs after this class has dropped its
       // pointer.
       base.Dispose();

@@ -57,7 +57,7 @@ public class Geom2dInt_ThePolygon2dOfTheIntPCurvePCurveOfGInter : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

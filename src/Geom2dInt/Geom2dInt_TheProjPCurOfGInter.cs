@@ -54,7 +54,7 @@ public class Geom2dInt_TheProjPCurOfGInter : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   //    Params :

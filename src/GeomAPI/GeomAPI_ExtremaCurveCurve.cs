@@ -50,7 +50,7 @@ namespace GeomAPI {
           // rather than a stale one.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

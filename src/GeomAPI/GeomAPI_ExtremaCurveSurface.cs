@@ -49,7 +49,7 @@ public class GeomAPI_ExtremaCurveSurface : IDisposable {
         }
         swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

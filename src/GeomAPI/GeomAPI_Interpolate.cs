@@ -2,7 +2,6 @@ namespace GeomAPI {
  using System;
 
  using Geom;
- using TColStd;
  using TColgp;
  using gp;
 

@@ -65,7 +65,7 @@ public class GeomAPI_PointsToBSpline : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Suppressed even when nothing was freed, because no native state remains to clean up.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public GeomAPI_PointsToBSpline() : this(SWIG.BribeNo680PINVOKE.new_GeomAPI_PointsToBSpline__SWIG_0(), true) {

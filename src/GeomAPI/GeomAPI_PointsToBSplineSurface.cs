@@ -72,7 +72,7 @@ public class GeomAPI_PointsToBSplineSurface : IDisposable {
       }
       // Suppressing finalization only after cleanup means an object that was disposed explicitly
       // is never finalized later, so Dispose runs at most once with a live handle.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

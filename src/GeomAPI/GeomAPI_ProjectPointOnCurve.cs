@@ -42,7 +42,7 @@ if(swigCPtr.Handle != IntPtr.Zero) {
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
 }
 

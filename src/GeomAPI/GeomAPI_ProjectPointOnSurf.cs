@@ -57,7 +57,7 @@ if(swigCPtr.Handle != IntPtr.Zero) {
     }
     // Finalization is suppressed even when nothing was owned, because there is nothing more for
     // the finalizer to do.
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
 }
 

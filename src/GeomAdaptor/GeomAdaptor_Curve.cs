@@ -57,7 +57,7 @@ public class GeomAdaptor_Curve : Adaptor3d_Curve {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs after ownership is cleared, so the base only zeroes its own handle and suppresses
       // finalization.
       base.Dispose();

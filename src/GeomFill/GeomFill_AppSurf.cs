@@ -4,11 +4,8 @@ using SWIG;
 using Standard;
 using gp;
 using TColgp;
-using TColStd;
 using Geom2d;
 using Geom;
-using Storage;
-using Resource;
 
 namespace GeomFill {
   /// <summary>
@@ -66,7 +63,7 @@ namespace GeomFill {
         }
         // After an explicit dispose the finalizer has nothing left to do, so finalization is
         // suppressed before the base class releases its own state.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         base.Dispose();
       }
     }

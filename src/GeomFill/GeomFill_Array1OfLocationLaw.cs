@@ -46,7 +46,7 @@ public class GeomFill_Array1OfLocationLaw : IDisposable {
         // Any later call passes a zero pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ namespace GeomFill {
             // The finalizer is suppressed before the base runs its own cleanup. The base still has
             // to release its upcast handle, so it is always called, even when this wrapper never
             // owned the memory.
-            GC.SuppressFinalize(this);
+            global::System.GC.SuppressFinalize(this);
             base.Dispose();
         }
     }

@@ -45,7 +45,7 @@ public class GeomFill_CornerState : IDisposable {
       }
       // Suppressing finalization after a manual Dispose prevents the finalizer from running
       // Dispose again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

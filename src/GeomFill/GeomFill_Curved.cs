@@ -41,7 +41,7 @@ public class GeomFill_Curved : GeomFill_Filling {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base release runs after this level's handle is cleared. The base then sees its own
       // handle and ownership flag and decides for itself whether to delete.
       base.Dispose();

@@ -47,7 +47,7 @@ public class GeomFill_SectionGenerator : GeomFill_Profiler {
         // wrapper.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed last, after this level has released its own pointer.
       base.Dispose();
     }

@@ -50,7 +50,7 @@ public class GeomFill_SequenceOfTrsf : TCollection.TCollection_BaseSequence {
         }
         swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base wrapper is disposed last, after this wrapper has released its own pointer, so the
       // native object is deleted here at most once.
       base.Dispose();

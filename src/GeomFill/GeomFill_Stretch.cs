@@ -45,7 +45,7 @@ public class GeomFill_Stretch : GeomFill_Filling {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

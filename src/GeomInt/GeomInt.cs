@@ -58,7 +58,7 @@ public class GeomInt_SequenceOfParameterAndOrientation : TCollection.TCollection
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class also holds a copy of the pointer, so its Dispose has to run as well.
       base.Dispose();
     }
@@ -265,7 +265,7 @@ public class GeomInt_LineConstructor : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

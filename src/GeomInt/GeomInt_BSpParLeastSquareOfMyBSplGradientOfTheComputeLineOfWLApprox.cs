@@ -49,7 +49,7 @@ public class GeomInt_BSpParLeastSquareOfMyBSplGradientOfTheComputeLineOfWLApprox
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -57,7 +57,7 @@ public class GeomInt_MyBSplGradientOfTheComputeLineOfWLApprox : IDisposable {
       }
       // Runs even when the handle was already zero, so a second Dispose is a no-op and the
       // finalizer never runs after an explicit Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

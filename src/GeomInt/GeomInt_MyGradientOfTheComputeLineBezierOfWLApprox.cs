@@ -48,7 +48,7 @@ public class GeomInt_MyGradientOfTheComputeLineBezierOfWLApprox : IDisposable {
         // Any call made after disposal passes a zero pointer to the native side.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ public class GeomInt_ParLeastSquareOfMyGradientbisOfTheComputeLineOfWLApprox : I
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

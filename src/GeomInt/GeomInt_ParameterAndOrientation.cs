@@ -50,7 +50,7 @@ public class GeomInt_ParameterAndOrientation : IDisposable {
         BribeNo680PINVOKE.delete_GeomInt_ParameterAndOrientation(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

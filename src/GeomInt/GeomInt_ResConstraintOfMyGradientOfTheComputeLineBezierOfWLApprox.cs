@@ -52,7 +52,7 @@ public class GeomInt_ResConstraintOfMyGradientOfTheComputeLineBezierOfWLApprox :
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

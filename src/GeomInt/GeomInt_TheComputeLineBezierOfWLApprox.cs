@@ -72,7 +72,7 @@ public class GeomInt_TheComputeLineBezierOfWLApprox : IDisposable {
       }
       // After an explicit Dispose the finalizer has nothing left to do. Suppressing it avoids a
       // second Dispose pass during collection.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

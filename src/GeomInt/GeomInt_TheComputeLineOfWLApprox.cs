@@ -67,7 +67,7 @@ public class GeomInt_TheComputeLineOfWLApprox : IDisposable {
       }
       // Called inside the lock after cleanup, so an explicit Dispose stops the finalizer from
       // running it again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -49,7 +49,7 @@ public class GeomInt_TheImpPrmSvSurfacesOfWLApprox : ApproxInt_SvSurfaces {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -44,7 +44,7 @@ public class GeomInt_ThePrmPrmSvSurfacesOfWLApprox : ApproxInt.ApproxInt_SvSurfa
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -52,7 +52,7 @@ public class GeomLProp_CLProps : IDisposable {
         BribeNo680PINVOKE.delete_GeomLProp_CLProps(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

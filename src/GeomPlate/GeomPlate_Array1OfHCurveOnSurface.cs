@@ -57,7 +57,7 @@ namespace GeomPlate {
                     // The handle is zeroed even when not owned, so later Dispose calls do nothing.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
         

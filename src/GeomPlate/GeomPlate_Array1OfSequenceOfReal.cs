@@ -59,7 +59,7 @@ namespace GeomPlate {
                     // Non-owning wrappers are detached as well, without freeing anything.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
         

@@ -52,7 +52,7 @@ namespace GeomPlate
 			}
 			swigCPtr = new HandleRef(null, IntPtr.Zero);
 		  }
-		  GC.SuppressFinalize(this);
+		  global::System.GC.SuppressFinalize(this);
 		}
 	  }
 

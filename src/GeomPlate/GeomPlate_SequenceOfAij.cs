@@ -42,7 +42,7 @@ public class GeomPlate_SequenceOfAij : TCollection.TCollection_BaseSequence {
         BribeNo680PINVOKE.delete_GeomPlate_SequenceOfAij(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -53,7 +53,7 @@ public class GeomPlate_SequenceOfCurveConstraint : TCollection.TCollection_BaseS
         // null pointer rather than a stale one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed after this class's own cleanup, while the lock is still held.
       base.Dispose();
     }

@@ -3,7 +3,6 @@ namespace GeomPlate {
 using System;
 using System.Runtime.InteropServices;
 using Standard;
-using TColStd;
 using TCollection;
 
 public class GeomPlate_SequenceOfPointConstraint : TCollection_BaseSequence {
@@ -51,7 +50,7 @@ override void Dispose() {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       
 // The base class holds its own upcast pointer and ownership flag, so it must be disposed as well,
 // after this wrapper's pointer is released.

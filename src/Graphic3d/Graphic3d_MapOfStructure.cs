@@ -42,7 +42,7 @@ internal Graphic3d_MapOfStructure(IntPtr cPtr, bool cMemoryOwn, object Parent) :
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -54,7 +54,7 @@ internal HLRAlgo_Projector(IntPtr cPtr, bool cMemoryOwn, object Parent) {
         // this wrapper passes a null pointer to the native side.
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

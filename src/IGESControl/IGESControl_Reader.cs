@@ -43,7 +43,7 @@ public class IGESControl_Reader : XSControl.XSControl_Reader {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs last so the base pointer is reset after the derived delete has already happened.
       base.Dispose();
     }

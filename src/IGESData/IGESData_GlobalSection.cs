@@ -65,7 +65,7 @@ public class IGESData_GlobalSection : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Cleanup has already happened, so the finalizer would only repeat the no-op.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -58,7 +58,7 @@ public class IntAna_IntConicQuad : IDisposable {
         // The handle is zeroed whether or not this wrapper owned it, so a disposed wrapper never
         // passes a stale pointer on.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
   }
 

@@ -47,7 +47,7 @@ public class IntRes2d_IntersectionSegment : IDisposable {
         // Zeroing the handle makes later calls skip the native delete.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

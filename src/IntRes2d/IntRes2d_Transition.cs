@@ -60,7 +60,7 @@ public class IntRes2d_Transition : IDisposable {
         // never owned.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -41,7 +41,7 @@ public class IntSurf_SequenceOfCouple : TCollection.TCollection_BaseSequence {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base call comes last so its pointer is still valid until this level has finished.
       base.Dispose();
     }

@@ -40,7 +40,7 @@ public class IntSurf_SequenceOfInteriorPoint : TCollection_BaseSequence {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base clears its own handle; both must be released for the wrapper to be fully
       // disposed.
       base.Dispose();

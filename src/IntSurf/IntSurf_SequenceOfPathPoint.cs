@@ -50,7 +50,7 @@ public class IntSurf_SequenceOfPathPoint : TCollection.TCollection_BaseSequence 
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base wrapper is disposed too, because it holds its own handle to the same native
       // object.
       base.Dispose();

@@ -41,7 +41,7 @@ public class IntSurf_Transition : IDisposable {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
   }
 

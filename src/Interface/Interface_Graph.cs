@@ -60,7 +60,7 @@ public class Interface_Graph : IDisposable {
       // Suppressing finalization inside Dispose means the finalizer will not call Dispose a second
       // time. This also holds when the handle was already cleared, so repeated Dispose calls are
       // harmless.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

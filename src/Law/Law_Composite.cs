@@ -2,7 +2,6 @@ namespace Law {
 using System;
 using Standard;
 using SWIG;
-using TColStd;
 using GeomAbs;
 
 /// <summary>

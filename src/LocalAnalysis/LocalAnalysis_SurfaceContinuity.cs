@@ -61,7 +61,7 @@ public class LocalAnalysis_SurfaceContinuity : IDisposable {
       }
       // Called on every path, including when the handle was already zero, so the finalizer never
       // runs after an explicit Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -66,7 +66,7 @@ public class LocalAnalysis : IDisposable {
       }
       // This is called on every Dispose, even one that does no work, so the finalizer never runs
       // after an explicit Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -137,7 +137,7 @@ public class Interface_EntityIterator : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -287,7 +287,7 @@ public class Interface_CheckIterator : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

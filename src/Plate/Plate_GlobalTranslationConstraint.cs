@@ -40,7 +40,7 @@ namespace Plate {
         BribeNo680PINVOKE.delete_Plate_GlobalTranslationConstraint(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

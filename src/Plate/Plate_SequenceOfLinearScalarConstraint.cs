@@ -40,7 +40,7 @@ namespace Plate {
         BribeNo680PINVOKE.delete_Plate_SequenceOfLinearScalarConstraint(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed after the handle is cleared; it holds the upcast pointer to the same
       // native object.
       base.Dispose();

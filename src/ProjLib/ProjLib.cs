@@ -55,7 +55,7 @@ public class ProjLib : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Once disposed there is nothing left for the finalizer to release.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

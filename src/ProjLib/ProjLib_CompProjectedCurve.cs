@@ -59,7 +59,7 @@ public class ProjLib_CompProjectedCurve : Adaptor2d_Curve2d {
         // pointer instead of a dangling one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base releases the upcast pointer afterwards; skipping this call would leave that
       // handle set.
       base.Dispose();

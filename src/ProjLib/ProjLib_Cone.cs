@@ -58,7 +58,7 @@ namespace ProjLib
                     // non-owning wrappers.
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

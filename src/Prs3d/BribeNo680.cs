@@ -215,7 +215,7 @@ namespace NLPlate {
         }
         // This runs for owned and borrowed wrappers alike, because once this body has completed
         // the finalizer has nothing left to do.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 
@@ -360,7 +360,7 @@ namespace math {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 
@@ -422,7 +422,7 @@ namespace math {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 
@@ -508,7 +508,7 @@ namespace math {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -63,7 +63,7 @@ namespace Quantity {
 				}
 				// Suppressed on every call, including a repeat one, since nothing is left for the
 				// finalizer to do.
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

@@ -44,7 +44,7 @@ public class STEPControl_Reader : XSControl.XSControl_Reader {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

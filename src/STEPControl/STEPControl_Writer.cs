@@ -54,7 +54,7 @@ public class STEPControl_Writer : IDisposable {
       }
       // Runs even when the handle was already zero, so an object disposed explicitly is never
       // finalized.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -51,7 +51,7 @@ public class SelectMgr_IndexedMapOfOwner : TCollection.TCollection_BasicMap {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

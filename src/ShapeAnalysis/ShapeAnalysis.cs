@@ -55,7 +55,7 @@ public class ShapeAnalysis : IDisposable {
         // pointer instead of a stale one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

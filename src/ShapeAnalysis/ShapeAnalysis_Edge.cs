@@ -63,7 +63,7 @@ if(!cMemoryOwn) swigParent = Parent;
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Finalization is suppressed on every call, including when the handle was already zero.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -70,7 +70,7 @@ public class ShapeAnalysis_FreeBoundsProperties : IDisposable {
       }
       // Called even when there was nothing to free, since the finalizer has no further work either
       // way.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -48,7 +48,7 @@ public class ShapeAnalysis_ShapeContents : IDisposable {
         // After this the handle is zero, so later native calls get a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

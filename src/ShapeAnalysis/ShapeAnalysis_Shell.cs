@@ -55,7 +55,7 @@ public class ShapeAnalysis_Shell : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Suppressing finalization here also covers the call made from the finalizer.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -51,7 +51,7 @@ public class ShapeAnalysis_WireVertex : IDisposable {
         // Zeroing the handle makes any later Dispose call do nothing.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -62,7 +62,7 @@ public class ShapeBuild_Edge : IDisposable {
       }
       // The handle is reset even for non-owning proxies, so any later call passes a zero pointer.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -48,7 +48,7 @@ public class ShapeConstruct_CompBezierCurves2dToBSplineCurve2d : IDisposable {
         // After this the handle is zero, so later native calls get a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -48,7 +48,7 @@ public class ShapeConstruct_CompBezierCurvesToBSplineCurve : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

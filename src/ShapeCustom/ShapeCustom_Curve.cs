@@ -38,7 +38,7 @@ internal ShapeCustom_Curve(IntPtr cPtr, bool cMemoryOwn, object Parent) {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ internal ShapeExtend_DataMapIteratorOfDataMapOfTransientListOfMsg(IntPtr cPtr, b
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

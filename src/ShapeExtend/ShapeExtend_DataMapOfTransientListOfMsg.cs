@@ -40,7 +40,7 @@ public class ShapeExtend_DataMapOfTransientListOfMsg : TCollection.TCollection_B
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs while the lock is still held, so the base cleanup is never interleaved with another
       // Dispose on this object.
       base.Dispose();

@@ -45,7 +45,7 @@ public class ShapeFix_EdgeConnect : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Suppression runs even when the handle is already zero, so a second Dispose is harmless.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

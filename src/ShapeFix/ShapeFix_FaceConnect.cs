@@ -16,7 +16,7 @@ namespace ShapeFix {
           // rather than a dangling one.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

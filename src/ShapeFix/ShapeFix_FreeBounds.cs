@@ -50,7 +50,7 @@ internal ShapeFix_FreeBounds(IntPtr cPtr, bool cMemoryOwn, object Parent) {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

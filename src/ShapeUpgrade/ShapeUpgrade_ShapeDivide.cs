@@ -57,7 +57,7 @@ public class ShapeUpgrade_ShapeDivide : IDisposable {
         // controlled.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -44,7 +44,7 @@ public class ShapeUpgrade_ShapeDivideAngle : ShapeUpgrade_ShapeDivide {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -42,7 +42,7 @@ public class ShapeUpgrade_ShapeDivideClosed : ShapeUpgrade_ShapeDivide {
       }
 	  // Suppressing finalization before base.Dispose keeps the finalizer from running Dispose
 	  // again on an object that has already been released.
-	  GC.SuppressFinalize(this);
+	  global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -45,7 +45,7 @@ public class ShapeUpgrade_ShapeDivideContinuity : ShapeUpgrade_ShapeDivide {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

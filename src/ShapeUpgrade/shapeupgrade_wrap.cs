@@ -92,7 +92,7 @@ public class ShapeUpgrade_ShapeDivideArea : ShapeUpgrade_ShapeDivide {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed after the derived handle has been cleared, which keeps the base from
       // freeing the same object again.
       base.Dispose();
@@ -151,7 +151,7 @@ public class ShapeUpgrade_ShapeConvertToBezier : ShapeUpgrade_ShapeDivide {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

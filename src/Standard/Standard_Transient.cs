@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 public class Standard_Transient : IDisposable {
   protected HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  protected HandleRef f { get { return swigCPtr; } }
 
   internal Standard_Transient(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
@@ -50,7 +51,7 @@ public class Standard_Transient : IDisposable {
       }
       // Called from the finalizer as well, so an explicit Dispose stops a second pass by the
       // garbage collector.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

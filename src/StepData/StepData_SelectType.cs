@@ -54,7 +54,7 @@ public class StepData_SelectType : IDisposable {
         // Resetting the handle makes later calls to Dispose do nothing.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

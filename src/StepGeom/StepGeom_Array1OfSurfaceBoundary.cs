@@ -53,7 +53,7 @@ namespace StepGeom {
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         // Runs even when already disposed, since the finalizer has nothing left to release.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -33,7 +33,7 @@ public class StepGeom_SurfaceBoundary : StepData.StepData_SelectType {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

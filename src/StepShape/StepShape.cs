@@ -52,7 +52,7 @@ public class StepShape_Array1OfOrientedClosedShell : IDisposable {
       }
       // This runs even when the handle was already zero, so the finalizer does not run again after
       // an explicit Dispose.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -166,7 +166,7 @@ public class StepShape_Array1OfConnectedEdgeSet : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

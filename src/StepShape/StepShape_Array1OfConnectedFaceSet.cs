@@ -45,7 +45,7 @@ public class StepShape_Array1OfConnectedFaceSet : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Called whether or not anything was freed, so the finalizer never runs the release again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -45,7 +45,7 @@ public class StepShape_Array1OfEdge : IDisposable {
         // Once released the handle is zero, so repeated Dispose calls skip the native delete.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

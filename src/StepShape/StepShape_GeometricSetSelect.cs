@@ -45,7 +45,7 @@ public class StepShape_GeometricSetSelect : StepData_SelectType {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -40,7 +40,7 @@ public class StepShape_Shell : StepData.StepData_SelectType {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Base disposal runs even when this handle is already zero, so the base pointer is always
       // released.
       base.Dispose();

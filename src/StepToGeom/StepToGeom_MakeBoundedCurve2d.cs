@@ -45,7 +45,7 @@ public class StepToGeom_MakeBoundedCurve2d : global::System.IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

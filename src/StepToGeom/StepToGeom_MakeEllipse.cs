@@ -44,7 +44,7 @@ public class StepToGeom_MakeEllipse : global::System.IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

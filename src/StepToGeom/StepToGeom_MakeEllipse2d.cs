@@ -49,7 +49,7 @@ public class StepToGeom_MakeEllipse2d : IDisposable {
         // zero pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -38,7 +38,7 @@ public class StepToGeom_MakePolyline : StepToGeom_Root {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Base disposal follows so both pointers are cleared in derived-to-base order.
       base.Dispose();
     }

@@ -40,7 +40,7 @@ public class StepToGeom_MakeRectangularTrimmedSurface : IDisposable {
         BribeNo680PINVOKE.delete_StepToGeom_MakeRectangularTrimmedSurface(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

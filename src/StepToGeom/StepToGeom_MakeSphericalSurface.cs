@@ -52,7 +52,7 @@ public class StepToGeom_MakeSphericalSurface : IDisposable {
         // a stale one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -44,7 +44,7 @@ namespace StepToGeom {
               }
               swigCPtr = new HandleRef(null, IntPtr.Zero);
             }
-            GC.SuppressFinalize(this);
+            global::System.GC.SuppressFinalize(this);
           }
         }
 

@@ -41,7 +41,7 @@ public class StepToTopoDS_DataMapOfRINames : TCollection.TCollection_BasicMap {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed last. swigCMemOwn is already false, so it does not free the object a
       // second time.
       base.Dispose();

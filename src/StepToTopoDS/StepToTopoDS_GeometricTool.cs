@@ -47,7 +47,7 @@ public class StepToTopoDS_GeometricTool : IDisposable {
       }
       // This runs even when the handle is already zero, so the finalizer does not run again for an
       // object that has been disposed.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   

@@ -39,7 +39,7 @@ public class StepToTopoDS_MakeTransformed : StepToTopoDS_Root {
         BribeNo680PINVOKE.delete_StepToTopoDS_MakeTransformed(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

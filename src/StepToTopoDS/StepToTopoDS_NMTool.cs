@@ -44,7 +44,7 @@ public class StepToTopoDS_NMTool : IDisposable {
         BribeNo680PINVOKE.delete_StepToTopoDS_NMTool(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

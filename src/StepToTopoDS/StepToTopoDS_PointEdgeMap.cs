@@ -42,7 +42,7 @@ public class StepToTopoDS_PointEdgeMap : TCollection.TCollection_BasicMap {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Called inside the lock after this level's pointer is zeroed. The base then releases its
       // own handle.
       base.Dispose();

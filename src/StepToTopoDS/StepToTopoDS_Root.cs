@@ -42,7 +42,7 @@ public class StepToTopoDS_Root : IDisposable {
         BribeNo680PINVOKE.delete_StepToTopoDS_Root(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

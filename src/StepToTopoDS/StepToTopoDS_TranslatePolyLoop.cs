@@ -41,7 +41,7 @@ public class StepToTopoDS_TranslatePolyLoop : StepToTopoDS_Root {
         // pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed after the derived pointer, releasing the base's own handle last.
       base.Dispose();
     }

@@ -44,7 +44,7 @@ public class StepToTopoDS_TranslateShell : StepToTopoDS_Root {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -40,7 +40,7 @@ public class StepToTopoDS_TranslateVertex : StepToTopoDS_Root {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed last so its upcast pointer is released after the derived one.
       base.Dispose();
     }

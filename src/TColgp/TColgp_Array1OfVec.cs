@@ -44,7 +44,7 @@ public class TColgp_Array1OfVec : IDisposable {
         BribeNo680PINVOKE.delete_TColgp_Array1OfVec(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -53,7 +53,7 @@ public class TColgp_Array2OfPnt2d : IDisposable {
 				// handle.
 				swigCPtr = new HandleRef(null, IntPtr.Zero);
 			}
-			GC.SuppressFinalize(this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 

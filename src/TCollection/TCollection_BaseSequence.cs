@@ -51,7 +51,7 @@ public class TCollection_BaseSequence : global::System.IDisposable {
       // Zeroing the handle makes later calls on a disposed wrapper pass a null pointer to native
       // code.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

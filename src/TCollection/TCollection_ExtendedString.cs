@@ -65,7 +65,7 @@ namespace TCollection {
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
         // Once native memory is released or was never owned, the finalizer has nothing left to do.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -56,7 +56,7 @@ public class TopTools_ListOfShape : IDisposable {
         // the release.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ public class TopTools_MapOfShape : TCollection.TCollection_BasicMap {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base is disposed last, so its own handle is also cleared once the native map is gone.
       base.Dispose();
     }

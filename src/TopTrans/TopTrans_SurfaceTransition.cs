@@ -49,7 +49,7 @@ public class TopTrans_SurfaceTransition : global::System.IDisposable {
           BribeNo680PINVOKE.delete_TopTrans_SurfaceTransition(swigCPtr);
         }        swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -62,7 +62,7 @@ namespace TopoDS
             }
             // Called even when nothing was freed, so a disposed wrapper never runs its finalizer
             // again.
-            GC.SuppressFinalize(this);
+            global::System.GC.SuppressFinalize(this);
           }
         }
 

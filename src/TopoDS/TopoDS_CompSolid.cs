@@ -42,7 +42,7 @@ public class TopoDS_CompSolid : TopoDS_Shape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

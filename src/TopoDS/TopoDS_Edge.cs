@@ -46,7 +46,7 @@ namespace TopoDS
               }
               swigCPtr = new HandleRef(null, IntPtr.Zero);
             }
-            GC.SuppressFinalize(this);
+            global::System.GC.SuppressFinalize(this);
             // This runs after this wrapper has dropped its own pointer.
             base.Dispose();
           }

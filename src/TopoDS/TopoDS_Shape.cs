@@ -59,7 +59,7 @@ public class TopoDS_Shape : IDisposable {
         // null pointer to native code.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -37,7 +37,7 @@ public class TopoDS_Wire : TopoDS_Shape {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs after swigCMemOwn is false, so the base never deletes the same object a second time.
       base.Dispose();
     }

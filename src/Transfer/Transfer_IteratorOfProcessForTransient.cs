@@ -37,7 +37,7 @@ public class Transfer_IteratorOfProcessForTransient : Transfer_TransferIterator 
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

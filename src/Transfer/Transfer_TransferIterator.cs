@@ -54,7 +54,7 @@ public class Transfer_TransferIterator : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // After release the finalizer has nothing left to do, so it is skipped.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -66,7 +66,7 @@ namespace Visual3d {
               swigCPtr = new HandleRef(null, IntPtr.Zero);
             }
             // Once cleanup has happened the finalizer has nothing left to do, so it is suppressed.
-            GC.SuppressFinalize(this);
+            global::System.GC.SuppressFinalize(this);
           }
       }
 

@@ -45,7 +45,7 @@ public class gce_MakeMirror2d : IDisposable {
         SWIG.BribeNo680PINVOKE.delete_gce_MakeMirror2d(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

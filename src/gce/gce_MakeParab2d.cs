@@ -36,7 +36,7 @@ public class gce_MakeParab2d : gce_Root {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // Runs after this level is cleared, so base cleanup never uses a half-disposed derived
       // pointer.
       base.Dispose();

@@ -57,7 +57,7 @@ namespace gce {
                 }
                 // This class has no base wrapper to release, so Dispose ends here rather than
                 // calling a base Dispose.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 
@@ -151,7 +151,7 @@ namespace gce {
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 // gce_Root is released after this class has dropped its handle, so the base sees a
                 // released derived object.
                 base.Dispose();

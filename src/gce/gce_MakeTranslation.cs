@@ -37,7 +37,7 @@ public class gce_MakeTranslation : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public gce_MakeTranslation(gp.gp_Vec Vect) : this(BribeNo680PINVOKE.new_gce_MakeTranslation__SWIG_0(gp.gp_Vec.getCPtr(Vect)), true) {

@@ -46,7 +46,7 @@ public class gce_MakeTranslation2d : IDisposable {
         SWIG.BribeNo680PINVOKE.delete_gce_MakeTranslation2d(swigCPtr);
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

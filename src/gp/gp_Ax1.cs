@@ -57,7 +57,7 @@ public class gp_Ax1 : IDisposable {
       }
       // Runs even when the handle was already zero, so a disposed object never reaches the
       // finalizer.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

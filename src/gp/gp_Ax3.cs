@@ -61,7 +61,7 @@ public class gp_Ax3 : IDisposable {
       }
       // Suppressing finalization after an explicit Dispose stops the finalizer from running the
       // same cleanup again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

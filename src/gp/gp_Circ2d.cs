@@ -48,7 +48,7 @@ internal gp_Circ2d(IntPtr cPtr, bool cMemoryOwn, object Parent) {
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

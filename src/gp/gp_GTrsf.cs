@@ -62,7 +62,7 @@ public class gp_GTrsf : IDisposable {
         // passes a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -56,7 +56,7 @@ public class gp_Lin2d : IDisposable {
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
     // Once the native side is released or was never owned, finalization is no longer needed.
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -66,7 +66,7 @@ namespace gp
                 }
                 // After an explicit Dispose the finalizer has nothing left to do, so it is
                 // suppressed.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

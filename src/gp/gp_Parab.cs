@@ -69,7 +69,7 @@ public class gp_Parab : IDisposable {
       }
       // Suppressed even when nothing was freed, since a zero handle leaves the finalizer nothing
       // to do.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

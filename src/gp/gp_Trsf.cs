@@ -53,7 +53,7 @@ public class gp_Trsf : IDisposable {
         // a null pointer to native code.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public gp_Trsf() : this(BribeNo680PINVOKE.new_gp_Trsf__SWIG_0(), true) {

@@ -60,7 +60,7 @@ if (!cMemoryOwn) swigParent = Parent;
       }
       // Suppressing finalization after an explicit Dispose keeps the finalizer from running on an
       // already released handle.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -42,7 +42,7 @@ public class math_FunctionSetWithDerivatives : math_FunctionSet {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

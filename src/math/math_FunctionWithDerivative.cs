@@ -3,7 +3,7 @@ namespace math {
 /// Holds two handles to the same native object. The base handle is the result of the upcast, and
 /// this one is the derived pointer, which may differ in address.
 /// </summary>
-public class math_FunctionWithDerivative : math.math_Function {
+public class math_FunctionWithDerivative : global::math.math_Function {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
   /// <summary>

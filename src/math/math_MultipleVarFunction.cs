@@ -53,7 +53,7 @@ public class math_MultipleVarFunction : IDisposable {
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
     // Called even when nothing was owned, so the finalizer never runs after an explicit Dispose.
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
   }
   }
 
@@ -122,7 +122,7 @@ public class math_MultipleVarFunctionWithGradient : math_MultipleVarFunction {
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
     base.Dispose();
   }
   }
@@ -192,7 +192,7 @@ public class math_MultipleVarFunctionWithHessian : math_MultipleVarFunctionWithG
       }
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
-    GC.SuppressFinalize(this);
+    global::System.GC.SuppressFinalize(this);
     base.Dispose();
   }
   }

@@ -57,25 +57,25 @@ public class math_NewtonFunctionRoot : IDisposable {
   /// Runs the Newton iteration on F from Guess right away; EpsX and EpsF are the tolerances on x
   /// and on F(x), and NbIterations caps the iteration count.
   /// </summary>
-  public math_NewtonFunctionRoot(ref math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF, int NbIterations) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_0(math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF, NbIterations), true) {
+  public math_NewtonFunctionRoot(ref global::math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF, int NbIterations) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_0(global::math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF, NbIterations), true) {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Same as above, but with the native default iteration limit.
   /// </summary>
-  public math_NewtonFunctionRoot(ref math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_1(math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF), true) {
+  public math_NewtonFunctionRoot(ref global::math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_1(global::math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF), true) {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// A and B bound the search interval for the root.
   /// </summary>
-  public math_NewtonFunctionRoot(ref math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF, double A, double B, int NbIterations) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_2(math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF, A, B, NbIterations), true) {
+  public math_NewtonFunctionRoot(ref global::math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF, double A, double B, int NbIterations) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_2(global::math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF, A, B, NbIterations), true) {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public math_NewtonFunctionRoot(ref math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF, double A, double B) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_3(math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF, A, B), true) {
+  public math_NewtonFunctionRoot(ref global::math.math_FunctionWithDerivative F, double Guess, double EpsX, double EpsF, double A, double B) : this(SWIG.BribeNo680PINVOKE.new_math_NewtonFunctionRoot__SWIG_3(global::math.math_FunctionWithDerivative.getCPtr(F), Guess, EpsX, EpsF, A, B), true) {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -92,8 +92,8 @@ public class math_NewtonFunctionRoot : IDisposable {
   /// <summary>
   /// Solves again for F from Guess, reusing the tolerances and bounds set at construction.
   /// </summary>
-  public void Perform(ref math.math_FunctionWithDerivative F, double Guess) {
-    SWIG.BribeNo680PINVOKE.math_NewtonFunctionRoot_Perform(swigCPtr, math.math_FunctionWithDerivative.getCPtr(F), Guess);
+  public void Perform(ref global::math.math_FunctionWithDerivative F, double Guess) {
+    SWIG.BribeNo680PINVOKE.math_NewtonFunctionRoot_Perform(swigCPtr, global::math.math_FunctionWithDerivative.getCPtr(F), Guess);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 

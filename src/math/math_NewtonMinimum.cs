@@ -64,7 +64,7 @@ public class math_NewtonMinimum : IDisposable {
         // but they are never deleted.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 /// <summary>

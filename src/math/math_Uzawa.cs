@@ -48,7 +48,7 @@ public class math_Uzawa : IDisposable {
           // The handle is cleared even for borrowed objects, so a second Dispose does nothing.
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
   }
 

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SWIG {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer wrapper with no Dispose, so it never frees the pointee. The second constructor
+/// argument is ignored.
+/// </summary>
+public class SWIGTYPE_p_BRepFill_TypeOfContact {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_BRepFill_TypeOfContact(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_BRepFill_TypeOfContact() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_BRepFill_TypeOfContact obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,8 @@
+namespace StepToTopoDS {
+
+public enum StepToTopoDS_TranslateEdgeError {
+  StepToTopoDS_TranslateEdgeDone = 0,
+  StepToTopoDS_TranslateEdgeOther = 1
+}
+
+}

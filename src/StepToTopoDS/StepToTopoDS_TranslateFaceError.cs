@@ -1,0 +1,8 @@
+namespace StepToTopoDS {
+
+public enum StepToTopoDS_TranslateFaceError {
+  StepToTopoDS_TranslateFaceDone = 0,
+  StepToTopoDS_TranslateFaceOther = 1
+}
+
+}

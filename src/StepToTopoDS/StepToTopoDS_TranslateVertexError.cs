@@ -1,0 +1,8 @@
+namespace StepToTopoDS {
+
+public enum StepToTopoDS_TranslateVertexError {
+  StepToTopoDS_TranslateVertexDone = 0,
+  StepToTopoDS_TranslateVertexOther = 1
+}
+
+}
