@@ -192,13 +192,11 @@ class Entry:
         self.args = None
         self.ret = None        # (cs type, kind, cls, own)
         self.owner = None      # proxy class the call stands in
-        self.owner_base = None
-        self.where = None
 
 
 def classify_arg(expr, params, known, enums, owner):
     e = expr.strip()
-    if e in ("swigCPtr", "f", "this.swigCPtr", "this.f") or re.fullmatch(r"[\w.]*getCPtr\(this\)", e):
+    if e in ("swigCPtr", "f", "fCPtr", "this.swigCPtr", "this.f") or re.fullmatch(r"[\w.]*getCPtr\(this\)", e):
         return Arg("HandleRef", "self")
     m = re.fullmatch(r"(?:[\w.:]*\.)?(?:(" + IDENT + r")\.)?getCPtr\((.*)\)", e, re.S)
     if m:
@@ -250,7 +248,7 @@ def classify_arg(expr, params, known, enums, owner):
     return Arg("IntPtr", "ptr")
 
 
-def result_of(src, call_start, call_end, member_hdr, params, rtype, owner, known, enums):
+def result_of(src, call_start, call_end, rtype, owner, enums):
     """(cs type, kind, cls, own) from what the code around the call does with it."""
     s = src.s
     stmt_start = max(s.rfind(";", 0, call_start), s.rfind("{", 0, call_start), s.rfind("}", 0, call_start)) + 1
@@ -342,15 +340,12 @@ def collect(files):
                 continue
             member = src.member_of(m.start(), cls[2])
             params, rtype = params_of(member.header) if member else ({}, None)
-            if member and re.search(r"\boperator\b|\bimplicit\b|\bexplicit\b", member.header or ""):
-                pass
             args = [classify_arg(a, params, known, enums, cls[0]) for a in split_top(src.s[lp + 1:rp])]
-            ret = result_of(src, m.start(), rp, member.header if member else "", params, rtype, cls[0], known, enums)
+            ret = result_of(src, m.start(), rp, rtype, cls[0], enums)
             e = entries.get(name)
             if e is None:
                 e = entries[name] = Entry(name)
-                e.args, e.ret, e.owner, e.owner_base = args, ret, cls[0], cls[1]
-                e.where = src.path
+                e.args, e.ret, e.owner = args, ret, cls[0]
             else:
                 better(e, args, ret)
     return entries, known, enums
@@ -408,7 +403,7 @@ public class BribeNo680PINVOKE {
 """
 
 
-def cs_decl(e, i):
+def cs_decl(e):
     params = ", ".join(f"{a.cs} a{k}" for k, a in enumerate(e.args))
     ret = e.ret[0]
     attr = f'  [DllImport("BribeNo680", EntryPoint="{e.name}")]\n'
@@ -450,7 +445,6 @@ def split_name(name, owner, classes, kernel):
     for suf in ("_SWIGUpcast", "_DownCast", "_TypeOf"):
         if base.endswith(suf):
             return suf[1:], base[:-len(suf)], None
-    m = re.fullmatch(r"(.+)_(get|set)", base)
     cands = []
     if owner and base.startswith(owner + "_"):
         cands.append(owner)
@@ -468,6 +462,8 @@ def split_name(name, owner, classes, kernel):
 
 # Members that the proxies call by another name, since C# reserves theirs (object.GetType).
 RENAMED = {"GetCurveType": "GetType", "GetSurfaceType": "GetType"}
+# The proxies name TopoDS's casts (TopoDS::Vertex, TopoDS::Edge ...) ToVertex, ToEdge ...
+RENAMED.update({"To" + k: k for k in ("Vertex", "Edge", "Wire", "Face", "Shell", "Solid", "CompSolid", "Compound")})
 
 
 class Emitter:
@@ -482,32 +478,32 @@ class Emitter:
         if a.kind == "class":
             need.add(a.cls)
             if self.k.transient(a.cls):
-                return f"Handle({a.cls})(({a.cls}*){v})", f"Handle({a.cls}) p{i}"
-            return f"*({a.cls}*){v}", None
+                return f"Handle({a.cls})(({a.cls}*){v})"
+            return f"*({a.cls}*){v}"
         if a.kind == "opaque":
             if a.cls in ("double", "int", "short", "char", "float", "intptr_t", "unsigned_char", "doublereal", "integer", "ftnlen"):
                 t = {"unsigned_char": "unsigned char", "doublereal": "double", "integer": "int", "ftnlen": "int"}.get(a.cls, a.cls)
-                return f"glue::opaque<{t}>{{({t}*){v}}}", None
+                return f"glue::opaque<{t}>{{({t}*){v}}}"
             need.add(a.cls)
-            return f"glue::opaque<{a.cls}>{{({a.cls}*){v}}}", None
+            return f"glue::opaque<{a.cls}>{{({a.cls}*){v}}}"
         if a.kind == "hopaque":
             need.add(a.cls)
-            return f"*(Handle({a.cls})*){v}", None
+            return f"*(Handle({a.cls})*){v}"
         if a.kind == "enum":
             if a.cls and self.k.has(a.cls):
                 need.add(a.cls)
-                return f"({a.cls}){v}", None
-            return f"glue::anyenum{{{v}}}", None
+                return f"({a.cls}){v}"
+            return f"glue::anyenum{{{v}}}"
         if a.kind == "refenum":
             need.add(a.cls)
-            return f"*({a.cls}*){v}", None
+            return f"*({a.cls}*){v}"
         if a.kind == "ref":
             if a.cls == "bool":
-                return f"glue::boolref{{{v}}}.ref()", None
-            return f"*{v}", None
+                return f"glue::boolref{{{v}}}.ref()"
+            return f"*{v}"
         if a.kind == "prim":
-            return (f"({v} != 0)" if a.cs == "bool" else v), None
-        return v, None
+            return (f"({v} != 0)" if a.cs == "bool" else v)
+        return v
 
     def c_params(self, e):
         out = []
@@ -557,7 +553,7 @@ class Emitter:
             if a.kind == "self":
                 conv.append(None)
             else:
-                conv.append(self.arg_expr(a, i, need)[0])
+                conv.append(self.arg_expr(a, i, need))
         call_args = ", ".join(c for c in conv if c is not None)
         ctype = None
         body = None
@@ -593,8 +589,6 @@ class Emitter:
             if cls is None:
                 expr, ctype = self.ret_conv(e, f"{member}({call_args})", need)
                 body = self.plain(e, expr, ctype)
-            elif member.endswith(("_get", "_set")) and not has_self and cls and not self.k.has(cls + "_" + member):
-                body, ctype = None, None
             elif has_self:
                 expr, ctype = self.ret_conv(e, f"s.{member}({call_args})", need)
                 body = self.lam_self(e, cls, expr, ctype)
@@ -655,7 +649,7 @@ def main(argv):
     packages = {}
     for name in sorted(entries):
         e = entries[name]
-        cs.append(cs_decl(e, 0))
+        cs.append(cs_decl(e))
         if name in hand:
             continue
         need, code = em.entry(e)

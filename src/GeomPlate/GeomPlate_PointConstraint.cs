@@ -10,6 +10,8 @@ public class GeomPlate_PointConstraint : MMgt.MMgt_TShared {
   internal GeomPlate_PointConstraint(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
+  System.Runtime.InteropServices.HandleRef fCPtr { get { return swigCPtr; } }
+
   /// <summary>
   /// Left empty, so this class adds no cleanup beyond what the base class does.
   /// </summary>
@@ -53,7 +55,7 @@ public class GeomPlate_PointConstraint : MMgt.MMgt_TShared {
   }
 
   public void SetOrder(int Order) {
-    // Setters and getters use fCPtr from the base class and skip the pending-exception check.
+    // Setters and getters use fCPtr (the base's swigCPtr) and skip the pending-exception check.
     SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetOrder(fCPtr, Order);
   }
 
