@@ -57,9 +57,9 @@ public class StepShape_Shell : StepData.StepData_SelectType {
     return ret;
   }
 
-  public StepShape_DravaVo DravaVo() {
+  public StepShape_OpenShell OpenShell() {
     // The returned wrapper is marked as owned, whatever shell kind the select type holds.
-    StepShape_DravaVo ret = new StepShape_DravaVo(BribeNo680PINVOKE.StepShape_Shell_DravaVo(swigCPtr), true);
+    StepShape_OpenShell ret = new StepShape_OpenShell(BribeNo680PINVOKE.StepShape_Shell_OpenShell(swigCPtr), true);
     return ret;
   }
 

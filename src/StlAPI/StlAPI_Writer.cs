@@ -70,6 +70,10 @@ public class StlAPI_Writer : IDisposable {
     return ret;
   }
 
+  public void SetASCIIMode(bool aMode) {
+    BribeNo680PINVOKE.StlAPI_Writer_SetASCIIMode(swigCPtr, aMode);
+  }
+
   /// <summary>
   /// Native errors are rethrown here as managed exceptions after the call returns.
   /// </summary>

@@ -6,8 +6,8 @@ namespace StepShape {
 /// Ownership and disposal come from the open shell base; this class only adds the wrapped element
 /// and its orientation flag.
 /// </summary>
-public class StepShape_OrientedDravaVo : StepShape_DravaVo {
-  internal StepShape_OrientedDravaVo(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+public class StepShape_OrientedOpenShell : StepShape_OpenShell {
+  internal StepShape_OrientedOpenShell(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
   /// <summary>
@@ -20,7 +20,7 @@ public class StepShape_OrientedDravaVo : StepShape_DravaVo {
     checkTransientInheritance();
   }
 
-  public StepShape_OrientedDravaVo() : this(BribeNo680PINVOKE.new_StepShape_OrientedDravaVo(), true) {
+  public StepShape_OrientedOpenShell() : this(BribeNo680PINVOKE.new_StepShape_OrientedOpenShell(), true) {
   }
 
   /// <summary>
@@ -28,7 +28,7 @@ public class StepShape_OrientedDravaVo : StepShape_DravaVo {
   /// object had them.
   /// </summary>
   public override void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepShape_HArray1OfFace aCfsFaces) {
-    BribeNo680PINVOKE.StepShape_OrientedDravaVo_Init__SWIG_0(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aCfsFaces));
+    BribeNo680PINVOKE.StepShape_OrientedOpenShell_Init__SWIG_0(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aCfsFaces));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -36,13 +36,13 @@ public class StepShape_OrientedDravaVo : StepShape_DravaVo {
   /// Separate virtual overload rather than an override, because the base has no three-argument Init
   /// to replace.
   /// </summary>
-  public virtual void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepShape_DravaVo aDravaVoElement, bool aOrientation) {
-    BribeNo680PINVOKE.StepShape_OrientedDravaVo_Init__SWIG_1(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aDravaVoElement), aOrientation);
+  public virtual void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepShape_OpenShell aOpenShellElement, bool aOrientation) {
+    BribeNo680PINVOKE.StepShape_OrientedOpenShell_Init__SWIG_1(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aOpenShellElement), aOrientation);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetDravaVoElement(StepShape_DravaVo aDravaVoElement) {
-    BribeNo680PINVOKE.StepShape_OrientedDravaVo_SetDravaVoElement(swigCPtr, Standard.Standard_Transient.getCPtr(aDravaVoElement));
+  public void SetOpenShellElement(StepShape_OpenShell aOpenShellElement) {
+    BribeNo680PINVOKE.StepShape_OrientedOpenShell_SetOpenShellElement(swigCPtr, Standard.Standard_Transient.getCPtr(aOpenShellElement));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -50,19 +50,19 @@ public class StepShape_OrientedDravaVo : StepShape_DravaVo {
   /// Each call creates a new owning wrapper around the returned handle, so every result must be
   /// disposed on its own.
   /// </summary>
-  public StepShape_DravaVo DravaVoElement() {
-    StepShape_DravaVo ret = new StepShape_DravaVo(BribeNo680PINVOKE.StepShape_OrientedDravaVo_DravaVoElement(swigCPtr), true);
+  public StepShape_OpenShell OpenShellElement() {
+    StepShape_OpenShell ret = new StepShape_OpenShell(BribeNo680PINVOKE.StepShape_OrientedOpenShell_OpenShellElement(swigCPtr), true);
     return ret;
   }
 
   public void SetOrientation(bool aOrientation) {
     // Unlike the other setters, no pending-exception check follows this call, so a native failure
     // here is not rethrown.
-    BribeNo680PINVOKE.StepShape_OrientedDravaVo_SetOrientation(swigCPtr, aOrientation);
+    BribeNo680PINVOKE.StepShape_OrientedOpenShell_SetOrientation(swigCPtr, aOrientation);
   }
 
   public bool Orientation() {
-    bool ret = BribeNo680PINVOKE.StepShape_OrientedDravaVo_Orientation(swigCPtr);
+    bool ret = BribeNo680PINVOKE.StepShape_OrientedOpenShell_Orientation(swigCPtr);
     return ret;
   }
 
@@ -71,12 +71,12 @@ public class StepShape_OrientedDravaVo : StepShape_DravaVo {
   /// instead of the base ones.
   /// </summary>
   public override void SetCfsFaces(StepShape_HArray1OfFace aCfsFaces) {
-    BribeNo680PINVOKE.StepShape_OrientedDravaVo_SetCfsFaces(swigCPtr, Standard.Standard_Transient.getCPtr(aCfsFaces));
+    BribeNo680PINVOKE.StepShape_OrientedOpenShell_SetCfsFaces(swigCPtr, Standard.Standard_Transient.getCPtr(aCfsFaces));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override StepShape_HArray1OfFace CfsFaces() {
-    StepShape_HArray1OfFace ret = new StepShape_HArray1OfFace(BribeNo680PINVOKE.StepShape_OrientedDravaVo_CfsFaces(swigCPtr), true);
+    StepShape_HArray1OfFace ret = new StepShape_HArray1OfFace(BribeNo680PINVOKE.StepShape_OrientedOpenShell_CfsFaces(swigCPtr), true);
     return ret;
   }
 
@@ -85,17 +85,17 @@ public class StepShape_OrientedDravaVo : StepShape_DravaVo {
   /// here.
   /// </summary>
   public override StepShape_Face CfsFacesValue(int num) {
-    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_OrientedDravaVo_CfsFacesValue(swigCPtr, num), true);
+    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_OrientedOpenShell_CfsFacesValue(swigCPtr, num), true);
     return ret;
   }
 
   public override int NbCfsFaces() {
-    int ret = BribeNo680PINVOKE.StepShape_OrientedDravaVo_NbCfsFaces(swigCPtr);
+    int ret = BribeNo680PINVOKE.StepShape_OrientedOpenShell_NbCfsFaces(swigCPtr);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OrientedDravaVo_DynamicType(swigCPtr), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OrientedOpenShell_DynamicType(swigCPtr), true);
     return ret;
   }
 
@@ -103,14 +103,14 @@ public class StepShape_OrientedDravaVo : StepShape_DravaVo {
   /// Always returns a wrapper, even when T is not of this type; a failed cast yields one around a
   /// zero pointer rather than null.
   /// </summary>
-  public static StepShape_OrientedDravaVo DownCast(Standard.Standard_Transient T) {
-    StepShape_OrientedDravaVo ret = new StepShape_OrientedDravaVo(BribeNo680PINVOKE.StepShape_OrientedDravaVo_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+  public static StepShape_OrientedOpenShell DownCast(Standard.Standard_Transient T) {
+    StepShape_OrientedOpenShell ret = new StepShape_OrientedOpenShell(BribeNo680PINVOKE.StepShape_OrientedOpenShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static Standard.Standard_Type TypeOf() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OrientedDravaVo_TypeOf(), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OrientedOpenShell_TypeOf(), true);
     return ret;
   }
 

@@ -6,8 +6,8 @@ namespace StepShape {
   /// Adds no members of its own. Only the native type differs from a connected face set, and
   /// DynamicType and TypeOf expose it.
   /// </summary>
-  public class StepShape_DravaVo : StepShape_ConnectedFaceSet {
-    internal StepShape_DravaVo(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  public class StepShape_OpenShell : StepShape_ConnectedFaceSet {
+    internal StepShape_OpenShell(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
     }
 
     protected override void disposeUnused() {
@@ -16,11 +16,11 @@ namespace StepShape {
       checkTransientInheritance();
     }
 
-    public StepShape_DravaVo() : this(BribeNo680PINVOKE.new_StepShape_DravaVo(), true) {
+    public StepShape_OpenShell() : this(BribeNo680PINVOKE.new_StepShape_OpenShell(), true) {
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_DravaVo_DynamicType(swigCPtr), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OpenShell_DynamicType(swigCPtr), true);
       return ret;
     }
 
@@ -28,14 +28,14 @@ namespace StepShape {
     /// Compare T.DynamicType() with TypeOf() first when the cast might not hold. The result owns
     /// its handle.
     /// </summary>
-    new static public StepShape_DravaVo DownCast(Standard.Standard_Transient T) {
-      StepShape_DravaVo ret = new StepShape_DravaVo(BribeNo680PINVOKE.StepShape_DravaVo_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    new static public StepShape_OpenShell DownCast(Standard.Standard_Transient T) {
+      StepShape_OpenShell ret = new StepShape_OpenShell(BribeNo680PINVOKE.StepShape_OpenShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     new static public Standard.Standard_Type TypeOf() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_DravaVo_TypeOf(), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_OpenShell_TypeOf(), true);
       return ret;
     }
 
