@@ -433,7 +433,12 @@ class Kernel:
         return self.cache[cls]
 
     def transient(self, cls):
-        return self.has("Handle_" + cls) or cls == "Standard_Transient"
+        """Handle_C.hxx, or (newer classes) DEFINE_STANDARD_HANDLE(C, ...) in C.hxx itself."""
+        if ("transient", cls) not in self.cache:
+            path = self.has(cls) and self.header(cls + ".hxx")
+            self.cache[("transient", cls)] = self.has("Handle_" + cls) or cls == "Standard_Transient" or bool(path) and bool(
+                re.search(r"DEFINE_STANDARD_HANDLE\s*\(\s*" + cls + r"\s*,", open(path, errors="replace").read()))
+        return self.cache[("transient", cls)]
 
 
 def split_name(name, owner, classes, kernel):
