@@ -2,7 +2,6 @@
 // and hatching, through the proxies and the real kernel.
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using Geom;
 using GeomAPI;
@@ -155,15 +154,11 @@ public class AlgorithmTests {
     Assert.Equal(0, approx.Surface().Value(0, 0).Z(), 2);
   }
 
-  // No proxy makes a Geom2dAdaptor_Curve (Geom2dHatch takes it as SWIGTYPE_p_Geom2dAdaptor_Curve),
-  // so the test passes the kernel one through a BRepAdaptor_Curve2d, which is one in C++.
-  static SWIG.SWIGTYPE_p_Geom2dAdaptor_Curve Curve2d(gp_Pnt2d from, gp_Dir2d dir, double length, Geom_Surface s, TopoDS.TopoDS_Face f) {
-    var edge = new BRepBuilderAPI.BRepBuilderAPI_MakeEdge(new Geom2d.Geom2d_Line(from, dir), s, 0, length).Edge();
-    var adaptor = new BRepAdaptor.BRepAdaptor_Curve2d(edge, f);
-    const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
-    var ptr = (HandleRef)typeof(BRepAdaptor.BRepAdaptor_Curve2d).GetMethod("getCPtr", hidden).Invoke(null, new object[] { adaptor });
+  // a segment of a 2D line as the adaptor Geom2dHatch takes; Keep holds it while the hatcher runs
+  static SWIG.SWIGTYPE_p_Geom2dAdaptor_Curve Curve2d(gp_Pnt2d from, gp_Dir2d dir, double length) {
+    var adaptor = new Geom2dAdaptor.Geom2dAdaptor_Curve(new Geom2d.Geom2d_Line(from, dir), 0, length);
     Keep.Add(adaptor);
-    return (SWIG.SWIGTYPE_p_Geom2dAdaptor_Curve)Activator.CreateInstance(typeof(SWIG.SWIGTYPE_p_Geom2dAdaptor_Curve), hidden, null, new object[] { ptr.Handle, false }, null);
+    return adaptor;
   }
 
   static readonly System.Collections.Generic.List<object> Keep = new();
@@ -171,16 +166,14 @@ public class AlgorithmTests {
   [Fact]
   public void J14_Hatching() {
     const double side = 10;
-    var plane = new Geom_Plane(new gp_Ax3(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)));
-    var face = new BRepBuilderAPI.BRepBuilderAPI_MakeFace(plane, 0, side, 0, side, 1e-7).Face();
     var hatcher = new Geom2dHatch.Geom2dHatch_Hatcher(new Geom2dHatch.Geom2dHatch_Intersector(1e-10, 1e-10), 1e-10, 1e-10, true, true);
     // the square's sides, counter-clockwise
     var corners = new[] { new gp_Pnt2d(0, 0), new gp_Pnt2d(side, 0), new gp_Pnt2d(side, side), new gp_Pnt2d(0, side) };
     for (int i = 0; i < 4; i++)
-      hatcher.AddElement(Curve2d(corners[i], new gp_Dir2d(new gp_Vec2d(corners[i], corners[(i + 1) % 4])), side, plane, face), TopAbs.TopAbs_Orientation.TopAbs_FORWARD);
+      hatcher.AddElement(Curve2d(corners[i], new gp_Dir2d(new gp_Vec2d(corners[i], corners[(i + 1) % 4])), side), TopAbs.TopAbs_Orientation.TopAbs_FORWARD);
     // a line across the square and one that passes beside it
-    int across = hatcher.AddHatching(Curve2d(new gp_Pnt2d(-5, side / 2), new gp_Dir2d(1, 0), 3 * side, plane, face));
-    int beside = hatcher.AddHatching(Curve2d(new gp_Pnt2d(-5, 2 * side), new gp_Dir2d(1, 0), 3 * side, plane, face));
+    int across = hatcher.AddHatching(Curve2d(new gp_Pnt2d(-5, side / 2), new gp_Dir2d(1, 0), 3 * side));
+    int beside = hatcher.AddHatching(Curve2d(new gp_Pnt2d(-5, 2 * side), new gp_Dir2d(1, 0), 3 * side));
     hatcher.Trim();
     hatcher.ComputeDomains();
     Assert.True(hatcher.TrimDone(across));
