@@ -65,4 +65,17 @@ public class CoreTests {
     // the pending exception is consumed: the next call goes through
     Assert.Equal(1, new gp_Dir(0, 0, 2).Z(), 9);
   }
+
+  [Fact]
+  public void HandleOutlivesItsFirstProxy() {
+    // the trimmed curve holds a kernel reference to the circle: disposing the circle's proxy
+    // gives back only the proxy's own
+    var circle = new Geom.Geom_Circle(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 5);
+    var arc = new Geom.Geom_TrimmedCurve(circle, 0, Math.PI);
+    circle.Dispose();
+    System.GC.Collect();
+    System.GC.WaitForPendingFinalizers();
+    Assert.Equal(5, arc.Value(Math.PI / 2).Y(), 9);
+    Assert.Equal(5, Geom.Geom_Circle.DownCast(arc.BasisCurve()).Radius(), 9);
+  }
 }
