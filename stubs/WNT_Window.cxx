@@ -1,5 +1,5 @@
 // Stand-in for OCE's WNT_Window and WNT_WClass (Windows only): the window is an X11 window with
-// a GLX visual on a display connection of its own, made the way OCE's Xw_Window makes it.
+// a GLX visual on a display connection of its own.
 #include <WNT_Window.hxx>
 #include <WNT_WClass.hxx>
 #include <Aspect_WindowDefinitionError.hxx>
@@ -22,15 +22,36 @@ void WNT_WClass::Destroy() {}
 
 namespace
 {
-  // One connection ($DISPLAY) for all windows: X11 window ids hold across connections.
-  const Handle(Aspect_DisplayConnection)& display()
+  // All windows share one connection to $DISPLAY; an X11 window id is valid on any connection,
+  // so the graphic driver's own connection draws into them.
+  const Handle(Aspect_DisplayConnection)& sharedDisplay()
   {
-    static Handle(Aspect_DisplayConnection) aDisplay = new Aspect_DisplayConnection();
-    return aDisplay;
+    static Handle(Aspect_DisplayConnection) theDisplay = new Aspect_DisplayConnection();
+    return theDisplay;
   }
 
-  const int THE_DOUBLE_BUFF_VISUAL[] = { GLX_RGBA, GLX_DEPTH_SIZE, 16, GLX_STENCIL_SIZE, 1, GLX_RED_SIZE, 1, GLX_GREEN_SIZE, 1, GLX_BLUE_SIZE, 1, GLX_DOUBLEBUFFER, None };
-  const int THE_SINGLE_BUFF_VISUAL[] = { GLX_RGBA, GLX_DEPTH_SIZE, 16, GLX_STENCIL_SIZE, 1, GLX_RED_SIZE, 1, GLX_GREEN_SIZE, 1, GLX_BLUE_SIZE, 1, None };
+  // An RGBA visual with depth and stencil buffers that OpenGl can draw on, double-buffered when
+  // the server has one.
+  XVisualInfo* glVisual (Display* theDisp, int theScreen)
+  {
+    int anAttribs[] = { GLX_RGBA, GLX_RED_SIZE, 1, GLX_GREEN_SIZE, 1, GLX_BLUE_SIZE, 1,
+                        GLX_DEPTH_SIZE, 16, GLX_STENCIL_SIZE, 1, GLX_DOUBLEBUFFER, None };
+    XVisualInfo* aVisual = glXChooseVisual (theDisp, theScreen, anAttribs);
+    if (aVisual == NULL)
+    {
+      anAttribs[11] = None; // single-buffered
+      aVisual = glXChooseVisual (theDisp, theScreen, anAttribs);
+    }
+    return aVisual;
+  }
+
+  XWindowAttributes attributesOf (const Handle(Aspect_DisplayConnection)& theDisplay, Aspect_Drawable theWindow)
+  {
+    XWindowAttributes anAttr;
+    std::memset (&anAttr, 0, sizeof(anAttr));
+    XGetWindowAttributes (theDisplay->GetDisplay(), (Window )theWindow, &anAttr);
+    return anAttr;
+  }
 }
 
 WNT_Window::WNT_Window (const Standard_CString theTitle, const Handle(WNT_WClass)& theClass, const WNT_Dword&,
@@ -39,63 +60,45 @@ WNT_Window::WNT_Window (const Standard_CString theTitle, const Handle(WNT_WClass
                         const Quantity_NameOfColor theBackColor, const Standard_Address theParent,
                         const Standard_Address, const Standard_Address)
 : aXLeft (thePxLeft), aYTop (thePxTop), aXRight (thePxLeft + thePxWidth), aYBottom (thePxTop + thePxHeight),
-  myWClass (theClass), myDisplay (display()), myHWindow (0), myHParentWindow ((Aspect_Drawable )theParent),
+  myWClass (theClass), myDisplay (sharedDisplay()), myHWindow (0), myHParentWindow ((Aspect_Drawable )theParent),
   myIsForeign (Standard_False)
 {
   Display* aDisp = myDisplay->GetDisplay();
-  int aDummy = 0;
   if (thePxWidth <= 0 || thePxHeight <= 0)
-    Aspect_WindowDefinitionError::Raise ("WNT_Window, Coordinate(s) out of range");
-  if (aDisp == NULL)
-    Aspect_WindowDefinitionError::Raise ("WNT_Window, no X display (is DISPLAY set?)");
-  if (!glXQueryExtension (aDisp, &aDummy, &aDummy))
-    Aspect_WindowDefinitionError::Raise ("WNT_Window, GLX extension is unavailable");
+    Aspect_WindowDefinitionError::Raise ("WNT_Window: the size must be positive");
+  int anError = 0, anEvent = 0;
+  if (aDisp == NULL || !glXQueryExtension (aDisp, &anError, &anEvent))
+    Aspect_WindowDefinitionError::Raise ("WNT_Window: no X display with GLX ($DISPLAY)");
 
   const int aScreen = DefaultScreen (aDisp);
-  const Window aParent = myHParentWindow != 0 ? (Window )myHParentWindow : RootWindow (aDisp, aScreen);
-  XVisualInfo* aVisInfo = glXChooseVisual (aDisp, aScreen, (int* )THE_DOUBLE_BUFF_VISUAL);
-  if (aVisInfo == NULL)
-    aVisInfo = glXChooseVisual (aDisp, aScreen, (int* )THE_SINGLE_BUFF_VISUAL);
-  if (aVisInfo == NULL)
-    Aspect_WindowDefinitionError::Raise ("WNT_Window, couldn't find compatible Visual (RGBA, double-buffered)");
+  XVisualInfo* aVisual = glVisual (aDisp, aScreen);
+  if (aVisual == NULL)
+    Aspect_WindowDefinitionError::Raise ("WNT_Window: the X display has no RGBA visual for OpenGl");
+  const Window aParent = theParent != 0 ? (Window )theParent : RootWindow (aDisp, aScreen);
 
-  XSetWindowAttributes aWinAttr;
-  memset (&aWinAttr, 0, sizeof(aWinAttr));
-  aWinAttr.event_mask = ExposureMask | StructureNotifyMask;
-  aWinAttr.colormap = XCreateColormap (aDisp, aParent, aVisInfo->visual, AllocNone);
-  aWinAttr.border_pixel = 0;
-  aWinAttr.override_redirect = False;
-  myHWindow = XCreateWindow (aDisp, aParent, aXLeft, aYTop, thePxWidth, thePxHeight, 0, aVisInfo->depth,
-                             InputOutput, aVisInfo->visual,
-                             CWBorderPixel | CWColormap | CWEventMask | CWOverrideRedirect, &aWinAttr);
-  XFree (aVisInfo);
+  XSetWindowAttributes anAttr;
+  std::memset (&anAttr, 0, sizeof(anAttr));
+  anAttr.colormap = XCreateColormap (aDisp, aParent, aVisual->visual, AllocNone);
+  anAttr.event_mask = ExposureMask | StructureNotifyMask;
+  myHWindow = XCreateWindow (aDisp, aParent, thePxLeft, thePxTop, thePxWidth, thePxHeight, 0, aVisual->depth,
+                             InputOutput, aVisual->visual, CWColormap | CWBorderPixel | CWEventMask, &anAttr);
+  XFree (aVisual);
   if (myHWindow == 0)
-    Aspect_WindowDefinitionError::Raise ("WNT_Window, Unable to create window");
-
-  XSizeHints aSizeHints;
-  memset (&aSizeHints, 0, sizeof(aSizeHints));
-  aSizeHints.x = aXLeft;
-  aSizeHints.y = aYTop;
-  aSizeHints.width = thePxWidth;
-  aSizeHints.height = thePxHeight;
-  aSizeHints.flags = PPosition | PSize;
-  XSetStandardProperties (aDisp, (Window )myHWindow, theTitle, theTitle, None, NULL, 0, &aSizeHints);
+    Aspect_WindowDefinitionError::Raise ("WNT_Window: the X server made no window");
+  XStoreName (aDisp, (Window )myHWindow, theTitle);
   XFlush (aDisp);
   SetBackground (theBackColor);
 }
 
 WNT_Window::WNT_Window (const Standard_Address aHandle, const Quantity_NameOfColor aBackColor)
-: aXLeft (0), aYTop (0), aXRight (0), aYBottom (0), myDisplay (display()),
+: aXLeft (0), aYTop (0), aXRight (0), aYBottom (0), myDisplay (sharedDisplay()),
   myHWindow ((Aspect_Drawable )aHandle), myHParentWindow (0), myIsForeign (Standard_True)
 {
-  XWindowAttributes aWinAttr;
+  XWindowAttributes anAttr;
   if (myDisplay->GetDisplay() == NULL || myHWindow == 0
-   || !XGetWindowAttributes (myDisplay->GetDisplay(), (Window )myHWindow, &aWinAttr))
-    Aspect_WindowDefinitionError::Raise ("WNT_Window, not a window of the X display");
-  aXLeft = aWinAttr.x;
-  aYTop = aWinAttr.y;
-  aXRight = aWinAttr.x + aWinAttr.width;
-  aYBottom = aWinAttr.y + aWinAttr.height;
+   || !XGetWindowAttributes (myDisplay->GetDisplay(), (Window )myHWindow, &anAttr))
+    Aspect_WindowDefinitionError::Raise ("WNT_Window: the handle is no window of the X display");
+  SetPos (anAttr.x, anAttr.y, anAttr.x + anAttr.width, anAttr.y + anAttr.height);
   SetBackground (aBackColor);
 }
 
@@ -109,6 +112,7 @@ void WNT_Window::Destroy()
   myHWindow = 0;
 }
 
+// Windows cursors have no X11 meaning here.
 void WNT_Window::SetCursor (const Standard_Address) const {}
 
 void WNT_Window::Map() const
@@ -119,12 +123,13 @@ void WNT_Window::Map() const
   XSync (myDisplay->GetDisplay(), False);
 }
 
+// The Windows show modes: 0 (SW_HIDE) hides, any other shows.
 void WNT_Window::Map (const Standard_Integer aMapMode) const
 {
-  if (aMapMode != 0) // SW_HIDE
-    Map();
-  else
+  if (aMapMode == 0)
     Unmap();
+  else
+    Map();
 }
 
 void WNT_Window::Unmap() const
@@ -133,35 +138,16 @@ void WNT_Window::Unmap() const
   XSync (myDisplay->GetDisplay(), False);
 }
 
+// Takes the window's present geometry; tells whether it changed since last asked.
 Aspect_TypeOfResize WNT_Window::DoResize() const
 {
-  XWindowAttributes aWinAttr;
-  memset (&aWinAttr, 0, sizeof(aWinAttr));
-  XGetWindowAttributes (myDisplay->GetDisplay(), (Window )myHWindow, &aWinAttr);
-  if (aWinAttr.map_state == IsUnmapped)
+  const XWindowAttributes anAttr = attributesOf (myDisplay, myHWindow);
+  if (anAttr.map_state == IsUnmapped)
     return Aspect_TOR_UNKNOWN;
-
-  const Standard_Integer aMask = (aWinAttr.x != aXLeft ? 1 : 0) | (aWinAttr.x + aWinAttr.width != aXRight ? 2 : 0)
-                               | (aWinAttr.y != aYTop ? 4 : 0) | (aWinAttr.y + aWinAttr.height != aYBottom ? 8 : 0);
-  Aspect_TypeOfResize aMode = Aspect_TOR_UNKNOWN;
-  switch (aMask)
-  {
-    case 0:  aMode = Aspect_TOR_NO_BORDER;               break;
-    case 1:  aMode = Aspect_TOR_LEFT_BORDER;             break;
-    case 2:  aMode = Aspect_TOR_RIGHT_BORDER;            break;
-    case 4:  aMode = Aspect_TOR_TOP_BORDER;              break;
-    case 5:  aMode = Aspect_TOR_LEFT_AND_TOP_BORDER;     break;
-    case 6:  aMode = Aspect_TOR_TOP_AND_RIGHT_BORDER;    break;
-    case 8:  aMode = Aspect_TOR_BOTTOM_BORDER;           break;
-    case 9:  aMode = Aspect_TOR_BOTTOM_AND_LEFT_BORDER;  break;
-    case 10: aMode = Aspect_TOR_RIGHT_AND_BOTTOM_BORDER; break;
-    default: break;
-  }
-  *((Standard_Integer* )&aXLeft)   = aWinAttr.x;
-  *((Standard_Integer* )&aXRight)  = aWinAttr.x + aWinAttr.width;
-  *((Standard_Integer* )&aYTop)    = aWinAttr.y;
-  *((Standard_Integer* )&aYBottom) = aWinAttr.y + aWinAttr.height;
-  return aMode;
+  const Standard_Boolean isSame = anAttr.x == aXLeft && anAttr.y == aYTop
+                               && anAttr.x + anAttr.width == aXRight && anAttr.y + anAttr.height == aYBottom;
+  const_cast<WNT_Window*> (this)->SetPos (anAttr.x, anAttr.y, anAttr.x + anAttr.width, anAttr.y + anAttr.height);
+  return isSame ? Aspect_TOR_NO_BORDER : Aspect_TOR_UNKNOWN;
 }
 
 Standard_Boolean WNT_Window::DoMapping() const
@@ -179,20 +165,14 @@ void WNT_Window::SetPos (const Standard_Integer X, const Standard_Integer Y, con
 
 Standard_Boolean WNT_Window::IsMapped() const
 {
-  if (IsVirtual())
-    return Standard_True;
-  XWindowAttributes aWinAttr;
-  memset (&aWinAttr, 0, sizeof(aWinAttr));
-  XGetWindowAttributes (myDisplay->GetDisplay(), (Window )myHWindow, &aWinAttr);
-  return aWinAttr.map_state == IsViewable;
+  return IsVirtual() || attributesOf (myDisplay, myHWindow).map_state == IsViewable;
 }
 
 Quantity_Ratio WNT_Window::Ratio() const
 {
-  XWindowAttributes aWinAttr;
-  memset (&aWinAttr, 0, sizeof(aWinAttr));
-  XGetWindowAttributes (myDisplay->GetDisplay(), (Window )myHWindow, &aWinAttr);
-  return aWinAttr.height > 0 ? Quantity_Ratio (aWinAttr.width) / Quantity_Ratio (aWinAttr.height) : 1.0;
+  Standard_Integer aWidth = 0, aHeight = 0;
+  Size (aWidth, aHeight);
+  return aHeight > 0 ? Quantity_Ratio (aWidth) / Quantity_Ratio (aHeight) : 1.0;
 }
 
 void WNT_Window::Position (Standard_Integer& X1, Standard_Integer& Y1, Standard_Integer& X2, Standard_Integer& Y2) const
@@ -205,9 +185,7 @@ void WNT_Window::Position (Standard_Integer& X1, Standard_Integer& Y1, Standard_
 
 void WNT_Window::Size (Standard_Integer& Width, Standard_Integer& Height) const
 {
-  XWindowAttributes aWinAttr;
-  memset (&aWinAttr, 0, sizeof(aWinAttr));
-  XGetWindowAttributes (myDisplay->GetDisplay(), (Window )myHWindow, &aWinAttr);
-  Width = aWinAttr.width;
-  Height = aWinAttr.height;
+  const XWindowAttributes anAttr = attributesOf (myDisplay, myHWindow);
+  Width = anAttr.width;
+  Height = anAttr.height;
 }

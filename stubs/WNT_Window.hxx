@@ -1,5 +1,5 @@
 // Stand-in for OCE's WNT_Window, whose code the Linux libraries lack: the same members over an
-// X11 window with a GLX visual (as Xw_Window makes it), so V3d_View renders through OpenGl.
+// X11 window with a GLX visual, so V3d_View renders through OpenGl.
 #ifndef _WNT_Window_HeaderFile
 #define _WNT_Window_HeaderFile
 
