@@ -469,6 +469,8 @@ def split_name(name, owner, classes, kernel):
 RENAMED = {"GetCurveType": "GetType", "GetSurfaceType": "GetType"}
 # The proxies name TopoDS's casts (TopoDS::Vertex, TopoDS::Edge ...) ToVertex, ToEdge ...
 RENAMED.update({"To" + k: k for k in ("Vertex", "Edge", "Wire", "Face", "Shell", "Solid", "CompSolid", "Compound")})
+# Classes that 6.9.1 merged into another: their entry points go to it.
+MERGED = {"AIS_Drawer": "Prs3d_Drawer"}
 
 
 class Emitter:
@@ -480,6 +482,7 @@ class Emitter:
 
     def arg_expr(self, a, i, need):
         v = f"a{i}"
+        a.cls = MERGED.get(a.cls, a.cls)
         if a.kind == "class":
             need.add(a.cls)
             if self.k.transient(a.cls):
@@ -525,6 +528,7 @@ class Emitter:
 
     def ret_conv(self, e, expr, need):
         cs, kind, cls, own = e.ret
+        cls = MERGED.get(cls, cls)
         if kind == "void":
             return f"(void)({expr})", "void"
         if kind == "enum":
@@ -548,6 +552,7 @@ class Emitter:
 
     def entry(self, e):
         kind, cls, member = split_name(e.name, e.owner, self.known, self.k)
+        cls = MERGED.get(cls, cls)
         need = set()
         if cls:
             need.add(cls)
