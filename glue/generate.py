@@ -207,6 +207,8 @@ def classify_arg(expr, params, known, enums, owner):
                 cls = ptype
         if cls.startswith("SWIGTYPE_p_Handle_"):
             return Arg("HandleRef", "hopaque", cls[len("SWIGTYPE_p_Handle_"):])
+        if cls.startswith("SWIGTYPE_p_") and cls.endswith("_Handle"):  # the other spelling of Handle(X)*
+            return Arg("HandleRef", "hopaque", cls[len("SWIGTYPE_p_"):-len("_Handle")])
         if cls.startswith("SWIGTYPE_p_"):
             return Arg("HandleRef", "opaque", cls[len("SWIGTYPE_p_"):])
         return Arg("HandleRef", "class", cls)
