@@ -183,7 +183,7 @@ class Arg:
     """One argument: its C# marshalled type, and what the C++ side makes of it."""
 
     def __init__(self, cs, kind, cls=None):
-        self.cs, self.kind, self.cls = cs, kind, cls   # kind: self value handle opaque hopaque prim enum ref ptr
+        self.cs, self.kind, self.cls = cs, kind, cls   # kind: self class opaque hopaque ref refenum enum prim ptr
 
 
 class Entry:
@@ -216,7 +216,7 @@ def classify_arg(expr, params, known, enums, owner):
     if m:
         t = short(params.get(m.group(2), ("", "double"))[1])
         if t in enums:
-            return Arg("ref " + t.split("_")[0] + "." + t, "refenum", t)
+            return Arg("ref " + enum_cs(t), "refenum", t)
         return Arg(m.group(1) + " " + PRIMS.get(t, "double"), "ref", PRIMS.get(t, "double"))
     m = re.fullmatch(r"\(\s*int\s*\)\s*\(?\s*([\w.]+)\s*\)?", e)
     if m:
@@ -231,7 +231,7 @@ def classify_arg(expr, params, known, enums, owner):
     if e in params:
         t = short(params[e][1])
         if t in PRIMS:
-            return Arg(PRIMS[t] if PRIMS[t] != "IntPtr" else "IntPtr", "prim" if PRIMS[t] != "IntPtr" else "ptr")
+            return Arg(PRIMS[t], "ptr" if PRIMS[t] == "IntPtr" else "prim")
         if t in enums:
             return Arg("int", "enum", t)
         if t == "HandleRef":
@@ -245,8 +245,6 @@ def classify_arg(expr, params, known, enums, owner):
         return Arg("double", "prim")
     if e.startswith('"'):
         return Arg("string", "prim")
-    if e in ("cPtr",) or e.endswith(".Handle"):
-        return Arg("IntPtr", "ptr")
     return Arg("IntPtr", "ptr")
 
 
@@ -288,11 +286,11 @@ def result_of(src, call_start, call_end, rtype, owner, enums):
                 return wrapped(short(w.group(1)), w.group(2))
             return ("IntPtr", "ptr", None, None)
         if t in enums and not cast:
-            return (t.split("_")[0] + "." + t, "enum", t, None)
+            return (enum_cs(t), "enum", t, None)
         return prim_result(cast or t, enums)
     if re.search(r"\breturn\s*$", before):
         if rtype in enums and not cast:
-            return (rtype.split("_")[0] + "." + rtype, "enum", rtype, None)
+            return (enum_cs(rtype), "enum", rtype, None)
         return prim_result(cast or rtype or "void", enums)
     m = re.search(r"(" + IDENT + r")\s*=\s*$", before)
     if m:
@@ -300,6 +298,11 @@ def result_of(src, call_start, call_end, rtype, owner, enums):
     if before.strip() == "" or before.strip().endswith(("else", ")")):
         return ("void", "void", None, None)
     return ("IntPtr", "ptr", None, None)
+
+
+def enum_cs(t):
+    """An enum's C# name: it stands in the namespace of its package."""
+    return t.split("_")[0] + "." + t
 
 
 def wrapped(cls, own):
