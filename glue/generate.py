@@ -561,15 +561,8 @@ class Emitter:
         need = set()
         if cls:
             need.add(cls)
-        conv = []
-        args = list(e.args)
-        has_self = bool(args) and args[0].kind == "self"
-        for i, a in enumerate(args):
-            if a.kind == "self":
-                conv.append(None)
-            else:
-                conv.append(self.arg_expr(a, i, need))
-        call_args = ", ".join(c for c in conv if c is not None)
+        has_self = bool(e.args) and e.args[0].kind == "self"
+        call_args = ", ".join(self.arg_expr(a, i, need) for i, a in enumerate(e.args) if a.kind != "self")
         ctype = None
         body = None
         if kind == "new":
@@ -593,8 +586,7 @@ class Emitter:
         elif kind == "DownCast" and not self.k.transient(cls):
             body, ctype = None, "void*"
         elif kind == "DownCast":
-            expr, ctype = self.ret_conv(e, f"Handle(typename T::type)::DownCast(Handle(Standard_Transient)((Standard_Transient*)a0))", need)
-            expr = expr.replace("Handle(typename T::type)", f"Handle({cls})")
+            expr, ctype = self.ret_conv(e, f"Handle({cls})::DownCast(Handle(Standard_Transient)((Standard_Transient*)a0))", need)
             need.add("Standard_Transient")
             body = self.lam_static(e, cls, expr, ctype)
         elif kind == "TypeOf":
@@ -613,9 +605,9 @@ class Emitter:
         if ctype is None:
             ctype = {"void": "void", "enum": "int"}.get(e.ret[1], CTYPE.get(e.ret[0], "void*"))
         sig = f"GLUE_EXPORT {ctype} {e.name}({self.c_params(e)})"
+        zero = "" if ctype == "void" else " nullptr" if ctype.endswith("*") else " 0"
         if body is None or not self.types_ok(need):
-            return need, f"{sig} {{\n  glue::unavailable(\"{e.name}\");\n  return{'' if ctype == 'void' else ' ' + glue_zero(ctype)};\n}}\n"
-        zero = "" if ctype == "void" else " " + glue_zero(ctype)
+            return need, f"{sig} {{\n  glue::unavailable(\"{e.name}\");\n  return{zero};\n}}\n"
         return need, f"{sig} {{\n  try {{\n{body}  }} catch (...) {{ glue::fail(); }}\n  return{zero};\n}}\n"
 
     def lam_self(self, e, cls, expr, ctype):
@@ -629,10 +621,6 @@ class Emitter:
 
     def plain(self, e, expr, ctype):
         return (f"    return glue::run<{ctype}>(\"{e.name}\", [&](auto t) -> decltype({expr}) {{ return {expr}; }}, 0);\n")
-
-
-def glue_zero(ctype):
-    return "0" if ctype != "void*" and ctype != "char*" and ctype != "const char*" else "nullptr"
 
 
 def package_of(name):
