@@ -478,6 +478,10 @@ RENAMED.update({"To" + k: k for k in ("Vertex", "Edge", "Wire", "Face", "Shell",
 MERGED = {"AIS_Drawer": "Prs3d_Drawer"}
 
 
+# Inside the lambdas that lam_static writes, the class is the type carried by the tag t.
+TYPE, SCOPE = "typename decltype(t)::type", "decltype(t)::type::"
+
+
 class Emitter:
     def __init__(self, kernel, known, enums):
         self.k, self.known, self.enums = kernel, known, enums
@@ -567,21 +571,21 @@ class Emitter:
         body = None
         if kind == "new":
             if self.k.transient(cls):
-                body_expr, ctype = f"glue::hnew(new typename T::type({call_args}))", "void*"
+                body_expr, ctype = f"glue::hnew(new {TYPE}({call_args}))", "void*"
             else:
-                body_expr, ctype = f"(void*)new typename T::type({call_args})", "void*"
+                body_expr, ctype = f"(void*)new {TYPE}({call_args})", "void*"
             body = self.lam_static(e, cls, body_expr, ctype)
         elif kind == "delete":
             if self.k.transient(cls):
                 body = "  glue::dec((Standard_Transient*)a0);\n"
             else:
-                body = self.lam_static(e, cls, f"glue::del((typename T::type*)a0)", "void")
+                body = self.lam_static(e, cls, f"glue::del(({TYPE}*)a0)", "void")
             ctype = "void"
         elif kind == "SWIGUpcast":
             base = self.known.get(cls)
             if base:
                 need.add(base)
-            body = self.lam_static(e, cls, f"(void*)static_cast<{base}*>((typename T::type*)a0)" if base else "a0", "void*")
+            body = self.lam_static(e, cls, f"(void*)static_cast<{base}*>(({TYPE}*)a0)" if base else "a0", "void*")
             ctype = "void*"
         elif kind == "DownCast" and not self.k.transient(cls):
             body, ctype = None, "void*"
@@ -600,7 +604,7 @@ class Emitter:
                 expr, ctype = self.ret_conv(e, f"s.{member}({call_args})", need)
                 body = self.lam_self(e, cls, expr, ctype)
             else:
-                expr, ctype = self.ret_conv(e, f"T::type::{member}({call_args})", need)
+                expr, ctype = self.ret_conv(e, f"{SCOPE}{member}({call_args})", need)
                 body = self.lam_static(e, cls, expr, ctype)
         if ctype is None:
             ctype = {"void": "void", "enum": "int"}.get(e.ret[1], CTYPE.get(e.ret[0], "void*"))
@@ -615,7 +619,6 @@ class Emitter:
                 f"*({cls}*)a0);\n")
 
     def lam_static(self, e, cls, expr, ctype):
-        expr = expr.replace("typename T::type", "typename decltype(t)::type").replace("T::type::", "decltype(t)::type::")
         return (f"    return glue::run<{ctype}>(\"{e.name}\", [&](auto t) -> decltype({expr}) {{ return {expr}; }}, "
                 f"glue::tag<{cls}>{{}});\n")
 
