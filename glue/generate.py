@@ -474,8 +474,13 @@ def split_name(name, owner, classes, kernel):
 RENAMED = {"GetCurveType": "GetType", "GetSurfaceType": "GetType"}
 # The proxies name TopoDS's casts (TopoDS::Vertex, TopoDS::Edge ...) ToVertex, ToEdge ...
 RENAMED.update({"To" + k: k for k in ("Vertex", "Edge", "Wire", "Face", "Shell", "Solid", "CompSolid", "Compound")})
+# ShapeCustom's functions, which the proxies name Apply<X> since the classes ShapeCustom_<X> take <X>.
+RENAMED.update({"Apply" + k: k for k in ("ConvertToBSpline", "ConvertToRevolution", "SweptToElementary", "BSplineRestriction")})
 # Classes that 6.9.1 merged into another: their entry points go to it.
 MERGED = {"AIS_Drawer": "Prs3d_Drawer"}
+# Kernel members that add to the objects of their Handle(X)& arguments: these get handles that live
+# through the call. Where the kernel puts a new object in the handle instead, the caller never sees it.
+INPLACE = {"ShapeExtend_Explorer_DispatchList", "ShapeFix_RemoveSmallEdges", "Interface_InterfaceModel_VerifyCheck"}
 
 
 # Inside the lambdas that lam_static writes, the class is the type carried by the tag t.
@@ -489,13 +494,14 @@ class Emitter:
     def types_ok(self, types):
         return all(self.k.has(t) for t in types if t)
 
-    def arg_expr(self, a, i, need):
+    def arg_expr(self, a, i, need, inplace=False):
         v = f"a{i}"
         a.cls = MERGED.get(a.cls, a.cls)
         if a.kind == "class":
             need.add(a.cls)
             if self.k.transient(a.cls):
-                return f"Handle({a.cls})(({a.cls}*){v})"
+                h = f"Handle({a.cls})(({a.cls}*){v})"
+                return f"glue::lvalue({h})" if inplace else h
             return f"*({a.cls}*){v}"
         if a.kind == "opaque":
             if a.cls in ("double", "int", "short", "char", "float", "intptr_t", "unsigned_char", "doublereal", "integer", "ftnlen"):
@@ -566,7 +572,7 @@ class Emitter:
         if cls:
             need.add(cls)
         has_self = bool(e.args) and e.args[0].kind == "self"
-        call_args = ", ".join(self.arg_expr(a, i, need) for i, a in enumerate(e.args) if a.kind != "self")
+        call_args = ", ".join(self.arg_expr(a, i, need, e.name in INPLACE) for i, a in enumerate(e.args) if a.kind != "self")
         ctype = None
         body = None
         if kind == "new":

@@ -31,6 +31,9 @@ void dec(Standard_Transient* p);
 
 template <class T> struct tag { using type = T; };
 
+// A handle the kernel takes as Handle(X)&: it lives until the call's end, on the caller's object.
+template <class T> T& lvalue(T&& t) { return t; }
+
 // Runs the call when it compiles against the kernel, else reports the entry point unavailable.
 template <class R, class F, class A> R run(const char* name, F&& f, A&& a) {
   if constexpr (std::is_invocable_v<F, A>) {

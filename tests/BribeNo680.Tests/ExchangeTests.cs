@@ -130,5 +130,27 @@ public class ExchangeTests {
     setenv("CSF_J26Defaults", Dir, 1);
     var prepared = new ShapeProcessAPI.ShapeProcessAPI_ApplySequence("J26", "J26").PrepareShape(cylinder);
     Assert.Equal(4, Count(prepared, TopAbs_ShapeEnum.TopAbs_FACE));
+
+    // the cylinder's faces made surfaces of revolution and planes, then B-splines: same volume
+    var revolved = ShapeCustom.ShapeCustom.ApplyConvertToRevolution(cylinder);
+    var bspline = ShapeCustom.ShapeCustom.ApplyConvertToBSpline(revolved, true, true, true, true);
+    var faces = new TopTools.TopTools_IndexedMapOfShape();
+    TopExp.TopExp.MapShapes(bspline, TopAbs_ShapeEnum.TopAbs_FACE, ref faces);
+    for (int i = 1; i <= faces.Extent(); i++)
+      Assert.Equal(GeomAbs.GeomAbs_SurfaceType.GeomAbs_BSplineSurface, new BRepAdaptor.BRepAdaptor_Surface(TopoDS.TopoDS.ToFace(faces.FindKey(i))).GetSurfaceType());
+    Assert.Equal(Math.PI * 25 * 10, Volume(bspline), 3);
+
+    // a box's faces and edges dispatched into the caller's own sequences
+    var list = new TopTools.TopTools_HSequenceOfShape();
+    foreach (var type in new[] { TopAbs_ShapeEnum.TopAbs_FACE, TopAbs_ShapeEnum.TopAbs_EDGE }) {
+      var map = new TopTools.TopTools_IndexedMapOfShape();
+      TopExp.TopExp.MapShapes(Box(), type, ref map);
+      for (int i = 1; i <= map.Extent(); i++) list.Append(map.FindKey(i));
+    }
+    var boxFaces = new TopTools.TopTools_HSequenceOfShape();
+    var boxEdges = new TopTools.TopTools_HSequenceOfShape();
+    new ShapeExtend_Explorer().DispatchList(list, null, boxEdges, null, boxFaces, null, null, null, null);
+    Assert.Equal(6, boxFaces.Length());
+    Assert.Equal(12, boxEdges.Length());
   }
 }
