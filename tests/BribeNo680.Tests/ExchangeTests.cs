@@ -22,11 +22,13 @@ public class ExchangeTests {
     return p.Mass();
   }
 
-  static int Count(TopoDS_Shape s, TopAbs_ShapeEnum type) {
+  static TopTools.TopTools_IndexedMapOfShape Map(TopoDS_Shape s, TopAbs_ShapeEnum type) {
     var m = new TopTools.TopTools_IndexedMapOfShape();
     TopExp.TopExp.MapShapes(s, type, ref m);
-    return m.Extent();
+    return m;
   }
+
+  static int Count(TopoDS_Shape s, TopAbs_ShapeEnum type) => Map(s, type).Extent();
 
   [Fact]
   public void J23_StepExchange() {
@@ -134,8 +136,7 @@ public class ExchangeTests {
     // the cylinder's faces made surfaces of revolution and planes, then B-splines: same volume
     var revolved = ShapeCustom.ShapeCustom.ApplyConvertToRevolution(cylinder);
     var bspline = ShapeCustom.ShapeCustom.ApplyConvertToBSpline(revolved, true, true, true, true);
-    var faces = new TopTools.TopTools_IndexedMapOfShape();
-    TopExp.TopExp.MapShapes(bspline, TopAbs_ShapeEnum.TopAbs_FACE, ref faces);
+    var faces = Map(bspline, TopAbs_ShapeEnum.TopAbs_FACE);
     for (int i = 1; i <= faces.Extent(); i++)
       Assert.Equal(GeomAbs.GeomAbs_SurfaceType.GeomAbs_BSplineSurface, new BRepAdaptor.BRepAdaptor_Surface(TopoDS.TopoDS.ToFace(faces.FindKey(i))).GetSurfaceType());
     Assert.Equal(Math.PI * 25 * 10, Volume(bspline), 3);
@@ -143,8 +144,7 @@ public class ExchangeTests {
     // a box's faces and edges dispatched into the caller's own sequences
     var list = new TopTools.TopTools_HSequenceOfShape();
     foreach (var type in new[] { TopAbs_ShapeEnum.TopAbs_FACE, TopAbs_ShapeEnum.TopAbs_EDGE }) {
-      var map = new TopTools.TopTools_IndexedMapOfShape();
-      TopExp.TopExp.MapShapes(Box(), type, ref map);
+      var map = Map(Box(), type);
       for (int i = 1; i <= map.Extent(); i++) list.Append(map.FindKey(i));
     }
     var boxFaces = new TopTools.TopTools_HSequenceOfShape();
