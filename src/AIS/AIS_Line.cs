@@ -93,9 +93,10 @@ namespace AIS {
         }
 
         public static AIS_Line DownCast(Standard.Standard_Transient T) {
-            // The result is always wrapped as owning, even when the native downcast yields a null
-            // pointer for a non-matching type.
-            AIS_Line ret = new AIS_Line(SWIG.BribeNo680PINVOKE.AIS_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            // The result is wrapped as owning; when the native downcast yields a null pointer for a
+            // non-matching type, null is returned instead.
+            System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+            AIS_Line ret = (cPtr == System.IntPtr.Zero) ? null : new AIS_Line(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
