@@ -117,12 +117,12 @@ public class AdvApp2Var_SequenceOfStrip : TCollection.TCollection_BaseSequence {
   /// sequence. A view must not be used after the sequence is disposed or the element is removed.
   /// </summary>
   public new AdvApp2Var_Strip First() {
-    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_First(swigCPtr), false);
+    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_First(swigCPtr), false, this);
     return ret;
   }
 
   public new AdvApp2Var_Strip Last() {
-    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_Last(swigCPtr), false);
+    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_Last(swigCPtr), false, this);
     return ret;
   }
 
@@ -136,7 +136,7 @@ public class AdvApp2Var_SequenceOfStrip : TCollection.TCollection_BaseSequence {
   }
 
   public AdvApp2Var_Strip Value(int Index) {
-    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_Value(swigCPtr, Index), false);
+    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -146,7 +146,7 @@ public class AdvApp2Var_SequenceOfStrip : TCollection.TCollection_BaseSequence {
   }
 
   public AdvApp2Var_Strip ChangeValue(int Index) {
-    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_ChangeValue(swigCPtr, Index), false);
+    AdvApp2Var_Strip ret = new AdvApp2Var_Strip(SWIG.BribeNo680PINVOKE.AdvApp2Var_SequenceOfStrip_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
