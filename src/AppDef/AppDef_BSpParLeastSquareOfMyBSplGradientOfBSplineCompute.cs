@@ -115,8 +115,8 @@ public class AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute : IDisposa
   }
 
   public AppParCurves.AppParCurves_MultiBSpCurve BSplineValue() {
-    // Non-owning and without a parent: the result is valid only while this fitter is alive.
-    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(BribeNo680PINVOKE.AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute_BSplineValue(swigCPtr), false);
+    // Non-owning, with this fitter kept alive as its parent.
+    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(BribeNo680PINVOKE.AppDef_BSpParLeastSquareOfMyBSplGradientOfBSplineCompute_BSplineValue(swigCPtr), false, this);
     return ret;
   }
 
