@@ -73,9 +73,9 @@ public class AppDef_ParFunctionOfMyGradientOfCompute : math.math_MultipleVarFunc
   }
 
   public AppParCurves.AppParCurves_MultiCurve CurveValue() {
-    // The curve is created without ownership and without a parent reference, so nothing keeps this
-    // object alive while the curve is in use.
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_ParFunctionOfMyGradientOfCompute_CurveValue(swigCPtr), false);
+    // The returned curve borrows native memory from this object and is valid only until this
+    // object is disposed.
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_ParFunctionOfMyGradientOfCompute_CurveValue(swigCPtr), false, this);
     return ret;
   }
 
