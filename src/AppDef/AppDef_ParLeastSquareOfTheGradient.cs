@@ -116,9 +116,9 @@ namespace AppDef {
     }
 
     public AppParCurves.AppParCurves_MultiBSpCurve BSplineValue() {
-      // This wrapper neither owns the native curve nor keeps the fitter alive. Use it only while
-      // the fitter is alive and not disposed.
-      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_ParLeastSquareOfTheGradient_BSplineValue(swigCPtr), false);
+      // This wrapper does not own the native curve; the parent link keeps the fitter alive. Use it
+      // only while the fitter is not disposed.
+      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_ParLeastSquareOfTheGradient_BSplineValue(swigCPtr), false, this);
       return ret;
     }
 
