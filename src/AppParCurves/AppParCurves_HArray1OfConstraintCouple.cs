@@ -33,56 +33,56 @@ public class AppParCurves_HArray1OfConstraintCouple : MMgt.MMgt_TShared {
 
   public void Init(AppParCurves_ConstraintCouple V) {
     // Sets every element from Lower to Upper to a copy of V.
-    BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Init(f, AppParCurves_ConstraintCouple.getCPtr(V));
+    BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Init(swigCPtr, AppParCurves_ConstraintCouple.getCPtr(V));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Length(f);
+    int ret = BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Lower(f);
+    int ret = BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Upper(f);
+    int ret = BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, AppParCurves_ConstraintCouple Value) {
-    BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_SetValue(f, Index, AppParCurves_ConstraintCouple.getCPtr(Value));
+    BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_SetValue(swigCPtr, Index, AppParCurves_ConstraintCouple.getCPtr(Value));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public AppParCurves_ConstraintCouple Value(int Index) {
     // The element wrapper does not own its memory and references this array so the array stays
     // alive while the element is in use.
-    AppParCurves_ConstraintCouple ret = new AppParCurves_ConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Value(f, Index), false, this);
+    AppParCurves_ConstraintCouple ret = new AppParCurves_ConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public AppParCurves_ConstraintCouple ChangeValue(int Index) {
-    AppParCurves_ConstraintCouple ret = new AppParCurves_ConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_ChangeValue(f, Index), false, this);
+    AppParCurves_ConstraintCouple ret = new AppParCurves_ConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
   public SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple Array1() {
     // The raw array view does not own its memory and keeps no reference to this object, so it must
     // not be used after this array is released.
-    SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple ret = new SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Array1(f), false);
+    SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple ret = new SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_Array1(swigCPtr), false);
     return ret;
   }
 
   public SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple ChangeArray1() {
-    SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple ret = new SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_ChangeArray1(f), false);
+    SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple ret = new SWIGTYPE_p_AppParCurves_Array1OfConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_ChangeArray1(swigCPtr), false);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_DynamicType(swigCPtr), true);
     return ret;
   }
 
