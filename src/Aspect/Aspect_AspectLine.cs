@@ -11,18 +11,18 @@ namespace Aspect {
       checkTransientInheritance();
     }
     public void SetColor(Quantity.Quantity_Color AColor) {
-      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_SetColor(f, Quantity.Quantity_Color.getCPtr(AColor));
+      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_SetColor(swigCPtr, Quantity.Quantity_Color.getCPtr(AColor));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetType(Aspect.Aspect_TypeOfLine AType) {
       // The line type crosses as its integer value, so the managed and native enums must keep
       // matching numbers.
-      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_SetType(f, (int)AType);
+      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_SetType(swigCPtr, (int)AType);
     }
 
     public void SetWidth(double AWidth) {
-      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_SetWidth(f, AWidth);
+      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_SetWidth(swigCPtr, AWidth);
     }
 
     /// <summary>
@@ -30,12 +30,12 @@ namespace Aspect {
     /// existing colour object to receive the colour. AType and AWidth are written back through ref.
     /// </summary>
     public void Values(ref Quantity.Quantity_Color AColor, ref Aspect.Aspect_TypeOfLine AType, ref double AWidth) {
-      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_Values(f, Quantity.Quantity_Color.getCPtr(AColor), ref AType, ref AWidth);
+      SWIG.BribeNo680PINVOKE.Aspect_AspectLine_Values(swigCPtr, Quantity.Quantity_Color.getCPtr(AColor), ref AType, ref AWidth);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Aspect_AspectLine_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Aspect_AspectLine_DynamicType(swigCPtr), true);
       return ret;
     }
 
