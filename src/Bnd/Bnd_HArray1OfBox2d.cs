@@ -64,8 +64,8 @@ namespace Bnd {
         }
 
         public Bnd_Array1OfBox2d Array1() {
-            // The whole-array view is borrowed and not tied to this object's lifetime either.
-            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Array1(f), false);
+            // The whole-array view is borrowed and keeps this object alive while the view is reachable.
+            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Array1(f), false, this);
             return ret;
         }
 
