@@ -38,10 +38,11 @@ public Geom_Plane(gp.gp_Pnt P, gp.gp_Dir V) : this(SWIG.BribeNo680PINVOKE.new_Ge
   }
 
 /// <summary>
-/// Unlike the other constructors, this one never checks SWIGPendingException after the native call,
-/// so a native error here is not turned into a managed exception at this point.
+/// Like the other constructors, this one checks SWIGPendingException after the native call,
+/// so a native error here is turned into a managed exception at this point.
 /// </summary>
 public Geom_Plane(double A, double B, double C, double D) : this(SWIG.BribeNo680PINVOKE.new_Geom_Plane__SWIG_3(A, B, C, D), true) {
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 }
 
 public void SetPln(gp.gp_Pln Pl) {
