@@ -233,12 +233,12 @@ namespace Geom2d
         }
 
         /// <summary>
-        /// Always returns a wrapper, even when the native cast gives a null pointer.
+        /// Returns null when the native cast gives a null pointer.
         /// </summary>
         public static Geom2d.Geom2d_Ellipse DownCast(Standard.Standard_Transient T)
         {
             global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Ellipse_DownCast(Standard.Standard_Transient.getCPtr(T));
-            Geom2d.Geom2d_Ellipse ret = new Geom2d.Geom2d_Ellipse(cPtr, true);
+            Geom2d.Geom2d_Ellipse ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d.Geom2d_Ellipse(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
