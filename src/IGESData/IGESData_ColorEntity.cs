@@ -17,7 +17,7 @@ public class IGESData_ColorEntity : IGESData_IGESEntity {
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.IGESData_ColorEntity_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.IGESData_ColorEntity_DynamicType(swigCPtr), true);
     return ret;
   }
 
