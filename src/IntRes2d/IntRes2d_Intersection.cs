@@ -65,11 +65,11 @@ public class IntRes2d_Intersection : IDisposable {
   }
 
   /// <summary>
-  /// The point is borrowed, not owned, and no parent is recorded, so it is valid only while this
-  /// intersection is alive and undisposed.
+  /// The point is borrowed, not owned, and records this intersection as its parent, so it is valid
+  /// only while this intersection is undisposed.
   /// </summary>
   public IntRes2d_IntersectionPoint Point(int N) {
-    IntRes2d_IntersectionPoint ret = new IntRes2d_IntersectionPoint(BribeNo680PINVOKE.IntRes2d_Intersection_Point(swigCPtr, N), false);
+    IntRes2d_IntersectionPoint ret = new IntRes2d_IntersectionPoint(BribeNo680PINVOKE.IntRes2d_Intersection_Point(swigCPtr, N), false, this);
     return ret;
   }
 
@@ -83,7 +83,7 @@ public class IntRes2d_Intersection : IDisposable {
   /// dangles.
   /// </summary>
   public IntRes2d_IntersectionSegment Segment(int N) {
-    IntRes2d_IntersectionSegment ret = new IntRes2d_IntersectionSegment(BribeNo680PINVOKE.IntRes2d_Intersection_Segment(swigCPtr, N), false);
+    IntRes2d_IntersectionSegment ret = new IntRes2d_IntersectionSegment(BribeNo680PINVOKE.IntRes2d_Intersection_Segment(swigCPtr, N), false, this);
     return ret;
   }
 
