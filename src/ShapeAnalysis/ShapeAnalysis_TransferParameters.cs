@@ -75,7 +75,8 @@ public class ShapeAnalysis_TransferParameters : MMgt.MMgt_TShared {
   }
 
   public static ShapeAnalysis_TransferParameters DownCast(Standard.Standard_Transient T) {
-    ShapeAnalysis_TransferParameters ret = new ShapeAnalysis_TransferParameters(BribeNo680PINVOKE.ShapeAnalysis_TransferParameters_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeAnalysis_TransferParameters_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeAnalysis_TransferParameters ret = (cPtr == IntPtr.Zero) ? null : new ShapeAnalysis_TransferParameters(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
