@@ -73,8 +73,9 @@ public class ShapeUpgrade_SplitCurve : MMgt.MMgt_TShared {
   }
 
   public static ShapeUpgrade_SplitCurve DownCast(Standard.Standard_Transient T) {
-    // Always returns a wrapper, whatever the native cast yields; check the result before using it.
-    ShapeUpgrade_SplitCurve ret = new ShapeUpgrade_SplitCurve(BribeNo680PINVOKE.ShapeUpgrade_SplitCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    // Returns null when the native cast yields no object; check the result before using it.
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_SplitCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
