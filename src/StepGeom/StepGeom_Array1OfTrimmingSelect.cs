@@ -150,8 +150,8 @@ public class StepGeom_Array1OfTrimmingSelect : global::System.IDisposable {
 /// </summary>
   public StepGeom_TrimmingSelect Value(int Index) {
     // The element wrapper does not own its pointer, so disposing it never frees the element. It
-    // keeps no parent.
-    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_Array1OfTrimmingSelect_Value(swigCPtr, Index), false);
+    // keeps this array as its parent.
+    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_Array1OfTrimmingSelect_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -160,7 +160,7 @@ public class StepGeom_Array1OfTrimmingSelect : global::System.IDisposable {
 /// </summary>
   public StepGeom_TrimmingSelect ChangeValue(int Index) {
     // Same contract as Value, but the element refers to modifiable storage inside the array.
-    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_Array1OfTrimmingSelect_ChangeValue(swigCPtr, Index), false);
+    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_Array1OfTrimmingSelect_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 }
