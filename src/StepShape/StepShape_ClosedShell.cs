@@ -24,7 +24,7 @@ public class StepShape_ClosedShell : StepShape_ConnectedFaceSet {
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_ClosedShell_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_ClosedShell_DynamicType(swigCPtr), true);
     return ret;
   }
 
