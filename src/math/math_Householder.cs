@@ -113,7 +113,7 @@ public class math_Householder : IDisposable {
   public math_Matrix AllValues() {
     // The returned matrix does not own its native memory (false), so it must not be used after
     // this solver is disposed.
-    math_Matrix ret = new math_Matrix(SWIG.BribeNo680PINVOKE.math_Householder_AllValues(swigCPtr), false);
+    math_Matrix ret = new math_Matrix(SWIG.BribeNo680PINVOKE.math_Householder_AllValues(swigCPtr), false, this);
     return ret;
   }
 
