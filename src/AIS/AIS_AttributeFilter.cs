@@ -73,7 +73,8 @@ public AIS_AttributeFilter() : this(SWIG.BribeNo680PINVOKE.new_AIS_AttributeFilt
   }
 
   public new static AIS_AttributeFilter DownCast(Standard.Standard_Transient T) {
-    AIS_AttributeFilter ret = new AIS_AttributeFilter(SWIG.BribeNo680PINVOKE.AIS_AttributeFilter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_AttributeFilter_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_AttributeFilter ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_AttributeFilter(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -147,11 +147,11 @@ public AIS_Axis(Geom.Geom_Line aComponent) : this(SWIG.BribeNo680PINVOKE.new_AIS
   }
 
   /// <summary>
-  /// Always builds a new owning wrapper, even when the native cast yields no object, so callers
-  /// must check the result rather than rely on a null reference.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static AIS_Axis DownCast(Standard.Standard_Transient T) {
-    AIS_Axis ret = new AIS_Axis(SWIG.BribeNo680PINVOKE.AIS_Axis_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_Axis_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Axis ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_Axis(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

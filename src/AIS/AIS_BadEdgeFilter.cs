@@ -55,7 +55,8 @@ public class AIS_BadEdgeFilter : SelectMgr.SelectMgr_Filter {
   }
   
   public static new AIS_BadEdgeFilter DownCast(global::Standard.Standard_Transient T) {
-    AIS_BadEdgeFilter ret = new AIS_BadEdgeFilter(SWIG.BribeNo680PINVOKE.AIS_BadEdgeFilter_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_BadEdgeFilter_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    AIS_BadEdgeFilter ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_BadEdgeFilter(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

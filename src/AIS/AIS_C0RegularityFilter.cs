@@ -45,7 +45,8 @@ public class AIS_C0RegularityFilter : SelectMgr.SelectMgr_Filter {
   }
 
   public static AIS_C0RegularityFilter DownCast(Standard.Standard_Transient T) {
-    AIS_C0RegularityFilter ret = new AIS_C0RegularityFilter(BribeNo680PINVOKE.AIS_C0RegularityFilter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_C0RegularityFilter_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_C0RegularityFilter ret = (cPtr == IntPtr.Zero) ? null : new AIS_C0RegularityFilter(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -52,9 +52,8 @@ public class AIS_Chamf2dDimension : AIS_Relation {
   }
   
   public static new AIS_Chamf2dDimension DownCast(global::Standard.Standard_Transient T) {
-    // As with the other DownCast methods, a wrapper is always returned; a zero native pointer
-    // signals that the cast failed.
-    AIS_Chamf2dDimension ret = new AIS_Chamf2dDimension(SWIG.BribeNo680PINVOKE.AIS_Chamf2dDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_Chamf2dDimension_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    AIS_Chamf2dDimension ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_Chamf2dDimension(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

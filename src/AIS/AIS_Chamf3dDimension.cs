@@ -60,10 +60,11 @@ public class AIS_Chamf3dDimension : AIS_Relation {
   }
 
   /// <summary>
-  /// Owning wrapper even when the cast fails, so check the pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static global::AIS.AIS_Chamf3dDimension DownCast(Standard.Standard_Transient T) {
-    global::AIS.AIS_Chamf3dDimension ret = new global::AIS.AIS_Chamf3dDimension(BribeNo680PINVOKE.AIS_Chamf3dDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_Chamf3dDimension_DownCast(Standard.Standard_Transient.getCPtr(T));
+    global::AIS.AIS_Chamf3dDimension ret = (cPtr == IntPtr.Zero) ? null : new global::AIS.AIS_Chamf3dDimension(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

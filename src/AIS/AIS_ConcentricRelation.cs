@@ -42,11 +42,11 @@ namespace AIS {
     }
 
     /// <summary>
-    /// The returned wrapper owns its handle; a pending native error is checked before the wrapper
-    /// is handed back.
+    /// Returns null when T is not of this type.
     /// </summary>
     public static new AIS_ConcentricRelation DownCast(Standard_Transient T) {
-      AIS_ConcentricRelation ret = new AIS_ConcentricRelation(BribeNo680PINVOKE.AIS_ConcentricRelation_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.AIS_ConcentricRelation_DownCast(Standard_Transient.getCPtr(T));
+      AIS_ConcentricRelation ret = (cPtr == IntPtr.Zero) ? null : new AIS_ConcentricRelation(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -75,9 +75,8 @@ namespace AIS {
     }
 
     public static new AIS_ConnectedInteractive DownCast(Standard.Standard_Transient T) {
-      // The wrapper is built before the pending check, so a failed cast throws only after a
-      // wrapper has been allocated around the returned pointer.
-      AIS_ConnectedInteractive ret = new AIS_ConnectedInteractive(BribeNo680PINVOKE.AIS_ConnectedInteractive_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.AIS_ConnectedInteractive_DownCast(Standard.Standard_Transient.getCPtr(T));
+      AIS_ConnectedInteractive ret = (cPtr == IntPtr.Zero) ? null : new AIS_ConnectedInteractive(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

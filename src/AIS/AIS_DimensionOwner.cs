@@ -103,11 +103,11 @@ public class AIS_DimensionOwner : SelectMgr.SelectMgr_EntityOwner {
   }
 
   /// <summary>
-  /// Downcasting a transient that is not a dimension owner still returns a wrapper, possibly
-  /// holding a zero pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_DimensionOwner DownCast(Standard.Standard_Transient T) {
-    AIS_DimensionOwner ret = new AIS_DimensionOwner(SWIG.BribeNo680PINVOKE.AIS_DimensionOwner_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_DimensionOwner_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_DimensionOwner ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_DimensionOwner(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

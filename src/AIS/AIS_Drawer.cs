@@ -483,9 +483,8 @@ public class AIS_Drawer : Prs3d.Prs3d_Drawer {
   }
 
   public static AIS_Drawer DownCast(Standard.Standard_Transient T) {
-    // The result always wraps whatever pointer the native cast returns, even when T is not an
-    // AIS_Drawer, so check its handle before use.
-    AIS_Drawer ret = new AIS_Drawer(BribeNo680PINVOKE.AIS_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Drawer ret = (cPtr == IntPtr.Zero) ? null : new AIS_Drawer(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -23,9 +23,8 @@ namespace AIS { public class AIS_EllipseRadiusDimension : AIS_Relation { interna
     return ret;
   }
   public static AIS_EllipseRadiusDimension DownCast(Standard.Standard_Transient T) {
-	// The wrapper owns the result even when the cast fails; check the type with DynamicType first
-	// if a failed cast matters.
-	AIS_EllipseRadiusDimension ret = new AIS_EllipseRadiusDimension(SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);;
+	global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_DownCast(Standard.Standard_Transient.getCPtr(T));
+	AIS_EllipseRadiusDimension ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_EllipseRadiusDimension(cPtr, true);;
 if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 
     return ret;

@@ -94,9 +94,8 @@ public class AIS_EqualDistanceRelation : AIS_Relation {
   }
   
   public static new AIS_EqualDistanceRelation DownCast(global::Standard.Standard_Transient T) {
-    // The result is always a new wrapper object, even when the native downcast fails. Check its
-    // native pointer, not the reference, to detect a mismatch.
-    AIS_EqualDistanceRelation ret = new AIS_EqualDistanceRelation(SWIG.BribeNo680PINVOKE.AIS_EqualDistanceRelation_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_EqualDistanceRelation_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    AIS_EqualDistanceRelation ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_EqualDistanceRelation(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

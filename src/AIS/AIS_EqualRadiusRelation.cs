@@ -34,11 +34,11 @@ public class AIS_EqualRadiusRelation : AIS_Relation {
   }
 
   /// <summary>
-  /// Always returns an owned wrapper; a failed cast gives one with a null native pointer rather
-  /// than null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_EqualRadiusRelation DownCast(Standard.Standard_Transient T) {
-    AIS_EqualRadiusRelation ret = new AIS_EqualRadiusRelation(SWIG.BribeNo680PINVOKE.AIS_EqualRadiusRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_EqualRadiusRelation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_EqualRadiusRelation ret = (cPtr == IntPtr.Zero) ? null : new AIS_EqualRadiusRelation(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

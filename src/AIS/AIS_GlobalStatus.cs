@@ -137,10 +137,11 @@ public class AIS_GlobalStatus : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A failed cast still returns a wrapper, so test its pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static global::AIS.AIS_GlobalStatus DownCast(Standard.Standard_Transient T) {
-    global::AIS.AIS_GlobalStatus ret = new global::AIS.AIS_GlobalStatus(BribeNo680PINVOKE.AIS_GlobalStatus_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_GlobalStatus_DownCast(Standard.Standard_Transient.getCPtr(T));
+    global::AIS.AIS_GlobalStatus ret = (cPtr == IntPtr.Zero) ? null : new global::AIS.AIS_GlobalStatus(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

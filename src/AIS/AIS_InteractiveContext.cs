@@ -1750,11 +1750,11 @@ public AIS_InteractiveContext(V3d.V3d_Viewer MainViewer) : this(SWIG.BribeNo680P
   }
 
   /// <summary>
-  /// Uses new rather than override because a static method cannot be virtual. The result is always
-  /// wrapped as owning and is not checked for a null handle.
+  /// Returns null when T is not of this type.
   /// </summary>
   new static public AIS_InteractiveContext DownCast(Standard.Standard_Transient T) {
-    AIS_InteractiveContext ret = new AIS_InteractiveContext(SWIG.BribeNo680PINVOKE.AIS_InteractiveContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_InteractiveContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_InteractiveContext ret = (cPtr == IntPtr.Zero) ? null : new AIS_InteractiveContext(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

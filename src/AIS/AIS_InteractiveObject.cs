@@ -432,11 +432,11 @@ public class AIS_InteractiveObject : SelectMgr.SelectMgr_SelectableObject {
   }
 
   /// <summary>
-  /// The returned wrapper is always built, even when T is not of this type, so callers must check
-  /// the native pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_InteractiveObject DownCast(Standard.Standard_Transient T) {
-    AIS_InteractiveObject ret = new AIS_InteractiveObject(BribeNo680PINVOKE.AIS_InteractiveObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_InteractiveObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_InteractiveObject ret = (cPtr == IntPtr.Zero) ? null : new AIS_InteractiveObject(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -876,11 +876,11 @@ public class AIS_LocalContext : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The wrapper is always built, even for input that is not of this type. Whether that leaves a
-  /// null pointer inside is decided by the native cast, so check the result before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_LocalContext DownCast(Standard.Standard_Transient T) {
-    AIS_LocalContext ret = new AIS_LocalContext(SWIG.BribeNo680PINVOKE.AIS_LocalContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_LocalContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_LocalContext ret = (cPtr == IntPtr.Zero) ? null : new AIS_LocalContext(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -169,10 +169,11 @@ public class AIS_LocalStatus : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// An owned wrapper is returned even when the cast fails, then with a null native pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_LocalStatus DownCast(Standard.Standard_Transient T) {
-    AIS_LocalStatus ret = new AIS_LocalStatus(SWIG.BribeNo680PINVOKE.AIS_LocalStatus_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_LocalStatus_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_LocalStatus ret = (cPtr == IntPtr.Zero) ? null : new AIS_LocalStatus(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

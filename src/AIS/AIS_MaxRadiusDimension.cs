@@ -52,11 +52,11 @@ public class AIS_MaxRadiusDimension : AIS_EllipseRadiusDimension {
   }
 
   /// <summary>
-  /// Like every DownCast here, it wraps whatever pointer comes back, so the wrapper has to be
-  /// checked before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_MaxRadiusDimension DownCast(Standard.Standard_Transient T) {
-    AIS_MaxRadiusDimension ret = new AIS_MaxRadiusDimension(BribeNo680PINVOKE.AIS_MaxRadiusDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_MaxRadiusDimension_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_MaxRadiusDimension ret = (cPtr == IntPtr.Zero) ? null : new AIS_MaxRadiusDimension(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -44,8 +44,8 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
     return ret;
   }
   public static AIS_MidPointRelation DownCast(Standard.Standard_Transient T) {
-	// Takes ownership of whatever the native cast returns.
-	AIS_MidPointRelation ret = new AIS_MidPointRelation(SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);;
+	global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_DownCast(Standard.Standard_Transient.getCPtr(T));
+	AIS_MidPointRelation ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_MidPointRelation(cPtr, true);;
 if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 
     return ret;

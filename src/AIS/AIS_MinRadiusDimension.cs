@@ -40,7 +40,8 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   }
   public static AIS_MinRadiusDimension DownCast(Standard.Standard_Transient T) {
 	// The wrapper created here takes ownership of the native handle returned by the cast.
-	AIS_MinRadiusDimension ret = new AIS_MinRadiusDimension(SWIG.BribeNo680PINVOKE.AIS_MinRadiusDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);;
+	global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_MinRadiusDimension_DownCast(Standard.Standard_Transient.getCPtr(T));
+	AIS_MinRadiusDimension ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_MinRadiusDimension(cPtr, true);;
 if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 
     return ret;

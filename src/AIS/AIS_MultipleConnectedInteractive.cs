@@ -110,9 +110,8 @@ public class AIS_MultipleConnectedInteractive : AIS_InteractiveObject {
   }
 
   public static AIS_MultipleConnectedInteractive DownCast(Standard.Standard_Transient T) {
-    // Returns an owning wrapper even when the native cast fails, so callers must check the wrapped
-    // pointer.
-    AIS_MultipleConnectedInteractive ret = new AIS_MultipleConnectedInteractive(SWIG.BribeNo680PINVOKE.AIS_MultipleConnectedInteractive_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_MultipleConnectedInteractive_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_MultipleConnectedInteractive ret = (cPtr == IntPtr.Zero) ? null : new AIS_MultipleConnectedInteractive(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

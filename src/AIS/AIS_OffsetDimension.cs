@@ -56,11 +56,11 @@ public class AIS_OffsetDimension : AIS_Relation {
   }
 
   /// <summary>
-  /// The wrapper always owns what comes back; a failed cast still yields an object, so check its
-  /// pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static global::AIS.AIS_OffsetDimension DownCast(Standard.Standard_Transient T) {
-    global::AIS.AIS_OffsetDimension ret = new global::AIS.AIS_OffsetDimension(BribeNo680PINVOKE.AIS_OffsetDimension_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_OffsetDimension_DownCast(Standard.Standard_Transient.getCPtr(T));
+    global::AIS.AIS_OffsetDimension ret = (cPtr == IntPtr.Zero) ? null : new global::AIS.AIS_OffsetDimension(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

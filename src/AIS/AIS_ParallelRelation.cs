@@ -56,8 +56,8 @@ namespace AIS {
     }
 
     public static AIS_ParallelRelation DownCast(Standard.Standard_Transient T) {
-      // As with the other downcasts, a mismatch produces a wrapper around a null native pointer.
-      AIS_ParallelRelation ret = new AIS_ParallelRelation(SWIG.BribeNo680PINVOKE.AIS_ParallelRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_ParallelRelation_DownCast(Standard.Standard_Transient.getCPtr(T));
+      AIS_ParallelRelation ret = (cPtr == IntPtr.Zero) ? null : new AIS_ParallelRelation(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -46,11 +46,11 @@ namespace AIS {
     }
 
     /// <summary>
-    /// The result owns the handle it receives, so it must be disposed like any other owned wrapper,
-    /// even when T is a different type.
+    /// Returns null when T is not of this type.
     /// </summary>
     public static new AIS_PerpendicularRelation DownCast(Standard_Transient T) {
-      AIS_PerpendicularRelation ret = new AIS_PerpendicularRelation(BribeNo680PINVOKE.AIS_PerpendicularRelation_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.AIS_PerpendicularRelation_DownCast(Standard_Transient.getCPtr(T));
+      AIS_PerpendicularRelation ret = (cPtr == IntPtr.Zero) ? null : new AIS_PerpendicularRelation(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -225,11 +225,11 @@ public class AIS_Plane : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// The result is always a new wrapper, even when T is not a plane; callers must check it before
-  /// use rather than relying on a null return.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_Plane DownCast(Standard.Standard_Transient T) {
-    AIS_Plane ret = new AIS_Plane(BribeNo680PINVOKE.AIS_Plane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_Plane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Plane ret = (cPtr == IntPtr.Zero) ? null : new AIS_Plane(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

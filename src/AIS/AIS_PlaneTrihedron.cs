@@ -116,12 +116,11 @@ public class AIS_PlaneTrihedron : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// The result is always a new wrapper, even when T is not a plane trihedron. In that case it may
-  /// hold a null native pointer rather than this returning null, so callers should check the handle
-  /// before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_PlaneTrihedron DownCast(Standard.Standard_Transient T) {
-    AIS_PlaneTrihedron ret = new AIS_PlaneTrihedron(SWIG.BribeNo680PINVOKE.AIS_PlaneTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_PlaneTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_PlaneTrihedron ret = (cPtr == IntPtr.Zero) ? null : new AIS_PlaneTrihedron(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

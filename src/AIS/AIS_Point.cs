@@ -97,11 +97,11 @@ namespace AIS {
     }
 
     /// <summary>
-    /// The result is always a new wrapper, even if T is null or is not an AIS_Point; check its
-    /// native pointer before use.
+    /// Returns null when T is not of this type.
     /// </summary>
     public static new AIS_Point DownCast(Standard.Standard_Transient T) {
-      AIS_Point ret = new AIS_Point(SWIG.BribeNo680PINVOKE.AIS_Point_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_Point_DownCast(Standard.Standard_Transient.getCPtr(T));
+      AIS_Point ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_Point(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -187,10 +187,11 @@ public  class AIS_Relation : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// Like the base DownCast, a wrapper is returned even if T is not a relation.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_Relation DownCast(Standard.Standard_Transient T) {
-    AIS_Relation ret = new AIS_Relation(BribeNo680PINVOKE.AIS_Relation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_Relation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Relation ret = (cPtr == IntPtr.Zero) ? null : new AIS_Relation(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -147,8 +147,8 @@ public class AIS_Selection : MMgt.MMgt_TShared {
   }
 
   public static AIS_Selection DownCast(Standard.Standard_Transient T) {
-    // Returns a wrapper over a null handle when T is not of this type, rather than null.
-    AIS_Selection ret = new AIS_Selection(SWIG.BribeNo680PINVOKE.AIS_Selection_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_Selection_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Selection ret = (cPtr == IntPtr.Zero) ? null : new AIS_Selection(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -244,11 +244,11 @@ public class AIS_Shape : AIS_InteractiveObject {
   }
 
   /// <summary>
-  /// The result always wraps the returned pointer, so a failed cast gives a wrapper with a zero
-  /// pointer rather than null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new AIS_Shape DownCast(Standard.Standard_Transient T) {
-    AIS_Shape ret = new AIS_Shape(BribeNo680PINVOKE.AIS_Shape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_Shape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Shape ret = (cPtr == IntPtr.Zero) ? null : new AIS_Shape(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

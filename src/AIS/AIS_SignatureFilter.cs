@@ -42,7 +42,8 @@ public class AIS_SignatureFilter : AIS_TypeFilter {
   /// Ownership of the native handle passes to the returned wrapper.
   /// </summary>
   public static AIS_SignatureFilter DownCast(Standard.Standard_Transient T) {
-    AIS_SignatureFilter ret = new AIS_SignatureFilter(SWIG.BribeNo680PINVOKE.AIS_SignatureFilter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_SignatureFilter_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_SignatureFilter ret = (cPtr == IntPtr.Zero) ? null : new AIS_SignatureFilter(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -58,10 +58,11 @@ public  class AIS_SymmetricRelation : AIS_Relation {
   }
 
   /// <summary>
-  /// A wrapper is always returned, even for an unrelated T; check its pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_SymmetricRelation DownCast(Standard.Standard_Transient T) {
-    AIS_SymmetricRelation ret = new AIS_SymmetricRelation(BribeNo680PINVOKE.AIS_SymmetricRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_SymmetricRelation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_SymmetricRelation ret = (cPtr == IntPtr.Zero) ? null : new AIS_SymmetricRelation(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

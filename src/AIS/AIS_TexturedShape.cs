@@ -196,8 +196,8 @@ namespace AIS {
     }
 
     public static AIS_TexturedShape DownCast(Standard.Standard_Transient T) {
-      // A failed downcast yields a wrapper around a null pointer rather than a managed null.
-      AIS_TexturedShape ret = new AIS_TexturedShape(SWIG.BribeNo680PINVOKE.AIS_TexturedShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_TexturedShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+      AIS_TexturedShape ret = (cPtr == IntPtr.Zero) ? null : new AIS_TexturedShape(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -53,9 +53,8 @@ namespace AIS {
     }
 
     public static AIS_Triangulation DownCast(Standard.Standard_Transient T) {
-      // The native downcast may yield a null pointer when T is not of this type. The wrapper is
-      // still created, so callers must check for that null pointer themselves.
-      AIS_Triangulation ret = new AIS_Triangulation(SWIG.BribeNo680PINVOKE.AIS_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T));
+      AIS_Triangulation ret = (cPtr == IntPtr.Zero) ? null : new AIS_Triangulation(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -187,10 +187,8 @@ public class AIS_Trihedron : AIS_InteractiveObject {
   }
 
   public static AIS_Trihedron DownCast(Standard.Standard_Transient T) {
-    // This always returns a new owning wrapper, even when the native downcast returns a null
-    // pointer. Callers cannot test the result for null and must check the underlying handle
-    // instead.
-    AIS_Trihedron ret = new AIS_Trihedron(SWIG.BribeNo680PINVOKE.AIS_Trihedron_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AIS_Trihedron_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_Trihedron ret = (cPtr == IntPtr.Zero) ? null : new AIS_Trihedron(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

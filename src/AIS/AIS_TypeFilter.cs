@@ -37,10 +37,11 @@ public class AIS_TypeFilter : SelectMgr.SelectMgr_Filter
   }
 
   /// <summary>
-  /// As with the base DownCast, the result may wrap a null pointer if T is not an AIS_TypeFilter.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_TypeFilter DownCast(Standard.Standard_Transient T) {
-    AIS_TypeFilter ret = new AIS_TypeFilter(BribeNo680PINVOKE.AIS_TypeFilter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.AIS_TypeFilter_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_TypeFilter ret = (cPtr == global::System.IntPtr.Zero) ? null : new AIS_TypeFilter(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,11 +48,11 @@ public class AIS_IdenticRelation : AIS_Relation {
   }
 
   /// <summary>
-  /// The result always owns its native pointer, even when the cast fails. Callers therefore have to
-  /// tell a failed cast apart by other means than a null reference.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_IdenticRelation DownCast(Standard.Standard_Transient T) {
-    AIS_IdenticRelation ret = new AIS_IdenticRelation(BribeNo680PINVOKE.AIS_IdenticRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_IdenticRelation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_IdenticRelation ret = (cPtr == IntPtr.Zero) ? null : new AIS_IdenticRelation(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -146,11 +146,11 @@ public class AIS_FixRelation : AIS_Relation {
   }
 
   /// <summary>
-  /// As with the other casts, the returned wrapper claims ownership of whatever pointer the native
-  /// cast yields.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AIS_FixRelation DownCast(Standard.Standard_Transient T) {
-    AIS_FixRelation ret = new AIS_FixRelation(BribeNo680PINVOKE.AIS_FixRelation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AIS_FixRelation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AIS_FixRelation ret = (cPtr == IntPtr.Zero) ? null : new AIS_FixRelation(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -168,10 +168,11 @@ public class Adaptor2d_HCurve2d : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the cast fails: check its native handle, not null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Adaptor2d_HCurve2d DownCast(Standard.Standard_Transient T) {
-    Adaptor2d_HCurve2d ret = new Adaptor2d_HCurve2d(SWIG.BribeNo680PINVOKE.Adaptor2d_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Adaptor2d_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor2d_HCurve2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Adaptor2d_HCurve2d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

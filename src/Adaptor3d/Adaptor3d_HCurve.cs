@@ -187,11 +187,11 @@ public class Adaptor3d_HCurve : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The wrapper is always constructed, even when the cast does not apply. Check its native handle
-  /// rather than testing for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Adaptor3d_HCurve DownCast(Standard.Standard_Transient T) {
-    Adaptor3d_HCurve ret = new Adaptor3d_HCurve(SWIG.BribeNo680PINVOKE.Adaptor3d_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Adaptor3d_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Adaptor3d_HCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Adaptor3d_HCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -295,9 +295,8 @@ namespace Adaptor3d {
         }
 
         public static Adaptor3d_HSurface DownCast(Standard.Standard_Transient T) {
-          // A handle of an unrelated type gives a wrapper with a null native pointer, not a
-          // managed exception.
-          Adaptor3d_HSurface ret = new Adaptor3d_HSurface(SWIG.BribeNo680PINVOKE.Adaptor3d_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+          global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Adaptor3d_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+          Adaptor3d_HSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Adaptor3d_HSurface(cPtr, true);
           if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }

@@ -78,9 +78,8 @@ public class AppDef_HArray1OfMultiPointConstraint : MMgt.MMgt_TShared {
   }
 
   public static AppDef_HArray1OfMultiPointConstraint DownCast(Standard.Standard_Transient T) {
-    // The result owns a handle even when the downcast fails. The returned wrapper may then hold a
-    // null native pointer rather than being null itself.
-    AppDef_HArray1OfMultiPointConstraint ret = new AppDef_HArray1OfMultiPointConstraint(SWIG.BribeNo680PINVOKE.AppDef_HArray1OfMultiPointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AppDef_HArray1OfMultiPointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AppDef_HArray1OfMultiPointConstraint ret = (cPtr == IntPtr.Zero) ? null : new AppDef_HArray1OfMultiPointConstraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -87,8 +87,8 @@ public class AppParCurves_HArray1OfConstraintCouple : MMgt.MMgt_TShared {
   }
 
   public static AppParCurves_HArray1OfConstraintCouple DownCast(Standard.Standard_Transient T) {
-    // The result owns its pointer; if T is not of this type the native cast gives a null pointer.
-    AppParCurves_HArray1OfConstraintCouple ret = new AppParCurves_HArray1OfConstraintCouple(BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.AppParCurves_HArray1OfConstraintCouple_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AppParCurves_HArray1OfConstraintCouple ret = (cPtr == IntPtr.Zero) ? null : new AppParCurves_HArray1OfConstraintCouple(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

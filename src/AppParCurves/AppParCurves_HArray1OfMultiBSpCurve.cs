@@ -89,10 +89,11 @@ public class AppParCurves_HArray1OfMultiBSpCurve : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Returns an owned wrapper even when the cast fails, in which case its native pointer is null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AppParCurves_HArray1OfMultiBSpCurve DownCast(Standard.Standard_Transient T) {
-    AppParCurves_HArray1OfMultiBSpCurve ret = new AppParCurves_HArray1OfMultiBSpCurve(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiBSpCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiBSpCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AppParCurves_HArray1OfMultiBSpCurve ret = (cPtr == IntPtr.Zero) ? null : new AppParCurves_HArray1OfMultiBSpCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -100,11 +100,11 @@ public class AppParCurves_HArray1OfMultiCurve : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Returns a wrapper owning a native handle; the cast result should be checked before use in case
-  /// T is not of this type.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static AppParCurves_HArray1OfMultiCurve DownCast(Standard.Standard_Transient T) {
-    AppParCurves_HArray1OfMultiCurve ret = new AppParCurves_HArray1OfMultiCurve(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    AppParCurves_HArray1OfMultiCurve ret = (cPtr == IntPtr.Zero) ? null : new AppParCurves_HArray1OfMultiCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -87,7 +87,8 @@ namespace AppParCurves {
         }
 
         public static AppParCurves_HArray1OfMultiPoint DownCast(Standard.Standard_Transient T) {
-            AppParCurves_HArray1OfMultiPoint ret = new AppParCurves_HArray1OfMultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+            AppParCurves_HArray1OfMultiPoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new AppParCurves_HArray1OfMultiPoint(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -136,9 +136,8 @@ namespace Approx {
         }
 
         public static Approx_SweepFunction DownCast(Standard.Standard_Transient T) {
-            // The result is built as owning even when the cast does not match, so callers get a
-            // wrapper whatever the native side returns.
-            Approx_SweepFunction ret = new Approx_SweepFunction(SWIG.BribeNo680PINVOKE.Approx_SweepFunction_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Approx_SweepFunction_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Approx_SweepFunction ret = (cPtr == global::System.IntPtr.Zero) ? null : new Approx_SweepFunction(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -82,9 +82,8 @@ namespace Aspect {
     }
 
     public new static Aspect_AspectFillArea DownCast(Standard.Standard_Transient T) {
-      // The wrapper always takes ownership of the returned handle; the pending-exception check
-      // follows because the argument pointer comes from a managed object.
-      Aspect_AspectFillArea ret = new Aspect_AspectFillArea(SWIG.BribeNo680PINVOKE.Aspect_AspectFillArea_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.Aspect_AspectFillArea_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Aspect_AspectFillArea ret = (cPtr == IntPtr.Zero) ? null : new Aspect_AspectFillArea(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

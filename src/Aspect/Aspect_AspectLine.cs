@@ -40,8 +40,8 @@ namespace Aspect {
     }
 
     public static Aspect.Aspect_AspectLine DownCast(Standard.Standard_Transient T) {
-      // A wrapper is always created, so the result is never null, whatever T is.
-      Aspect.Aspect_AspectLine ret = new Aspect.Aspect_AspectLine(SWIG.BribeNo680PINVOKE.Aspect_AspectLine_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.Aspect_AspectLine_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Aspect.Aspect_AspectLine ret = (cPtr == IntPtr.Zero) ? null : new Aspect.Aspect_AspectLine(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -45,9 +45,8 @@ public class Aspect_AspectMarker : MMgt.MMgt_TShared {
   }
 
   public static new Aspect_AspectMarker DownCast(Standard.Standard_Transient T) {
-    // The result owns a native handle even when the cast fails, so callers should check the
-    // returned pointer before use.
-    Aspect_AspectMarker ret = new Aspect_AspectMarker(SWIG.BribeNo680PINVOKE.Aspect_AspectMarker_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Aspect_AspectMarker_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Aspect_AspectMarker ret = (cPtr == IntPtr.Zero) ? null : new Aspect_AspectMarker(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

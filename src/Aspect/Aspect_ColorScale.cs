@@ -277,7 +277,8 @@ public class Aspect_ColorScale : MMgt.MMgt_TShared {
   }
 
   public static Aspect_ColorScale DownCast(Standard.Standard_Transient T) {
-    Aspect_ColorScale ret = new Aspect_ColorScale(SWIG.BribeNo680PINVOKE.Aspect_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Aspect_ColorScale_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Aspect_ColorScale ret = (cPtr == IntPtr.Zero) ? null : new Aspect_ColorScale(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

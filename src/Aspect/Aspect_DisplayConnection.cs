@@ -30,11 +30,11 @@ public class Aspect_DisplayConnection : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always a wrapper, even when the cast fails on the native side, so callers need
-  /// to check it rather than test for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Aspect_DisplayConnection DownCast(Standard.Standard_Transient T) {
-    Aspect_DisplayConnection ret = new Aspect_DisplayConnection(BribeNo680PINVOKE.Aspect_DisplayConnection_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Aspect_DisplayConnection_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Aspect_DisplayConnection ret = (cPtr == IntPtr.Zero) ? null : new Aspect_DisplayConnection(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

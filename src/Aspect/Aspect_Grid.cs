@@ -128,8 +128,8 @@ public class Aspect_Grid : MMgt.MMgt_TShared {
   }
 
   public static Aspect_Grid DownCast(Standard.Standard_Transient T) {
-    // The result is owned and always constructed, even when the downcast fails.
-    Aspect_Grid ret = new Aspect_Grid(BribeNo680PINVOKE.Aspect_Grid_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Aspect_Grid_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Aspect_Grid ret = (cPtr == IntPtr.Zero) ? null : new Aspect_Grid(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

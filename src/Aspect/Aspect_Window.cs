@@ -135,9 +135,8 @@ namespace Aspect {
     }
 
     public static Aspect.Aspect_Window DownCast(Standard.Standard_Transient T) {
-      // A new wrapper is always built, so the result is never null even when T is not a window. Do
-      // not test the result against null to detect a failed cast.
-      Aspect.Aspect_Window ret = new Aspect.Aspect_Window(SWIG.BribeNo680PINVOKE.Aspect_Window_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.Aspect_Window_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Aspect.Aspect_Window ret = (cPtr == IntPtr.Zero) ? null : new Aspect.Aspect_Window(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -86,7 +86,8 @@ public class BRepAdaptor_HArray1OfCurve : MMgt.MMgt_TShared {
   public static BRepAdaptor_HArray1OfCurve DownCast(Standard.Standard_Transient T) {
     // The result is wrapped as an owning handle, and pending native errors are rethrown before it
     // is returned.
-    BRepAdaptor_HArray1OfCurve ret = new BRepAdaptor_HArray1OfCurve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HArray1OfCurve ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_HArray1OfCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -58,9 +58,8 @@ public class BRepAdaptor_HCompCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public static BRepAdaptor_HCompCurve DownCast(Standard.Standard_Transient T) {
-    // The result always owns its pointer; when the cast fails, the native pointer may be null
-    // rather than an exception being thrown.
-    BRepAdaptor_HCompCurve ret = new BRepAdaptor_HCompCurve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCompCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepAdaptor_HCompCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HCompCurve ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_HCompCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

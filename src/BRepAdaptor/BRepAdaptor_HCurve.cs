@@ -54,9 +54,8 @@ if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIG
   }
 
   public static BRepAdaptor_HCurve DownCast(Standard.Standard_Transient T) {
-    // The result is marked as owning (true); when T is not of this type, the native call decides
-    // what pointer comes back.
-    BRepAdaptor_HCurve ret = new BRepAdaptor_HCurve(BribeNo680PINVOKE.BRepAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.BRepAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepAdaptor_HCurve ret = (cPtr == IntPtr.Zero) ? null : new BRepAdaptor_HCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

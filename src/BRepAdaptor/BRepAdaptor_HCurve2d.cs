@@ -48,8 +48,8 @@ namespace BRepAdaptor {
         }
 
         public static BRepAdaptor_HCurve2d DownCast(Standard.Standard_Transient T) {
-            // The result is always a new wrapper, even when the native cast yields a null pointer.
-            BRepAdaptor_HCurve2d ret = new BRepAdaptor_HCurve2d(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+            BRepAdaptor_HCurve2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepAdaptor_HCurve2d(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

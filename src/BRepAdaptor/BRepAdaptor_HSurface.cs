@@ -50,8 +50,8 @@ namespace BRepAdaptor {
         }
 
         public static BRepAdaptor_HSurface DownCast(Standard.Standard_Transient T) {
-          // Fails to a null native pointer when T is not this type.
-          BRepAdaptor_HSurface ret = new BRepAdaptor_HSurface(SWIG.BribeNo680PINVOKE.BRepAdaptor_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+          global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepAdaptor_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+          BRepAdaptor_HSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepAdaptor_HSurface(cPtr, true);
           if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }

@@ -327,7 +327,8 @@ public class BRepBuilderAPI_Sewing : MMgt.MMgt_TShared {
 
   public static BRepBuilderAPI_Sewing DownCast(Standard.Standard_Transient T) {
     // The wrapper owns the handle it receives.
-    BRepBuilderAPI_Sewing ret = new BRepBuilderAPI_Sewing(BribeNo680PINVOKE.BRepBuilderAPI_Sewing_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.BRepBuilderAPI_Sewing_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepBuilderAPI_Sewing ret = (cPtr == IntPtr.Zero) ? null : new BRepBuilderAPI_Sewing(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

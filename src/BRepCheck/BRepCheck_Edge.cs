@@ -68,9 +68,8 @@ public override Standard.Standard_Type DynamicType() {
   }
 
 public static new BRepCheck_Edge DownCast(Standard.Standard_Transient T) {
-    // A failed cast gives a wrapper with a zero handle, not a null reference, so test the handle
-    // before use.
-    BRepCheck_Edge ret = new BRepCheck_Edge(SWIG.BribeNo680PINVOKE.BRepCheck_Edge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepCheck_Edge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Edge ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepCheck_Edge(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -101,9 +101,8 @@ public override Standard.Standard_Type DynamicType() {
   }
 
 public static new BRepCheck_Face DownCast(Standard.Standard_Transient T) {
-    // The wrapper owns the result even when the cast fails; a non-matching T gives a wrapper over
-    // a null pointer rather than a null reference.
-    BRepCheck_Face ret = new BRepCheck_Face(SWIG.BribeNo680PINVOKE.BRepCheck_Face_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepCheck_Face_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Face ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepCheck_Face(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -106,9 +106,8 @@ public class BRepCheck_Result : MMgt.MMgt_TShared {
   }
 
   public static BRepCheck_Result DownCast(Standard.Standard_Transient T) {
-    // The result wraps whatever the native cast returns and takes ownership of it; the wrapper's
-    // handle can be zero when the cast does not apply.
-    BRepCheck_Result ret = new BRepCheck_Result(BribeNo680PINVOKE.BRepCheck_Result_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.BRepCheck_Result_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Result ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Result(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -85,11 +85,11 @@ public class BRepCheck_Shell : BRepCheck_Result {
   }
 
   /// <summary>
-  /// The result is always a new owned wrapper, even when the cast fails, so callers cannot test it
-  /// for null; check the native pointer instead.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static BRepCheck_Shell DownCast(Standard.Standard_Transient T) {
-    BRepCheck_Shell ret = new BRepCheck_Shell(BribeNo680PINVOKE.BRepCheck_Shell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.BRepCheck_Shell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Shell ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Shell(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

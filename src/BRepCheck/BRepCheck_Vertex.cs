@@ -58,9 +58,8 @@ public class BRepCheck_Vertex : BRepCheck_Result {
   }
 
   public static BRepCheck_Vertex DownCast(Standard.Standard_Transient T) {
-    // The result is always wrapped, even when the downcast does not match, so callers must check
-    // the underlying pointer rather than test for null.
-    BRepCheck_Vertex ret = new BRepCheck_Vertex(BribeNo680PINVOKE.BRepCheck_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.BRepCheck_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepCheck_Vertex ret = (cPtr == IntPtr.Zero) ? null : new BRepCheck_Vertex(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -104,8 +104,8 @@ namespace BRepCheck {
     }
 
     public static BRepCheck_Wire DownCast(Standard.Standard_Transient T) {
-      // Always returns a wrapper, never null, even if the native cast yields a zero pointer.
-      BRepCheck_Wire ret = new BRepCheck_Wire(SWIG.BribeNo680PINVOKE.BRepCheck_Wire_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepCheck_Wire_DownCast(Standard.Standard_Transient.getCPtr(T));
+      BRepCheck_Wire ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepCheck_Wire(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

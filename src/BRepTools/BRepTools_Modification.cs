@@ -69,11 +69,11 @@ public class BRepTools_Modification : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The wrapper takes ownership of whatever native pointer comes back. If T is not of this type,
-  /// that pointer may be null, so check it before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static BRepTools_Modification DownCast(Standard.Standard_Transient T) {
-    BRepTools_Modification ret = new BRepTools_Modification(SWIG.BribeNo680PINVOKE.BRepTools_Modification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepTools_Modification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepTools_Modification ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepTools_Modification(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -115,11 +115,11 @@ namespace BRepTools {
         }
 
         /// <summary>
-        /// The result is always a new wrapper, even when the downcast fails; check the native
-        /// pointer before use instead of testing for null.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static BRepTools_ReShape DownCast(Standard.Standard_Transient T) {
-            BRepTools_ReShape ret = new BRepTools_ReShape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+            BRepTools_ReShape ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepTools_ReShape(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

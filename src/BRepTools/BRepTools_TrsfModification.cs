@@ -83,11 +83,11 @@ public class BRepTools_TrsfModification : BRepTools_Modification {
   }
 
   /// <summary>
-  /// Same ownership rule as the base DownCast. The result takes ownership, and its pointer may be
-  /// null when the cast fails.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static BRepTools_TrsfModification DownCast(Standard.Standard_Transient T) {
-    BRepTools_TrsfModification ret = new BRepTools_TrsfModification(SWIG.BribeNo680PINVOKE.BRepTools_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.BRepTools_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    BRepTools_TrsfModification ret = (cPtr == global::System.IntPtr.Zero) ? null : new BRepTools_TrsfModification(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,8 +90,8 @@ public Bnd_HArray1OfBox(int Low, int Up, Bnd.Bnd_Box V) : this(SWIG.BribeNo680PI
   }
 
   public static Bnd.Bnd_HArray1OfBox DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle even when the cast fails, so callers should check it before use.
-    Bnd.Bnd_HArray1OfBox ret = new Bnd.Bnd_HArray1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Bnd.Bnd_HArray1OfBox ret = (cPtr == global::System.IntPtr.Zero) ? null : new Bnd.Bnd_HArray1OfBox(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

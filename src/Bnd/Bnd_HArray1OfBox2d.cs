@@ -80,7 +80,8 @@ namespace Bnd {
         }
 
         public static Bnd_HArray1OfBox2d DownCast(Standard.Standard_Transient T) {
-            Bnd_HArray1OfBox2d ret = new Bnd_HArray1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Bnd_HArray1OfBox2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Bnd_HArray1OfBox2d(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -90,11 +90,11 @@ public class Bnd_HArray1OfSphere : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The result is always a new owned wrapper, even when the native cast yields a null pointer.
-  /// Check the result, not the reference, for a failed cast.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Bnd_HArray1OfSphere DownCast(Standard.Standard_Transient T) {
-    Bnd_HArray1OfSphere ret = new Bnd_HArray1OfSphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Bnd_HArray1OfSphere ret = (cPtr == global::System.IntPtr.Zero) ? null : new Bnd_HArray1OfSphere(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -47,10 +47,11 @@ public class GccInt_BCirc : GccInt_Bisec {
   }
 
   /// <summary>
-  /// The result always owns its pointer, even when the cast fails and the pointer is zero.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new GccInt_BCirc DownCast(Standard.Standard_Transient T) {
-    GccInt_BCirc ret = new GccInt_BCirc(BribeNo680PINVOKE.GccInt_BCirc_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.GccInt_BCirc_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GccInt_BCirc ret = (cPtr == global::System.IntPtr.Zero) ? null : new GccInt_BCirc(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -41,8 +41,8 @@ public class GccInt_BElips : GccInt_Bisec {
   }
 
   public static GccInt_BElips DownCast(Standard.Standard_Transient T) {
-    // An owning wrapper is returned even when the native cast fails.
-    GccInt_BElips ret = new GccInt_BElips(SWIG.BribeNo680PINVOKE.GccInt_BElips_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GccInt_BElips_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GccInt_BElips ret = (cPtr == IntPtr.Zero) ? null : new GccInt_BElips(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -41,11 +41,11 @@ public class GccInt_BHyper : GccInt_Bisec {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper; what it holds when T is not of this type depends on
-  /// the native call.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GccInt_BHyper DownCast(Standard_Transient T) {
-    GccInt_BHyper ret = new GccInt_BHyper(BribeNo680PINVOKE.GccInt_BHyper_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GccInt_BHyper_DownCast(Standard_Transient.getCPtr(T));
+    GccInt_BHyper ret = (cPtr == IntPtr.Zero) ? null : new GccInt_BHyper(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

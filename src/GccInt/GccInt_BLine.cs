@@ -41,8 +41,8 @@ public class GccInt_BLine : GccInt_Bisec {
   }
 
   public static GccInt_BLine DownCast(Standard.Standard_Transient T) {
-    // An owning wrapper is returned even when the native cast fails.
-    GccInt_BLine ret = new GccInt_BLine(SWIG.BribeNo680PINVOKE.GccInt_BLine_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GccInt_BLine_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GccInt_BLine ret = (cPtr == IntPtr.Zero) ? null : new GccInt_BLine(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,7 +43,8 @@ public class GccInt_BParab : GccInt_Bisec {
 
   public static new GccInt_BParab DownCast(Standard.Standard_Transient T) {
     // The result is created as owning its native pointer.
-    GccInt_BParab ret = new GccInt_BParab(BribeNo680PINVOKE.GccInt_BParab_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GccInt_BParab_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GccInt_BParab ret = (cPtr == IntPtr.Zero) ? null : new GccInt_BParab(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

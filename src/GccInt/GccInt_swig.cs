@@ -61,9 +61,8 @@ namespace GccInt {
     }
 
     public static GccInt_Bisec DownCast(Standard.Standard_Transient T) {
-      // The wrapper is always created, so the result is never null, even when the native cast
-      // yields a zero pointer. Compare the handle rather than the reference.
-      GccInt_Bisec ret = new GccInt_Bisec(SWIG.BribeNo680PINVOKE.GccInt_Bisec_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GccInt_Bisec_DownCast(Standard.Standard_Transient.getCPtr(T));
+      GccInt_Bisec ret = (cPtr == global::System.IntPtr.Zero) ? null : new GccInt_Bisec(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -112,7 +111,8 @@ namespace GccInt {
     }
 
     public static GccInt_BPoint DownCast(Standard.Standard_Transient T) {
-      GccInt_BPoint ret = new GccInt_BPoint(SWIG.BribeNo680PINVOKE.GccInt_BPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GccInt_BPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+      GccInt_BPoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new GccInt_BPoint(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -61,9 +61,8 @@ public class Geom_Axis1Placement : Geom_AxisPlacement {
   }
 
   public static new Geom_Axis1Placement DownCast(Standard.Standard_Transient T) {
-    // As with the ellipse cast, a failed native cast can still produce a wrapper whose handle is
-    // null.
-    Geom_Axis1Placement ret = new Geom_Axis1Placement(SWIG.BribeNo680PINVOKE.Geom_Axis1Placement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Axis1Placement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Axis1Placement ret = (cPtr == IntPtr.Zero) ? null : new Geom_Axis1Placement(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

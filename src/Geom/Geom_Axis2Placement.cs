@@ -97,7 +97,8 @@ public class Geom_Axis2Placement : Geom_AxisPlacement {
   }
 
   public static Geom_Axis2Placement DownCast(Standard.Standard_Transient T) {
-    Geom_Axis2Placement castToResult = new Geom_Axis2Placement(BribeNo680PINVOKE.Geom_Axis2Placement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_Axis2Placement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Axis2Placement castToResult = (cPtr == IntPtr.Zero) ? null : new Geom_Axis2Placement(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return castToResult;
   }

@@ -74,11 +74,11 @@ public class Geom_AxisPlacement : Geom_Geometry {
   }
 
   /// <summary>
-  /// Also wraps a zero pointer when the cast fails; check the native handle instead of comparing
-  /// with null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_AxisPlacement DownCast(Standard.Standard_Transient T) {
-    Geom_AxisPlacement castToResult = new Geom_AxisPlacement(BribeNo680PINVOKE.Geom_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_AxisPlacement castToResult = (cPtr == IntPtr.Zero) ? null : new Geom_AxisPlacement(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return castToResult;
   }

@@ -477,12 +477,11 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   }
 #line 3139 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
-  /// A new owning wrapper is built around whatever pointer the native downcast returns, before any
-  /// error check runs. When T is not a B-spline curve, the result is decided by the native side,
-  /// not by a test here.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static unsafe Geom_BSplineCurve DownCast(Standard.Standard_Transient T) {
-    Geom_BSplineCurve ret = new Geom_BSplineCurve(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BSplineCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom_BSplineCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

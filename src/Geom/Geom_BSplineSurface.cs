@@ -758,11 +758,11 @@ public class Geom_BSplineSurface : Geom_BoundedSurface {
   }
 
   /// <summary>
-  /// Wraps whatever the native downcast returns, with ownership. When T is not a B-spline surface,
-  /// the wrapped native pointer is null rather than an exception being raised.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_BSplineSurface DownCast(Standard.Standard_Transient T) {
-    Geom_BSplineSurface ret = new Geom_BSplineSurface(SWIG.BribeNo680PINVOKE.Geom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BSplineSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_BSplineSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

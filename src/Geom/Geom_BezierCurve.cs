@@ -268,11 +268,11 @@ namespace Geom {
   }
 
   /// <summary>
-  /// Always builds a new owning wrapper from whatever the native downcast returns, even when T is
-  /// not a Bezier curve; check for a pending error and the result before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_BezierCurve DownCast(Standard.Standard_Transient T) {
-    Geom_BezierCurve ret = new Geom_BezierCurve(SWIG.BribeNo680PINVOKE.Geom_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BezierCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom_BezierCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

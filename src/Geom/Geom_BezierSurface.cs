@@ -387,11 +387,11 @@ public class Geom_BezierSurface : Geom_BoundedSurface {
   }
 
   /// <summary>
-  /// Always wraps the native result as an owned object; the pending-exception check runs only after
-  /// the wrapper has been created.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_BezierSurface DownCast(Standard.Standard_Transient T) {
-    Geom_BezierSurface ret = new Geom_BezierSurface(BribeNo680PINVOKE.Geom_BezierSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_BezierSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BezierSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_BezierSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -35,13 +35,11 @@ public class Geom_BoundedCurve : Geom_Curve {
   }
 
   /// <summary>
-  /// Unlike the other calls here, this one checks for a pending native error and raises it before
-  /// returning.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_BoundedCurve DownCast(Standard.Standard_Transient T) {
-    // The result always wraps what the native cast returned, even when that pointer is zero, so a
-    // failed cast still yields an object instead of null.
-    Geom_BoundedCurve castToResult = new Geom_BoundedCurve(BribeNo680PINVOKE.Geom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BoundedCurve castToResult = (cPtr == IntPtr.Zero) ? null : new Geom_BoundedCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return castToResult;
   }

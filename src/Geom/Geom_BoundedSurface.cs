@@ -22,8 +22,8 @@ public class Geom_BoundedSurface : Geom_Surface {
   }
 
   public static new Geom_BoundedSurface DownCast(Standard.Standard_Transient T) {
-    // Always returns an owning wrapper, even when the cast fails and the native handle is null.
-    Geom_BoundedSurface ret = new Geom_BoundedSurface(SWIG.BribeNo680PINVOKE.Geom_BoundedSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_BoundedSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_BoundedSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_BoundedSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -109,8 +109,8 @@ namespace Geom {
 
 
         public static Geom_CartesianPoint DownCast(Standard.Standard_Transient T) {
-            // As with the other classes, a wrapper is always returned, even for a failed downcast.
-            Geom_CartesianPoint ret = new Geom_CartesianPoint(SWIG.BribeNo680PINVOKE.Geom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom_CartesianPoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_CartesianPoint(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

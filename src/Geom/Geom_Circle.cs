@@ -131,11 +131,11 @@ public class Geom_Circle : Geom_Conic {
   }
 
   /// <summary>
-  /// A new owning wrapper is always returned, whatever the native cast yields. The result is never
-  /// null, so test the wrapped object instead.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_Circle DownCast(Standard.Standard_Transient T) {
-    Geom_Circle ret = new Geom_Circle(BribeNo680PINVOKE.Geom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Circle ret = (cPtr == IntPtr.Zero) ? null : new Geom_Circle(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

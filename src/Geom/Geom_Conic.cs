@@ -89,7 +89,8 @@ public class Geom_Conic : Geom_Curve {
   }
 
   public static Geom_Conic DownCast(Standard.Standard_Transient T) {
-    Geom_Conic ret = new Geom_Conic(SWIG.BribeNo680PINVOKE.Geom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Conic ret = (cPtr == IntPtr.Zero) ? null : new Geom_Conic(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -217,8 +217,8 @@ namespace Geom {
 
 
         public static Geom_ConicalSurface DownCast(Standard.Standard_Transient T) {
-            // As in the line, a wrapper is always built, so a failed downcast does not yield null.
-            Geom_ConicalSurface ret = new Geom_ConicalSurface(SWIG.BribeNo680PINVOKE.Geom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom_ConicalSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_ConicalSurface(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

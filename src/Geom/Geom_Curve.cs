@@ -124,10 +124,11 @@ public class Geom_Curve : Geom_Geometry {
   }
 
   /// <summary>
-  /// The pending error is read before returning, so a failed cast that raised natively throws here.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_Curve DownCast(Standard.Standard_Transient T) {
-    Geom_Curve ret = new Geom_Curve(SWIG.BribeNo680PINVOKE.Geom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Curve ret = (cPtr == IntPtr.Zero) ? null : new Geom_Curve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -171,11 +171,11 @@ public class Geom_CylindricalSurface : Geom_ElementarySurface {
   }
 
   /// <summary>
-  /// As in the trimmed surface, the result of DownCast may wrap no object if T is not a cylinder,
-  /// and must be checked before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Geom_CylindricalSurface DownCast(Standard.Standard_Transient T) {
-    Geom_CylindricalSurface ret = new Geom_CylindricalSurface(SWIG.BribeNo680PINVOKE.Geom_CylindricalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_CylindricalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_CylindricalSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_CylindricalSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

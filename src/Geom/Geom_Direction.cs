@@ -113,11 +113,11 @@ namespace Geom {
 		}
 
 		/// <summary>
-		/// The wrapper owns whatever pointer the native cast returns, whether or not the object
-		/// really is a direction.
+		/// Returns null when T is not of this type.
 		/// </summary>
 		public static Geom_Direction DownCast(Standard.Standard_Transient T) {
-		  Geom_Direction ret = new Geom_Direction(SWIG.BribeNo680PINVOKE.Geom_Direction_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+		  global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Direction_DownCast(Standard.Standard_Transient.getCPtr(T));
+		  Geom_Direction ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Direction(cPtr, true);
 		  if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 		  return ret;
 		}

@@ -114,11 +114,11 @@ public class Geom_ElementarySurface : Geom_Surface {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, even when the native downcast fails, and checks the
-  /// pending error only afterwards.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_ElementarySurface DownCast(Standard.Standard_Transient T) {
-    Geom_ElementarySurface ret = new Geom_ElementarySurface(BribeNo680PINVOKE.Geom_ElementarySurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_ElementarySurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_ElementarySurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_ElementarySurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -163,9 +163,8 @@ public class Geom_Ellipse : Geom_Conic {
   }
 
   public static new Geom_Ellipse DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped even when the native cast yields no object, so the returned wrapper
-    // may hold a null pointer and must be checked before use.
-    Geom_Ellipse ret = new Geom_Ellipse(SWIG.BribeNo680PINVOKE.Geom_Ellipse_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Ellipse_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Ellipse ret = (cPtr == IntPtr.Zero) ? null : new Geom_Ellipse(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -135,9 +135,8 @@ public class Geom_Geometry : MMgt.MMgt_TShared {
   }
 
   public static Geom_Geometry DownCast(Standard.Standard_Transient T) {
-    // Native errors during the cast come back through the pending-exception check below. The
-    // wrapper is built before that check runs.
-    Geom_Geometry ret = new Geom_Geometry(BribeNo680PINVOKE.Geom_Geometry_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_Geometry_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Geometry ret = (cPtr == IntPtr.Zero) ? null : new Geom_Geometry(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -195,9 +195,8 @@ public class Geom_Hyperbola : Geom_Conic {
   }
 
   public static Geom_Hyperbola DownCast(Standard.Standard_Transient T) {
-    // A failed native cast is only caught through the pending check; otherwise a wrapper is still
-    // returned.
-    Geom_Hyperbola ret = new Geom_Hyperbola(SWIG.BribeNo680PINVOKE.Geom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Hyperbola ret = (cPtr == IntPtr.Zero) ? null : new Geom_Hyperbola(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

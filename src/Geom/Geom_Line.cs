@@ -204,9 +204,8 @@ namespace Geom {
 
 
         public static Geom_Line DownCast(Standard.Standard_Transient T) {
-            // The result is always wrapped, even when the native downcast fails, so a failed cast
-            // yields a Geom_Line around whatever pointer the native side returns instead of null.
-            Geom_Line ret = new Geom_Line(SWIG.BribeNo680PINVOKE.Geom_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom_Line ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Line(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -199,11 +199,11 @@ public class Geom_OffsetCurve : Geom_Curve {
   }
 
   /// <summary>
-  /// Always builds a new wrapper around whatever pointer the native downcast returns, so a
-  /// mismatched type is not rejected on the managed side.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_OffsetCurve DownCast(Standard.Standard_Transient T) {
-    Geom_OffsetCurve ret = new Geom_OffsetCurve(SWIG.BribeNo680PINVOKE.Geom_OffsetCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_OffsetCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_OffsetCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_OffsetCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

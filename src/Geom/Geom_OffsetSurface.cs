@@ -296,11 +296,11 @@ public class Geom_OffsetSurface : Geom_Surface {
   }
 
   /// <summary>
-  /// Always returns a new wrapper, even if T's native object is not an offset surface, so callers
-  /// must not assume the result is usable without checking.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_OffsetSurface DownCast(Standard.Standard_Transient T) {
-    Geom_OffsetSurface ret = new Geom_OffsetSurface(SWIG.BribeNo680PINVOKE.Geom_OffsetSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_OffsetSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_OffsetSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_OffsetSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

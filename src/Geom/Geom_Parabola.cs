@@ -163,7 +163,8 @@ public class Geom_Parabola : Geom_Conic {
   }
 
   public static new Geom_Parabola DownCast(Standard.Standard_Transient T) {
-    Geom_Parabola ret = new Geom_Parabola(SWIG.BribeNo680PINVOKE.Geom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Parabola ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_Parabola(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -185,11 +185,11 @@ public override void Transform(gp.gp_Trsf T) {
   }
 
 /// <summary>
-/// Hides the base DownCast so the result is typed Geom_Plane; whatever native handle comes back is
-/// wrapped with ownership true.
+/// Returns null when T is not of this type.
 /// </summary>
 public new static Geom_Plane DownCast(Standard.Standard_Transient T) {
-    Geom_Plane ret = new Geom_Plane(SWIG.BribeNo680PINVOKE.Geom_Plane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Plane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Plane ret = (cPtr == IntPtr.Zero) ? null : new Geom_Plane(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -70,11 +70,11 @@ namespace Geom
 		}
 
 		/// <summary>
-		/// The result always wraps the native pointer even when the cast fails, so check the handle
-		/// rather than null.
+		/// Returns null when T is not of this type.
 		/// </summary>
 		public static Geom_Point DownCast(Standard.Standard_Transient T) {
-			Geom_Point ret = new Geom_Point(BribeNo680PINVOKE.Geom_Point_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+			IntPtr cPtr = BribeNo680PINVOKE.Geom_Point_DownCast(Standard.Standard_Transient.getCPtr(T));
+			Geom_Point ret = (cPtr == IntPtr.Zero) ? null : new Geom_Point(cPtr, true);
 		if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}

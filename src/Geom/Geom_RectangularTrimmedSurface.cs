@@ -246,11 +246,11 @@ public class Geom_RectangularTrimmedSurface : Geom_BoundedSurface {
   }
 
   /// <summary>
-  /// The wrapper is built even when the native cast yields no object. Callers should check the
-  /// result before use rather than rely on an exception.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Geom_RectangularTrimmedSurface DownCast(Standard.Standard_Transient T) {
-    Geom_RectangularTrimmedSurface ret = new Geom_RectangularTrimmedSurface(SWIG.BribeNo680PINVOKE.Geom_RectangularTrimmedSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_RectangularTrimmedSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_RectangularTrimmedSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_RectangularTrimmedSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -197,11 +197,11 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   }
 
   /// <summary>
-  /// Returns an owning wrapper even when the downcast fails; the pending error check runs only
-  /// after construction.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_SphericalSurface DownCast(Standard.Standard_Transient T) {
-    Geom_SphericalSurface ret = new Geom_SphericalSurface(BribeNo680PINVOKE.Geom_SphericalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_SphericalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_SphericalSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_SphericalSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

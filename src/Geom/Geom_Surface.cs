@@ -178,11 +178,11 @@ public class Geom_Surface : Geom_Geometry {
   }
 
   /// <summary>
-  /// The pending check must follow the native call, before the result is used. A failed native cast
-  /// still gives a wrapper around whatever pointer came back.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_Surface DownCast(Standard.Standard_Transient T) {
-    Geom_Surface ret = new Geom_Surface(SWIG.BribeNo680PINVOKE.Geom_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Surface ret = (cPtr == IntPtr.Zero) ? null : new Geom_Surface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

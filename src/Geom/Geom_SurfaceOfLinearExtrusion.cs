@@ -219,11 +219,11 @@ namespace Geom {
 		}
 
 		/// <summary>
-		/// Builds a wrapper around whatever pointer the native cast yields, which may not refer to
-		/// a surface of this kind; the wrapper owns it.
+		/// Returns null when T is not of this type.
 		/// </summary>
 		public static Geom_SurfaceOfLinearExtrusion DownCast(Standard.Standard_Transient T) {
-		  Geom_SurfaceOfLinearExtrusion ret = new Geom_SurfaceOfLinearExtrusion(SWIG.BribeNo680PINVOKE.Geom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+		  global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T));
+		  Geom_SurfaceOfLinearExtrusion ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_SurfaceOfLinearExtrusion(cPtr, true);
 		  if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 		  return ret;
 		}

@@ -229,11 +229,11 @@ public class Geom_SurfaceOfRevolution : Geom_SweptSurface {
   }
 
   /// <summary>
-  /// As with the curve DownCast, a failed cast shows up on the native side and does not throw a
-  /// managed cast exception.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Geom_SurfaceOfRevolution DownCast(Standard.Standard_Transient T) {
-    Geom_SurfaceOfRevolution ret = new Geom_SurfaceOfRevolution(SWIG.BribeNo680PINVOKE.Geom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_SurfaceOfRevolution ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_SurfaceOfRevolution(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

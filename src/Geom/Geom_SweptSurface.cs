@@ -37,7 +37,8 @@ public class Geom_SweptSurface : Geom_Surface {
   }
 
   public static Geom_SweptSurface DownCast(Standard.Standard_Transient T) {
-    Geom_SweptSurface ret = new Geom_SweptSurface(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_SweptSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_SweptSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -184,10 +184,11 @@ public class Geom_ToroidalSurface : Geom_ElementarySurface {
   }
 
   /// <summary>
-  /// The result owns its native handle. The pending check runs after the wrapper is built.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Geom_ToroidalSurface DownCast(Standard_Transient T) {
-    Geom_ToroidalSurface ret = new Geom_ToroidalSurface(BribeNo680PINVOKE.Geom_ToroidalSurface_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_ToroidalSurface_DownCast(Standard_Transient.getCPtr(T));
+    Geom_ToroidalSurface ret = (cPtr == IntPtr.Zero) ? null : new Geom_ToroidalSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

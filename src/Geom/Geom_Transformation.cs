@@ -199,7 +199,8 @@ namespace Geom {
         
         public static Geom_Transformation DownCast(Standard.Standard_Transient T) {
             // The result owns its native handle and is disposed independently of T.
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Transformation_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom_Transformation tmpGeom_Transformation = (cPtr == IntPtr.Zero) ? null : new Geom_Transformation(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 			return tmpGeom_Transformation;
         }

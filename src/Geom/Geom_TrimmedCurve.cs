@@ -169,11 +169,11 @@ public class Geom_TrimmedCurve : Geom_BoundedCurve {
   }
 
   /// <summary>
-  /// Casts through the native type system. A failed native cast shows up as a native-side error or
-  /// a wrapper around an empty handle; it is not a managed InvalidCastException.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Geom_TrimmedCurve DownCast(Standard.Standard_Transient T) {
-    Geom_TrimmedCurve ret = new Geom_TrimmedCurve(SWIG.BribeNo680PINVOKE.Geom_TrimmedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_TrimmedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_TrimmedCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom_TrimmedCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

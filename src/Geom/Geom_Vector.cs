@@ -147,11 +147,11 @@ public class Geom_Vector : Geom_Geometry {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the native downcast fails; the error check comes after
-  /// construction, so a thrown error drops that wrapper.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom_Vector DownCast(Standard.Standard_Transient T) {
-    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom_Vector_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom_Vector ret = (cPtr == IntPtr.Zero) ? null : new Geom_Vector(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -226,7 +226,8 @@ namespace Geom
         {
             // The handle returned by the native cast is wrapped with ownership, so it is separate
             // from the wrapper passed in as T.
-            Geom_VectorWithMagnitude ret = new Geom_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom_VectorWithMagnitude_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_VectorWithMagnitude_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom_VectorWithMagnitude ret = (cPtr == IntPtr.Zero) ? null : new Geom_VectorWithMagnitude(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;

@@ -113,11 +113,11 @@ namespace Geom2d {
   }
 
   /// <summary>
-  /// The result is always a new wrapper, even when the native cast yields a null pointer, so check
-  /// the handle rather than comparing to null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom2d_AxisPlacement DownCast(Standard.Standard_Transient T) {
-    Geom2d_AxisPlacement ret = new Geom2d_AxisPlacement(BribeNo680PINVOKE.Geom2d_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom2d_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_AxisPlacement ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_AxisPlacement(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -514,11 +514,11 @@ public class Geom2d_BSplineCurve : Geom2d_BoundedCurve {
   }
 
   /// <summary>
-  /// A wrapper is always constructed, even when the native downcast fails. In that case it holds
-  /// whatever pointer the native side returned, so check it before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom2d_BSplineCurve DownCast(Standard.Standard_Transient T) {
-    Geom2d_BSplineCurve ret = new Geom2d_BSplineCurve(SWIG.BribeNo680PINVOKE.Geom2d_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_BSplineCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_BSplineCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -239,8 +239,8 @@ public class Geom2d_BezierCurve : Geom2d_BoundedCurve {
   }
 
   public static Geom2d_BezierCurve DownCast(Standard.Standard_Transient T) {
-    // As with Geom2d_Line, a failed cast still yields a wrapper, whose handle is zero.
-    Geom2d_BezierCurve ret = new Geom2d_BezierCurve(BribeNo680PINVOKE.Geom2d_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom2d_BezierCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_BezierCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_BezierCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

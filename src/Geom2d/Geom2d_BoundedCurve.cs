@@ -39,11 +39,11 @@ public class Geom2d_BoundedCurve : Geom2d_Curve {
   }
 
   /// <summary>
-  /// Even when the native cast finds no bounded curve, the wrapper is still created with ownership,
-  /// so callers must test the pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom2d_BoundedCurve DownCast(Standard_Transient T) {
-    Geom2d_BoundedCurve ret = new Geom2d_BoundedCurve(BribeNo680PINVOKE.Geom2d_BoundedCurve_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom2d_BoundedCurve_DownCast(Standard_Transient.getCPtr(T));
+    Geom2d_BoundedCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_BoundedCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -94,9 +94,8 @@ namespace Geom2d {
         }
 
         public static Geom2d_CartesianPoint DownCast(Standard.Standard_Transient T) {
-            // The result always wraps whatever pointer comes back, even when the cast does not
-            // match, and it owns that memory.
-            Geom2d_CartesianPoint tmp = new Geom2d_CartesianPoint(BribeNo680PINVOKE.Geom2d_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = BribeNo680PINVOKE.Geom2d_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom2d_CartesianPoint tmp = (cPtr == IntPtr.Zero) ? null : new Geom2d_CartesianPoint(cPtr, true);
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return tmp;
         }

@@ -103,12 +103,11 @@ public class Geom2d_Conic : Geom2d_Curve {
   }
 
   /// <summary>
-  /// The result wraps whatever pointer the native downcast returns and claims ownership of it; if
-  /// the native side returns a null pointer for an object of another type, the wrapper holds a zero
-  /// handle rather than being null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom2d_Conic DownCast(Standard.Standard_Transient T) {
-    Geom2d_Conic ret = new Geom2d_Conic(SWIG.BribeNo680PINVOKE.Geom2d_Conic_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Conic_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Conic ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Conic(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -195,12 +195,12 @@ namespace Geom2d
         }
 
         /// <summary>
-        /// The result always wraps the native return value with ownership true; cast failures
-        /// surface only through the pending exception check.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static Geom2d_Curve DownCast(Standard.Standard_Transient T)
         {
-            Geom2d_Curve curve = new Geom2d_Curve(SWIG.BribeNo680PINVOKE.Geom2d_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom2d_Curve curve = (cPtr == IntPtr.Zero) ? null : new Geom2d_Curve(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();

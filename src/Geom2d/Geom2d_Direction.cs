@@ -98,11 +98,11 @@ namespace Geom2d {
     }
 
     /// <summary>
-    /// Always builds an owning wrapper around the native cast result, whether or not the cast
-    /// succeeded.
+    /// Returns null when T is not of this type.
     /// </summary>
     public static Geom2d_Direction DownCast(Standard_Transient T) {
-      Geom2d_Direction ret = new Geom2d_Direction(BribeNo680PINVOKE.Geom2d_Direction_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.Geom2d_Direction_DownCast(Standard_Transient.getCPtr(T));
+      Geom2d_Direction ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Direction(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

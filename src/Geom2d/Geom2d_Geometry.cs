@@ -232,7 +232,8 @@ namespace Geom2d
         /// </summary>
         public static Geom2d_Geometry DownCast(Standard.Standard_Transient T)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Geometry_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom2d_Geometry geometry = (cPtr == IntPtr.Zero) ? null : new Geom2d_Geometry(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();

@@ -221,7 +221,8 @@ public class Geom2d_Hyperbola : Geom2d_Conic {
   }
 
   public static Geom2d_Hyperbola DownCast(Standard.Standard_Transient T) {
-    Geom2d_Hyperbola ret = new Geom2d_Hyperbola(SWIG.BribeNo680PINVOKE.Geom2d_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Hyperbola ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Hyperbola(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

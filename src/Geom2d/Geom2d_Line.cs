@@ -186,9 +186,8 @@ public class Geom2d_Line : Geom2d_Curve {
   }
 
   public static Geom2d_Line DownCast(Standard.Standard_Transient T) {
-    // Always returns a wrapper, even when the cast fails natively. Callers must check for a zero
-    // handle rather than for null.
-    Geom2d_Line ret = new Geom2d_Line(BribeNo680PINVOKE.Geom2d_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Geom2d_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Line ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Line(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -192,11 +192,11 @@ public class Geom2d_OffsetCurve : Geom2d_Curve {
   }
 
   /// <summary>
-  /// The wrapper is always built, even when T is not an offset curve; test its pointer before you
-  /// use it.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Geom2d_OffsetCurve DownCast(Standard.Standard_Transient T) {
-    Geom2d_OffsetCurve ret = new Geom2d_OffsetCurve(BribeNo680PINVOKE.Geom2d_OffsetCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.Geom2d_OffsetCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_OffsetCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_OffsetCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

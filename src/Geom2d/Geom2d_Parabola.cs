@@ -187,7 +187,8 @@ public class Geom2d_Parabola : Geom2d_Conic {
   /// This hides the base DownCast. The wrapper owns the returned pointer.
   /// </summary>
   public static new Geom2d_Parabola DownCast(Standard.Standard_Transient T) {
-    Geom2d_Parabola ret = new Geom2d_Parabola(SWIG.BribeNo680PINVOKE.Geom2d_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Parabola ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Parabola(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

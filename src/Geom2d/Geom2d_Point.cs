@@ -68,7 +68,8 @@ public class Geom2d_Point : Geom2d_Geometry {
   /// returned pointer.
   /// </summary>
   public static new Geom2d_Point DownCast(Standard.Standard_Transient T) {
-    Geom2d_Point ret = new Geom2d_Point(SWIG.BribeNo680PINVOKE.Geom2d_Point_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Point_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Point ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_Point(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

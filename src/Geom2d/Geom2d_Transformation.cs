@@ -184,11 +184,11 @@ namespace Geom2d {
             return ret;
         }
         /// <summary>
-        /// A new owning wrapper is always built, even when the cast fails, so check the handle
-        /// before using the result.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static Geom2d_Transformation DownCast(Standard.Standard_Transient T) {
-            Geom2d_Transformation ret = new Geom2d_Transformation(SWIG.BribeNo680PINVOKE.Geom2d_Transformation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Transformation_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom2d_Transformation ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_Transformation(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }

@@ -215,7 +215,7 @@ namespace Geom2d
         public static Geom2d.Geom2d_TrimmedCurve DownCast(Standard.Standard_Transient T)
         {
             global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_TrimmedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
-            Geom2d.Geom2d_TrimmedCurve ret = new Geom2d.Geom2d_TrimmedCurve(cPtr, true);
+            Geom2d.Geom2d_TrimmedCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d.Geom2d_TrimmedCurve(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;

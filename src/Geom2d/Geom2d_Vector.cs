@@ -130,7 +130,8 @@ namespace Geom2d
 
         public static Geom2d_Vector DownCast(Standard.Standard_Transient T)
         {
-            Geom2d_Vector vector = new Geom2d_Vector(SWIG.BribeNo680PINVOKE.Geom2d_Vector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Vector_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom2d_Vector vector = (cPtr == IntPtr.Zero) ? null : new Geom2d_Vector(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();

@@ -221,7 +221,8 @@ namespace Geom2d
         /// </summary>
         public static Geom2d_VectorWithMagnitude DownCast(Standard.Standard_Transient T)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Geom2d_VectorWithMagnitude magnitude = (cPtr == IntPtr.Zero) ? null : new Geom2d_VectorWithMagnitude(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();

@@ -264,9 +264,8 @@ namespace Geom2d {
   }
 
   public static Geom2d_Circle DownCast(Standard.Standard_Transient T) {
-    // DownCast always returns a wrapper object, even when the cast fails natively and gives a zero
-    // pointer, so test the handle rather than comparing the result with null.
-    Geom2d_Circle ret = new Geom2d_Circle(SWIG.BribeNo680PINVOKE.Geom2d_Circle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_Circle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Geom2d_Circle ret = (cPtr == global::System.IntPtr.Zero) ? null : new Geom2d_Circle(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -57,9 +57,8 @@ public class GeomAdaptor_GHCurve : Adaptor3d.Adaptor3d_HCurve {
   }
 
   public static GeomAdaptor_GHCurve DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle; when T is not of this type the native handle it wraps may be
-    // null, so check before use.
-    GeomAdaptor_GHCurve ret = new GeomAdaptor_GHCurve(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomAdaptor_GHCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_GHCurve ret = (cPtr == IntPtr.Zero) ? null : new GeomAdaptor_GHCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,11 +48,11 @@ public class GeomAdaptor_GHSurface : Adaptor3d.Adaptor3d_HSurface {
   }
 
   /// <summary>
-  /// Always returns a new wrapper and never null, even when the cast fails; callers must test the
-  /// wrapped pointer instead of comparing the result with null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomAdaptor_GHSurface DownCast(Standard.Standard_Transient T) {
-    GeomAdaptor_GHSurface ret = new GeomAdaptor_GHSurface(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_GHSurface ret = (cPtr == IntPtr.Zero) ? null : new GeomAdaptor_GHSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

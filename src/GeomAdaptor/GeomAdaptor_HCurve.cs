@@ -42,11 +42,11 @@ public class GeomAdaptor_HCurve : GeomAdaptor_GHCurve {
   }
 
   /// <summary>
-  /// Same ownership as the base DownCast; a failed cast can yield a wrapper over a null handle
-  /// rather than null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomAdaptor_HCurve DownCast(Standard.Standard_Transient T) {
-    GeomAdaptor_HCurve ret = new GeomAdaptor_HCurve(SWIG.BribeNo680PINVOKE.GeomAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomAdaptor_HCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomAdaptor_HCurve ret = (cPtr == IntPtr.Zero) ? null : new GeomAdaptor_HCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

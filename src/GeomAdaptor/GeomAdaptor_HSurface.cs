@@ -63,7 +63,7 @@ namespace GeomAdaptor
         public static GeomAdaptor.GeomAdaptor_HSurface DownCast(Standard.Standard_Transient T)
         {
             global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomAdaptor_HSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
-            GeomAdaptor.GeomAdaptor_HSurface ret = new GeomAdaptor.GeomAdaptor_HSurface(cPtr, true);
+            GeomAdaptor.GeomAdaptor_HSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomAdaptor.GeomAdaptor_HSurface(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;

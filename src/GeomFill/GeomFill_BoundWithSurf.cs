@@ -127,12 +127,12 @@ namespace GeomFill
         }
 
         /// <summary>
-        /// The result always wraps the native return value with ownership true. A failed cast on
-        /// the native side is reported through the pending exception check only.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static GeomFill_BoundWithSurf DownCast(Standard.Standard_Transient T)
         {
-            GeomFill_BoundWithSurf surf = new GeomFill_BoundWithSurf(SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_DownCast(Standard.Standard_Transient.getCPtr(T));
+            GeomFill_BoundWithSurf surf = (cPtr == IntPtr.Zero) ? null : new GeomFill_BoundWithSurf(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();

@@ -97,7 +97,8 @@ public class GeomFill_Boundary : MMgt.MMgt_TShared {
   }
 
   public static GeomFill_Boundary DownCast(Standard.Standard_Transient T) {
-    GeomFill_Boundary ret = new GeomFill_Boundary(SWIG.BribeNo680PINVOKE.GeomFill_Boundary_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_Boundary_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_Boundary ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_Boundary(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

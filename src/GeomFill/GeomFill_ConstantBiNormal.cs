@@ -116,11 +116,11 @@ public class GeomFill_ConstantBiNormal : GeomFill_TrihedronLaw {
   }
 
   /// <summary>
-  /// The result always owns whatever pointer the native cast returns. When T is not of this type,
-  /// that pointer may be null, so check it before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_ConstantBiNormal DownCast(Standard.Standard_Transient T) {
-    GeomFill_ConstantBiNormal ret = new GeomFill_ConstantBiNormal(SWIG.BribeNo680PINVOKE.GeomFill_ConstantBiNormal_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_ConstantBiNormal_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_ConstantBiNormal ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_ConstantBiNormal(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

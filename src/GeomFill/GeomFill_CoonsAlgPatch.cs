@@ -81,7 +81,8 @@ public class GeomFill_CoonsAlgPatch : MMgt.MMgt_TShared {
   }
 
   public static GeomFill_CoonsAlgPatch DownCast(Standard.Standard_Transient T) {
-    GeomFill_CoonsAlgPatch ret = new GeomFill_CoonsAlgPatch(SWIG.BribeNo680PINVOKE.GeomFill_CoonsAlgPatch_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_CoonsAlgPatch_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_CoonsAlgPatch ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_CoonsAlgPatch(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -115,8 +115,8 @@ public class GeomFill_CorrectedFrenet : GeomFill_TrihedronLaw {
   }
 
   public static GeomFill_CorrectedFrenet DownCast(Standard.Standard_Transient T) {
-    // An owning wrapper is returned even when the native cast yields no object.
-    GeomFill_CorrectedFrenet ret = new GeomFill_CorrectedFrenet(SWIG.BribeNo680PINVOKE.GeomFill_CorrectedFrenet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_CorrectedFrenet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_CorrectedFrenet ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_CorrectedFrenet(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -155,10 +155,11 @@ public class GeomFill_CurveAndTrihedron : GeomFill_LocationLaw {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, even when T is not of this type.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_CurveAndTrihedron DownCast(Standard.Standard_Transient T) {
-    GeomFill_CurveAndTrihedron ret = new GeomFill_CurveAndTrihedron(BribeNo680PINVOKE.GeomFill_CurveAndTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_CurveAndTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_CurveAndTrihedron ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_CurveAndTrihedron(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

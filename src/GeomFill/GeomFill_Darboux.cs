@@ -106,9 +106,8 @@ namespace GeomFill
         }
 
         public static GeomFill_Darboux DownCast(Standard.Standard_Transient T) {
-            // The result is wrapped with ownership even when the native downcast finds no match,
-            // so callers should check the wrapped pointer before use.
-            GeomFill_Darboux ret = new GeomFill_Darboux(global::SWIG.BribeNo680PINVOKE.GeomFill_Darboux_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = global::SWIG.BribeNo680PINVOKE.GeomFill_Darboux_DownCast(Standard.Standard_Transient.getCPtr(T));
+            GeomFill_Darboux ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_Darboux(cPtr, true);
 			if (global::SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw global::SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -58,7 +58,8 @@ public class GeomFill_DegeneratedBound : GeomFill_Boundary {
   }
 
   public static GeomFill_DegeneratedBound DownCast(Standard.Standard_Transient T) {
-    GeomFill_DegeneratedBound ret = new GeomFill_DegeneratedBound(SWIG.BribeNo680PINVOKE.GeomFill_DegeneratedBound_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_DegeneratedBound_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_DegeneratedBound ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_DegeneratedBound(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -94,7 +94,8 @@ public class GeomFill_DraftTrihedron : GeomFill_TrihedronLaw {
   }
 
   public static GeomFill_DraftTrihedron DownCast(Standard.Standard_Transient T) {
-    GeomFill_DraftTrihedron ret = new GeomFill_DraftTrihedron(SWIG.BribeNo680PINVOKE.GeomFill_DraftTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_DraftTrihedron_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_DraftTrihedron ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_DraftTrihedron(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -174,11 +174,11 @@ public class GeomFill_EvolvedSection : GeomFill_SectionLaw {
   }
 
   /// <summary>
-  /// The result is always a new wrapper marked as owner, even when the native downcast fails.
-  /// Callers therefore cannot test it against null to detect a failed cast.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_EvolvedSection DownCast(Standard_Transient T) {
-    GeomFill_EvolvedSection ret = new GeomFill_EvolvedSection(BribeNo680PINVOKE.GeomFill_EvolvedSection_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_EvolvedSection_DownCast(Standard_Transient.getCPtr(T));
+    GeomFill_EvolvedSection ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_EvolvedSection(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -95,11 +95,11 @@ namespace GeomFill {
 		}
 
 		/// <summary>
-		/// The wrapper owns the pointer the native cast returns, whether or not the object is a
-		/// fixed law.
+		/// Returns null when T is not of this type.
 		/// </summary>
 		public static GeomFill_Fixed DownCast(Standard.Standard_Transient T) {
-		  GeomFill_Fixed ret = new GeomFill_Fixed(SWIG.BribeNo680PINVOKE.GeomFill_Fixed_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+		  global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_Fixed_DownCast(Standard.Standard_Transient.getCPtr(T));
+		  GeomFill_Fixed ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_Fixed(cPtr, true);
 		  if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 		  return ret;
 		}

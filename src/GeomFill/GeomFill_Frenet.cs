@@ -93,8 +93,8 @@ public class GeomFill_Frenet : GeomFill_TrihedronLaw {
   }
 
   public static GeomFill_Frenet DownCast(Standard.Standard_Transient T) {
-    // When T is not a Frenet law, the returned wrapper holds a zero pointer instead of being null.
-    GeomFill_Frenet ret = new GeomFill_Frenet(SWIG.BribeNo680PINVOKE.GeomFill_Frenet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_Frenet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_Frenet ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_Frenet(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

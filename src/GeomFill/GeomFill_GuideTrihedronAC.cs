@@ -111,11 +111,11 @@ public class GeomFill_GuideTrihedronAC : GeomFill_TrihedronWithGuide {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper; if T is not of this type, the wrapper may hold a
-  /// null native handle instead of the call returning null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_GuideTrihedronAC DownCast(Standard.Standard_Transient T) {
-    GeomFill_GuideTrihedronAC ret = new GeomFill_GuideTrihedronAC(BribeNo680PINVOKE.GeomFill_GuideTrihedronAC_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_GuideTrihedronAC_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_GuideTrihedronAC ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_GuideTrihedronAC(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -131,7 +131,8 @@ public class GeomFill_GuideTrihedronPlan : GeomFill_TrihedronWithGuide {
   /// cast returns.
   /// </summary>
   public static GeomFill_GuideTrihedronPlan DownCast(Standard.Standard_Transient T) {
-    GeomFill_GuideTrihedronPlan ret = new GeomFill_GuideTrihedronPlan(BribeNo680PINVOKE.GeomFill_GuideTrihedronPlan_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_GuideTrihedronPlan_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_GuideTrihedronPlan ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_GuideTrihedronPlan(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -88,11 +88,11 @@ public class GeomFill_HArray1OfLocationLaw : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A new owning wrapper is built even when the cast fails, so callers must check the wrapped
-  /// handle rather than the reference for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill.GeomFill_HArray1OfLocationLaw DownCast(Standard.Standard_Transient T) {
-    GeomFill.GeomFill_HArray1OfLocationLaw ret = new GeomFill.GeomFill_HArray1OfLocationLaw(SWIG.BribeNo680PINVOKE.GeomFill_HArray1OfLocationLaw_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_HArray1OfLocationLaw_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill.GeomFill_HArray1OfLocationLaw ret = (cPtr == IntPtr.Zero) ? null : new GeomFill.GeomFill_HArray1OfLocationLaw(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -89,7 +89,8 @@ public class GeomFill_HArray1OfSectionLaw : MMgt.MMgt_TShared {
   /// as exceptions.
   /// </summary>
   public static GeomFill_HArray1OfSectionLaw DownCast(Standard.Standard_Transient T) {
-    GeomFill_HArray1OfSectionLaw ret = new GeomFill_HArray1OfSectionLaw(SWIG.BribeNo680PINVOKE.GeomFill_HArray1OfSectionLaw_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_HArray1OfSectionLaw_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_HArray1OfSectionLaw ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_HArray1OfSectionLaw(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,7 +48,8 @@ namespace GeomFill {
 		/// Wraps the pointer the native cast returns and takes ownership of it.
 		/// </summary>
 		public static GeomFill_Line DownCast(Standard.Standard_Transient T) {
-		  GeomFill_Line ret = new GeomFill_Line(SWIG.BribeNo680PINVOKE.GeomFill_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+		  global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+		  GeomFill_Line ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_Line(cPtr, true);
 		  if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 		  return ret;
 		}

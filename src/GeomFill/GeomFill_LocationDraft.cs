@@ -191,9 +191,8 @@ namespace GeomFill {
         }
 
         public static GeomFill_LocationDraft DownCast(Standard.Standard_Transient T) {
-            // An incompatible or null input gives a wrapper around a null pointer, not a null
-            // reference, so check the handle before use.
-            GeomFill_LocationDraft ret = new GeomFill_LocationDraft(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_DownCast(Standard.Standard_Transient.getCPtr(T));
+            GeomFill_LocationDraft ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_LocationDraft(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -227,11 +227,11 @@ public class GeomFill_LocationGuide : GeomFill_LocationLaw {
   }
 
   /// <summary>
-  /// When T is not a GeomFill_LocationGuide, the wrapper holds a null native pointer, so check for
-  /// that before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_LocationGuide DownCast(Standard.Standard_Transient T) {
-    GeomFill_LocationGuide ret = new GeomFill_LocationGuide(BribeNo680PINVOKE.GeomFill_LocationGuide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.GeomFill_LocationGuide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_LocationGuide ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_LocationGuide(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -181,9 +181,8 @@ public class GeomFill_LocationLaw : MMgt.MMgt_TShared {
   }
 
   public static GeomFill_LocationLaw DownCast(Standard.Standard_Transient T) {
-    // DownCast does not check the native result for a null handle. If T is not a location law, the
-    // returned wrapper holds a zero pointer instead of being null.
-    GeomFill_LocationLaw ret = new GeomFill_LocationLaw(SWIG.BribeNo680PINVOKE.GeomFill_LocationLaw_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_LocationLaw_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_LocationLaw ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomFill_LocationLaw(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -185,11 +185,11 @@ namespace GeomFill {
     }
 
     /// <summary>
-    /// Always builds a new owning wrapper, even when the cast fails, and the check for a native
-    /// error comes only after it is built.
+    /// Returns null when T is not of this type.
     /// </summary>
     public static GeomFill_NSections DownCast(Standard_Transient T) {
-      GeomFill_NSections ret = new GeomFill_NSections(BribeNo680PINVOKE.GeomFill_NSections_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.GeomFill_NSections_DownCast(Standard_Transient.getCPtr(T));
+      GeomFill_NSections ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_NSections(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

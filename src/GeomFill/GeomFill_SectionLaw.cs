@@ -193,10 +193,11 @@ public class GeomFill_SectionLaw : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, never null, whatever the native cast yields.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_SectionLaw DownCast(Standard.Standard_Transient T) {
-    GeomFill_SectionLaw ret = new GeomFill_SectionLaw(BribeNo680PINVOKE.GeomFill_SectionLaw_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_SectionLaw_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_SectionLaw ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_SectionLaw(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

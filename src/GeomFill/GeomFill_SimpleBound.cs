@@ -59,10 +59,11 @@ public class GeomFill_SimpleBound : GeomFill_Boundary {
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, never null, whatever the native cast yields.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_SimpleBound DownCast(Standard.Standard_Transient T) {
-    GeomFill_SimpleBound ret = new GeomFill_SimpleBound(BribeNo680PINVOKE.GeomFill_SimpleBound_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_SimpleBound_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_SimpleBound ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_SimpleBound(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

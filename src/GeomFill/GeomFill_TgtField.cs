@@ -63,11 +63,11 @@ public class GeomFill_TgtField : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The wrapper is built with ownership true even when the native cast yields no object, so
-  /// callers must not assume a non-null native pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_TgtField DownCast(Standard_Transient T) {
-    GeomFill_TgtField ret = new GeomFill_TgtField(BribeNo680PINVOKE.GeomFill_TgtField_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_TgtField_DownCast(Standard_Transient.getCPtr(T));
+    GeomFill_TgtField ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_TgtField(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

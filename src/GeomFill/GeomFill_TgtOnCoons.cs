@@ -48,11 +48,11 @@ public class GeomFill_TgtOnCoons : GeomFill_TgtField {
   }
 
   /// <summary>
-  /// Returns a wrapper that owns its pointer even if the native cast matched nothing, so the result
-  /// must be checked before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_TgtOnCoons DownCast(Standard_Transient T) {
-    GeomFill_TgtOnCoons ret = new GeomFill_TgtOnCoons(BribeNo680PINVOKE.GeomFill_TgtOnCoons_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_TgtOnCoons_DownCast(Standard_Transient.getCPtr(T));
+    GeomFill_TgtOnCoons ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_TgtOnCoons(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -109,9 +109,8 @@ public class GeomFill_TrihedronLaw : MMgt.MMgt_TShared {
   }
 
   public static GeomFill_TrihedronLaw DownCast(Standard.Standard_Transient T) {
-    // The result is always wrapped as owning, even when the cast does not match; test the returned
-    // handle before use rather than assuming a non-null downcast.
-    GeomFill_TrihedronLaw ret = new GeomFill_TrihedronLaw(SWIG.BribeNo680PINVOKE.GeomFill_TrihedronLaw_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_TrihedronLaw_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_TrihedronLaw ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_TrihedronLaw(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

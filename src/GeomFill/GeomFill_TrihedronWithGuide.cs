@@ -36,11 +36,11 @@ public class GeomFill_TrihedronWithGuide : GeomFill_TrihedronLaw {
   }
 
   /// <summary>
-  /// The wrapper is built before the pending-exception check, and it takes ownership of whatever
-  /// pointer the native cast returns.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomFill_TrihedronWithGuide DownCast(Standard.Standard_Transient T) {
-    GeomFill_TrihedronWithGuide ret = new GeomFill_TrihedronWithGuide(BribeNo680PINVOKE.GeomFill_TrihedronWithGuide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomFill_TrihedronWithGuide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_TrihedronWithGuide ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_TrihedronWithGuide(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

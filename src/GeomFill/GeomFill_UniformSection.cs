@@ -192,9 +192,8 @@ public class GeomFill_UniformSection : GeomFill_SectionLaw {
 
 /** DownCast */
   public static GeomFill_UniformSection DownCast(Standard.Standard_Transient T) {
-    // The result always owns its pointer, even when the cast does not match. Check the wrapped
-    // pointer before using the result.
-    GeomFill_UniformSection retval = new GeomFill_UniformSection(SWIG.BribeNo680PINVOKE.GeomFill_UniformSection_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_UniformSection_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomFill_UniformSection retval = (cPtr == IntPtr.Zero) ? null : new GeomFill_UniformSection(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retval;
   }

@@ -184,11 +184,11 @@ public class GeomPlate_CurveConstraint : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// If T is not of this type, the native cast gives back a null handle, and the wrapper still gets
-  /// built. Callers should check the result instead of expecting an exception.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomPlate_CurveConstraint DownCast(Standard.Standard_Transient T) {
-    GeomPlate_CurveConstraint ret = new GeomPlate_CurveConstraint(BribeNo680PINVOKE.GeomPlate_CurveConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.GeomPlate_CurveConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_CurveConstraint ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_CurveConstraint(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,9 +77,8 @@ public class GeomPlate_HArray1OfHCurveOnSurface : MMgt.MMgt_TShared {
   }
 
   public static GeomPlate_HArray1OfHCurveOnSurface DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle. The pending-exception check runs after construction, so a failed
-    // cast still creates the wrapper first.
-    GeomPlate_HArray1OfHCurveOnSurface ret = new GeomPlate_HArray1OfHCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfHCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfHCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_HArray1OfHCurveOnSurface ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_HArray1OfHCurveOnSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

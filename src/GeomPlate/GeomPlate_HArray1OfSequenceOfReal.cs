@@ -91,9 +91,8 @@ public class GeomPlate_HArray1OfSequenceOfReal : MMgt.MMgt_TShared {
   }
 
   public static GeomPlate_HArray1OfSequenceOfReal DownCast(Standard.Standard_Transient T) {
-    // The wrapper is created as owning even when the cast fails, so callers should check the
-    // result before use rather than assume a valid pointer.
-    GeomPlate_HArray1OfSequenceOfReal ret = new GeomPlate_HArray1OfSequenceOfReal(SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfSequenceOfReal_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfSequenceOfReal_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_HArray1OfSequenceOfReal ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_HArray1OfSequenceOfReal(cPtr, true);
 		if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
 			throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -173,11 +173,11 @@ public class GeomPlate_HSequenceOfCurveConstraint : global::MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A null argument is passed as a zero handle; the pending-exception check turns any native
-  /// failure into a managed exception.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomPlate_HSequenceOfCurveConstraint DownCast(Standard.Standard_Transient T) {
-    GeomPlate_HSequenceOfCurveConstraint ret = new GeomPlate_HSequenceOfCurveConstraint(SWIG.BribeNo680PINVOKE.GeomPlate_HSequenceOfCurveConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomPlate_HSequenceOfCurveConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_HSequenceOfCurveConstraint ret = (cPtr == global::System.IntPtr.Zero) ? null : new GeomPlate_HSequenceOfCurveConstraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -140,11 +140,11 @@ public class GeomPlate_PointConstraint : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// DownCast always builds a wrapper; when T is not a point constraint it wraps whatever pointer
-  /// the native cast returns.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomPlate_PointConstraint DownCast(Standard.Standard_Transient T) {
-    GeomPlate_PointConstraint ret = new GeomPlate_PointConstraint(SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_PointConstraint ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_PointConstraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

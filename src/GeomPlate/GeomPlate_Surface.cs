@@ -212,11 +212,11 @@ namespace GeomPlate {
   }
 
   /// <summary>
-  /// Always wraps the native downcast result in a new owning wrapper, even when T is not a plate
-  /// surface.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static GeomPlate_Surface DownCast(Standard.Standard_Transient T) {
-    GeomPlate_Surface ret = new GeomPlate_Surface(SWIG.BribeNo680PINVOKE.GeomPlate_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomPlate_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    GeomPlate_Surface ret = (cPtr == IntPtr.Zero) ? null : new GeomPlate_Surface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -156,8 +156,8 @@ namespace Graphic3d {
     }
 
     public new static Graphic3d_AspectFillArea3d DownCast(Standard.Standard_Transient T) {
-      // DownCast always yields a wrapper that owns the returned handle.
-      Graphic3d_AspectFillArea3d ret = new Graphic3d_AspectFillArea3d(SWIG.BribeNo680PINVOKE.Graphic3d_AspectFillArea3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_AspectFillArea3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Graphic3d_AspectFillArea3d ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_AspectFillArea3d(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -44,13 +44,11 @@ public class Graphic3d_AspectLine3d : Aspect.Aspect_AspectLine {
   }
 
   /// <summary>
-  /// The result takes ownership of whatever pointer the native cast returns, and a pending native
-  /// error is rethrown here before the wrapper is handed back.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static Graphic3d_AspectLine3d DownCast(Standard.Standard_Transient T) {
-    // A fresh wrapper is always allocated, even when the cast does not match, so callers test the
-    // result rather than compare it with null.
-    Graphic3d_AspectLine3d ret = new Graphic3d_AspectLine3d(BribeNo680PINVOKE.Graphic3d_AspectLine3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.Graphic3d_AspectLine3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_AspectLine3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_AspectLine3d(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -87,9 +87,8 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   }
 
   public static Graphic3d_AspectMarker3d DownCast(Standard.Standard_Transient T) {
-    // As in the IGES model, a wrapper is always returned even when the cast fails, and it owns its
-    // own handle.
-    Graphic3d_AspectMarker3d ret = new Graphic3d_AspectMarker3d(SWIG.BribeNo680PINVOKE.Graphic3d_AspectMarker3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_AspectMarker3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_AspectMarker3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_AspectMarker3d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

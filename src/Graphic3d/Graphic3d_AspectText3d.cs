@@ -166,7 +166,8 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   }
 
   public static new Graphic3d_AspectText3d DownCast(Standard.Standard_Transient T) {
-    Graphic3d_AspectText3d ret = new Graphic3d_AspectText3d(SWIG.BribeNo680PINVOKE.Graphic3d_AspectText3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_AspectText3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_AspectText3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_AspectText3d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -27,7 +27,8 @@ class Graphic3d_DataStructureManager : MMgt.MMgt_TShared {
 
     public new static Graphic3d_DataStructureManager DownCast(Standard.Standard_Transient T) {
       // The result is marked as owning the handle it gets back from the native downcast.
-      Graphic3d_DataStructureManager ret = new Graphic3d_DataStructureManager(SWIG.BribeNo680PINVOKE.Graphic3d_DataStructureManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true); if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_DataStructureManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Graphic3d_DataStructureManager ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_DataStructureManager(cPtr, true); if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

@@ -767,12 +767,11 @@ public class Graphic3d_GraphicDriver : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The result is always a new wrapper with ownership true, built from whatever pointer the native
-  /// cast returns. When T is not a graphic driver, the native side decides what that pointer is.
-  /// The pending check runs after construction, so on error the built wrapper is discarded.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Graphic3d_GraphicDriver DownCast(Standard.Standard_Transient T) {
-    Graphic3d_GraphicDriver ret = new Graphic3d_GraphicDriver(BribeNo680PINVOKE.Graphic3d_GraphicDriver_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Graphic3d_GraphicDriver_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_GraphicDriver ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_GraphicDriver(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

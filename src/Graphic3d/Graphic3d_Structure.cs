@@ -530,10 +530,8 @@ namespace Graphic3d {
         }
 
         public static Graphic3d.Graphic3d_Structure DownCast(Standard.Standard_Transient T) {
-            // The result is always wrapped as owning, even when the native cast yields nothing.
-            // Callers should check the wrapped pointer before use, rather than testing the
-            // returned reference for null.
-            Graphic3d.Graphic3d_Structure ret = new Graphic3d.Graphic3d_Structure(SWIG.BribeNo680PINVOKE.Graphic3d_Structure_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_Structure_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Graphic3d.Graphic3d_Structure ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d.Graphic3d_Structure(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

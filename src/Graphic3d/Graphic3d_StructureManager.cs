@@ -226,9 +226,8 @@ namespace Graphic3d {
             return ret;
         }
         public static Graphic3d_StructureManager DownCast(Standard.Standard_Transient T) {
-            // If T is not of this type, the cast yields a wrapper around a null handle and no
-            // exception is raised.
-            Graphic3d_StructureManager ret = new Graphic3d_StructureManager(SWIG.BribeNo680PINVOKE.Graphic3d_StructureManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_StructureManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Graphic3d_StructureManager ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_StructureManager(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -44,7 +44,8 @@ public class Graphic3d_Texture2D : Graphic3d_TextureMap {
   }
 
   public static Graphic3d_Texture2D DownCast(Standard.Standard_Transient T) {
-    Graphic3d_Texture2D ret = new Graphic3d_Texture2D(SWIG.BribeNo680PINVOKE.Graphic3d_Texture2D_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_Texture2D_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_Texture2D ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_Texture2D(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

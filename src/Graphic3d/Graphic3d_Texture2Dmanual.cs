@@ -46,7 +46,8 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   /// before that wrapper is returned.
   /// </summary>
   public static new Graphic3d_Texture2Dmanual DownCast(Standard.Standard_Transient T) {
-    Graphic3d_Texture2Dmanual ret = new Graphic3d_Texture2Dmanual(SWIG.BribeNo680PINVOKE.Graphic3d_Texture2Dmanual_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_Texture2Dmanual_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_Texture2Dmanual ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_Texture2Dmanual(cPtr, true);
 if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -53,10 +53,11 @@ public class Graphic3d_TextureEnv : Graphic3d_TextureRoot {
   }
 
   /// <summary>
-  /// The returned wrapper is always created, even when the native cast finds no texture.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Graphic3d_TextureEnv DownCast(Standard.Standard_Transient T) {
-    Graphic3d_TextureEnv ret = new Graphic3d_TextureEnv(SWIG.BribeNo680PINVOKE.Graphic3d_TextureEnv_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_TextureEnv_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_TextureEnv ret = (cPtr == global::System.IntPtr.Zero) ? null : new Graphic3d_TextureEnv(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

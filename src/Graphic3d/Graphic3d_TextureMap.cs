@@ -76,8 +76,8 @@ public class Graphic3d_TextureMap : Graphic3d_TextureRoot {
   }
 
   public static Graphic3d_TextureMap DownCast(Standard.Standard_Transient T) {
-    // Always yields a new owning wrapper, never null, whatever pointer the native cast returns.
-    Graphic3d_TextureMap ret = new Graphic3d_TextureMap(SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_TextureMap ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TextureMap(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -69,9 +69,8 @@ public class Graphic3d_TextureRoot : MMgt.MMgt_TShared {
   }
 
   public static Graphic3d_TextureRoot DownCast(Standard.Standard_Transient T) {
-    // The managed result is never null, because a new wrapper is always built around whatever
-    // pointer the native cast returns.
-    Graphic3d_TextureRoot ret = new Graphic3d_TextureRoot(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Graphic3d_TextureRoot ret = (cPtr == IntPtr.Zero) ? null : new Graphic3d_TextureRoot(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

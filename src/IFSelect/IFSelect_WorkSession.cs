@@ -666,11 +666,11 @@ public class IFSelect_WorkSession : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Always wraps the result in a new owning proxy, even when T does not have this dynamic type, so
-  /// the caller must judge the cast result rather than relying on an exception.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new IFSelect_WorkSession DownCast(Standard.Standard_Transient T) {
-    IFSelect_WorkSession ret = new IFSelect_WorkSession(BribeNo680PINVOKE.IFSelect_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.IFSelect_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IFSelect_WorkSession ret = (cPtr == IntPtr.Zero) ? null : new IFSelect_WorkSession(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

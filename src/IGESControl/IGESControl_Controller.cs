@@ -54,11 +54,12 @@ public class IGESControl_Controller : XSControl.XSControl_Controller {
 	}
 
 	/// <summary>
-	/// Same as the base DownCast: always wrapped as owning, whatever T's actual native type is.
+	/// Returns null when T is not of this type.
 	/// </summary>
 	public static IGESControl_Controller DownCast(Standard.Standard_Transient T)
 	{
-		IGESControl_Controller ret = new IGESControl_Controller(BribeNo680PINVOKE.IGESControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+		IntPtr cPtr = BribeNo680PINVOKE.IGESControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T));
+		IGESControl_Controller ret = (cPtr == IntPtr.Zero) ? null : new IGESControl_Controller(cPtr, true);
 		if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}

@@ -36,11 +36,11 @@ public class IGESData_TransfEntity : IGESData_IGESEntity {
   }
 
   /// <summary>
-  /// The result is always wrapped, even when T is not of this type. Check the wrapped handle, not
-  /// the C# reference, to tell whether the cast succeeded.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static IGESData_TransfEntity DownCast(Standard_Transient T) {
-    IGESData_TransfEntity ret = new IGESData_TransfEntity(BribeNo680PINVOKE.IGESData_TransfEntity_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.IGESData_TransfEntity_DownCast(Standard_Transient.getCPtr(T));
+    IGESData_TransfEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_TransfEntity(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) {
       throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
@@ -74,10 +74,11 @@ public class IGESData_LabelDisplayEntity : IGESData_IGESEntity {
   }
 
   /// <summary>
-  /// Like TransfEntity.DownCast, this never returns null in C#, even when T is not of this type.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static IGESData_LabelDisplayEntity DownCast(Standard_Transient T) {
-    IGESData_LabelDisplayEntity ret = new IGESData_LabelDisplayEntity(BribeNo680PINVOKE.IGESData_LabelDisplayEntity_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.IGESData_LabelDisplayEntity_DownCast(Standard_Transient.getCPtr(T));
+    IGESData_LabelDisplayEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_LabelDisplayEntity(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) {
       throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }

@@ -22,11 +22,11 @@ public class IGESData_ColorEntity : IGESData_IGESEntity {
   }
 
   /// <summary>
-  /// A native null or failed cast still yields a wrapper here, and any error raised natively is
-  /// rethrown as a managed exception before the wrapper is returned.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static IGESData_ColorEntity DownCast(Standard.Standard_Transient T) {
-    IGESData_ColorEntity ret = new IGESData_ColorEntity(BribeNo680PINVOKE.IGESData_ColorEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.IGESData_ColorEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_ColorEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_ColorEntity(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -429,10 +429,11 @@ public class IGESData_IGESEntity : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Like the other DownCast methods, the result always wraps whatever pointer native code returns.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static IGESData_IGESEntity DownCast(Standard.Standard_Transient T) {
-    IGESData_IGESEntity ret = new IGESData_IGESEntity(BribeNo680PINVOKE.IGESData_IGESEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.IGESData_IGESEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_IGESEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_IGESEntity(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -176,12 +176,12 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   }
 
   /// <summary>
-  /// Always returns a new wrapper even when the native downcast fails, so check the wrapped pointer
-  /// before use rather than comparing with null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static IGESData_IGESModel DownCast(Standard.Standard_Transient T) {
     // Owns the result (true), giving it its own handle separate from T.
-    IGESData_IGESModel ret = new IGESData_IGESModel(SWIG.BribeNo680PINVOKE.IGESData_IGESModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.IGESData_IGESModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_IGESModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new IGESData_IGESModel(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

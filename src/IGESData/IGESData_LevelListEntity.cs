@@ -38,9 +38,8 @@ public class IGESData_LevelListEntity : IGESData_IGESEntity {
   }
 
   public static IGESData_LevelListEntity DownCast(Standard.Standard_Transient T) {
-    // The result is always a new owning wrapper, even when the native downcast fails, so callers
-    // cannot test the return value against null.
-    IGESData_LevelListEntity ret = new IGESData_LevelListEntity(SWIG.BribeNo680PINVOKE.IGESData_LevelListEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.IGESData_LevelListEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_LevelListEntity ret = (cPtr == global::System.IntPtr.Zero) ? null : new IGESData_LevelListEntity(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

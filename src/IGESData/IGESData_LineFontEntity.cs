@@ -26,11 +26,11 @@ namespace IGESData {
         }
 
         /// <summary>
-        /// Always returns an owning wrapper, even when the cast fails. Check its pointer before use
-        /// rather than comparing the result to null.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static new IGESData_LineFontEntity DownCast(Standard.Standard_Transient T) {
-          IGESData_LineFontEntity ret = new IGESData_LineFontEntity(global::SWIG.BribeNo680PINVOKE.IGESData_LineFontEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+          global::System.IntPtr cPtr = global::SWIG.BribeNo680PINVOKE.IGESData_LineFontEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+          IGESData_LineFontEntity ret = (cPtr == global::System.IntPtr.Zero) ? null : new IGESData_LineFontEntity(cPtr, true);
           if (global::SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw global::SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }

@@ -40,10 +40,11 @@ public class IGESData_ViewKindEntity : IGESData_IGESEntity {
   }
 
   /// <summary>
-  /// A wrapper is returned even when the cast fails, so check the native pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static IGESData_ViewKindEntity DownCast(Standard.Standard_Transient T) {
-    IGESData_ViewKindEntity ret = new IGESData_ViewKindEntity(SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_ViewKindEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_ViewKindEntity(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -249,11 +249,11 @@ public class Image_PixMap : Standard.Standard_Transient {
   }
 
   /// <summary>
-  /// The result is always a new wrapper, even when the cast fails, so test the native pointer
-  /// rather than comparing the wrapper to null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Image_PixMap DownCast(Standard.Standard_Transient T) {
-    Image_PixMap ret = new Image_PixMap(BribeNo680PINVOKE.Image_PixMap_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Image_PixMap_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Image_PixMap ret = (cPtr == IntPtr.Zero) ? null : new Image_PixMap(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -82,10 +82,11 @@ public class IntPatch_Line : MMgt.MMgt_TShared {
   }
 
 	/// <summary>
-	/// Always returns a wrapper; check its native handle to detect a type mismatch.
+	/// Returns null when T is not of this type.
 	/// </summary>
 	public static new IntPatch_Line DownCast( Standard.Standard_Transient T) {
-    IntPatch_Line ret = new IntPatch_Line(SWIG.BribeNo680PINVOKE.IntPatch_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.IntPatch_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IntPatch_Line ret = (cPtr == IntPtr.Zero) ? null : new IntPatch_Line(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

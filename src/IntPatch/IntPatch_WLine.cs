@@ -231,10 +231,11 @@ public class IntPatch_WLine : IntPatch_Line {
   }
 
   /// <summary>
-  /// The wrapper owns its pointer even if the native cast yields nothing.
+  /// Returns null when T is not of this type.
   /// </summary>
   new public static IntPatch_WLine DownCast(Standard.Standard_Transient T) {
-    IntPatch_WLine ret = new IntPatch_WLine(SWIG.BribeNo680PINVOKE.IntPatch_WLine_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.IntPatch_WLine_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IntPatch_WLine ret = (cPtr == IntPtr.Zero) ? null : new IntPatch_WLine(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -79,9 +79,8 @@ public class IntSurf_LineOn2S : MMgt.MMgt_TShared {
   }
 
   public static IntSurf_LineOn2S DownCast(Standard.Standard_Transient T) {
-    // If the cast fails the wrapper holds a zero handle instead of being null, so check it before
-    // use.
-    IntSurf_LineOn2S ret = new IntSurf_LineOn2S(SWIG.BribeNo680PINVOKE.IntSurf_LineOn2S_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.IntSurf_LineOn2S_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IntSurf_LineOn2S ret = (cPtr == global::System.IntPtr.Zero) ? null : new IntSurf_LineOn2S(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

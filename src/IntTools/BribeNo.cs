@@ -404,9 +404,8 @@ namespace Interface {
     }
 
     public static Interface_TypedValue DownCast(Standard.Standard_Transient T) {
-      // The result is always wrapped as owning, including when the cast fails and the native side
-      // yields a null handle.
-      Interface_TypedValue ret = new Interface_TypedValue(SWIG.BribeNo680PINVOKE.Interface_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Interface_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Interface_TypedValue ret = (cPtr == global::System.IntPtr.Zero) ? null : new Interface_TypedValue(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -591,7 +590,8 @@ namespace Interface {
     }
 
     public static Interface_Static DownCast(Standard.Standard_Transient T) {
-      Interface_Static ret = new Interface_Static(SWIG.BribeNo680PINVOKE.Interface_Static_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Interface_Static_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Interface_Static ret = (cPtr == global::System.IntPtr.Zero) ? null : new Interface_Static(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

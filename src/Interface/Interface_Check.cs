@@ -386,9 +386,8 @@ public class Interface_Check : MMgt.MMgt_TShared {
 
 // Downcast method
   public static Interface_Check DownCast(Standard.Standard_Transient T) {
-    // The result is always wrapped, even when the native downcast does not match, so callers
-    // cannot test the return value against null to detect a failed cast.
-    Interface_Check ret = new Interface_Check(SWIG.BribeNo680PINVOKE.Interface_Check_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Interface_Check_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Interface_Check ret = (cPtr == IntPtr.Zero) ? null : new Interface_Check(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

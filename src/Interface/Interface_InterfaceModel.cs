@@ -439,11 +439,11 @@ public class Interface_InterfaceModel : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// DownCast always creates a wrapper, even when the native cast yields no object. Callers must
-  /// check the wrapped pointer rather than the reference.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Interface_InterfaceModel DownCast(Standard.Standard_Transient T) {
-    Interface_InterfaceModel ret = new Interface_InterfaceModel(SWIG.BribeNo680PINVOKE.Interface_InterfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Interface_InterfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Interface_InterfaceModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new Interface_InterfaceModel(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

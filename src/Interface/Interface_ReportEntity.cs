@@ -85,11 +85,11 @@ public class Interface_ReportEntity : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A wrapper is always returned, owning its pointer. When the native cast fails, the pointer
-  /// inside the wrapper may be null, so check it before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Interface_ReportEntity DownCast(Standard.Standard_Transient T) {
-    Interface_ReportEntity ret = new Interface_ReportEntity(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Interface_ReportEntity ret = (cPtr == IntPtr.Zero) ? null : new Interface_ReportEntity(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

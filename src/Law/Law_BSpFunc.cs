@@ -105,10 +105,11 @@ public class Law_BSpFunc : Law_Function {
   }
 
 	/// <summary>
-	/// The wrapper is always built, even on a type mismatch. Test the native handle before use.
+	/// Returns null when T is not of this type.
 	/// </summary>
 	public static new Law_BSpFunc DownCast( Standard.Standard_Transient T) {
-    Law_BSpFunc ret = new Law_BSpFunc(SWIG.BribeNo680PINVOKE.Law_BSpFunc_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Law_BSpFunc_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_BSpFunc ret = (cPtr == IntPtr.Zero) ? null : new Law_BSpFunc(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

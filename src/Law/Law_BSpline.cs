@@ -443,11 +443,11 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The returned wrapper always claims ownership of whatever pointer the native cast returns. A
-  /// native error is rethrown before that wrapper is returned.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Law_BSpline DownCast(Standard.Standard_Transient T) {
-    Law_BSpline ret = new Law_BSpline(BribeNo680PINVOKE.Law_BSpline_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.Law_BSpline_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_BSpline ret = (cPtr == global::System.IntPtr.Zero) ? null : new Law_BSpline(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

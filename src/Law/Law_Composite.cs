@@ -106,7 +106,8 @@ public class Law_Composite : Law_Function {
   }
 
   new public static Law_Composite DownCast(Standard_Transient T) {
-    Law_Composite ret = new Law_Composite(BribeNo680PINVOKE.Law_Composite_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Law_Composite_DownCast(Standard_Transient.getCPtr(T));
+    Law_Composite ret = (cPtr == IntPtr.Zero) ? null : new Law_Composite(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -78,9 +78,8 @@ public class Law_Constant : Law_Function {
   }
 
   public static Law_Constant DownCast(Standard.Standard_Transient T) {
-    // If T is not a Law_Constant the native cast yields a null pointer, and the returned wrapper
-    // then holds a zero handle rather than being null.
-    Law_Constant ret = new Law_Constant(SWIG.BribeNo680PINVOKE.Law_Constant_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Law_Constant_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Constant ret = (cPtr == global::System.IntPtr.Zero) ? null : new Law_Constant(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,11 +77,11 @@ public class Law_Function : MMgt.MMgt_TShared {
   }
 
 	/// <summary>
-	/// A wrapper is always constructed, even when T is not a Law_Function. Check the wrapped
-	/// handle, not the reference, for null.
+	/// Returns null when T is not of this type.
 	/// </summary>
 	public static new Law_Function DownCast( Standard.Standard_Transient T) {
-    Law_Function ret = new Law_Function(SWIG.BribeNo680PINVOKE.Law_Function_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Law_Function_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Function ret = (cPtr == IntPtr.Zero) ? null : new Law_Function(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

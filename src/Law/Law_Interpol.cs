@@ -76,10 +76,11 @@ public class Law_Interpol : Law_BSpFunc {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the native cast fails, so its handle has to be checked.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Law_Interpol DownCast(Standard.Standard_Transient T) {
-    Law_Interpol ret = new Law_Interpol(BribeNo680PINVOKE.Law_Interpol_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Law_Interpol_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Interpol ret = (cPtr == IntPtr.Zero) ? null : new Law_Interpol(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -88,10 +88,11 @@ public class Law_Linear : Law_Function {
   }
 
   /// <summary>
-  /// The returned wrapper owns the pointer even when the cast fails; check the result before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   new public static Law_Linear DownCast(Standard.Standard_Transient T) {
-    Law_Linear ret = new Law_Linear(SWIG.BribeNo680PINVOKE.Law_Linear_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Law_Linear_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Law_Linear ret = (cPtr == IntPtr.Zero) ? null : new Law_Linear(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -38,9 +38,8 @@ public class Law_S : Law_BSpFunc {
   }
 
   new public static Law_S DownCast(Standard_Transient T) {
-    // The result is wrapped as owning whatever pointer native code returns, including for an
-    // object of another type.
-    Law_S ret = new Law_S(BribeNo680PINVOKE.Law_S_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Law_S_DownCast(Standard_Transient.getCPtr(T));
+    Law_S ret = (cPtr == IntPtr.Zero) ? null : new Law_S(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

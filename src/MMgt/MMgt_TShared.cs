@@ -27,9 +27,8 @@ public class MMgt_TShared : Standard_Transient {
   }
 
   public static MMgt_TShared DownCast(Standard_Transient T) {
-    // As in the base class, a failed cast still yields a non-null wrapper, whose handle may be
-    // zero.
-    MMgt_TShared ret = new MMgt_TShared(SWIG.BribeNo680PINVOKE.MMgt_TShared_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.MMgt_TShared_DownCast(Standard_Transient.getCPtr(T));
+    MMgt_TShared ret = (cPtr == IntPtr.Zero) ? null : new MMgt_TShared(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -381,10 +381,11 @@ private void ensureTransientInheritance() {checkTransientInheritance();}
   }
 
   /// <summary>
-  /// The result is wrapped as owning even when the native cast fails. Check it before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static MoniTool_TypedValue DownCast(Standard.Standard_Transient T) {
-    MoniTool_TypedValue ret = new MoniTool_TypedValue(SWIG.BribeNo680PINVOKE.MoniTool_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.MoniTool_TypedValue_DownCast(Standard.Standard_Transient.getCPtr(T));
+    MoniTool_TypedValue ret = (cPtr == IntPtr.Zero) ? null : new MoniTool_TypedValue(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

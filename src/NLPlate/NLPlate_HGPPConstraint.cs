@@ -152,7 +152,8 @@ protected override void disposeUnused() {
   }
 
   public static NLPlate_HGPPConstraint DownCast(Standard.Standard_Transient T) {
-    NLPlate_HGPPConstraint ret = new NLPlate_HGPPConstraint(SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HGPPConstraint ret = (cPtr == IntPtr.Zero) ? null : new NLPlate_HGPPConstraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -71,7 +71,8 @@ protected override void disposeUnused() {
   }
 
   public static NLPlate_HPG0Constraint DownCast(Standard.Standard_Transient T) {
-    NLPlate_HPG0Constraint ret = new NLPlate_HPG0Constraint(SWIG.BribeNo680PINVOKE.NLPlate_HPG0Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.NLPlate_HPG0Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HPG0Constraint ret = (cPtr == IntPtr.Zero) ? null : new NLPlate_HPG0Constraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -55,9 +55,8 @@ public class NLPlate_HPG0G1Constraint : NLPlate_HPG0Constraint {
   }
 
   public static new NLPlate_HPG0G1Constraint DownCast(Standard.Standard_Transient T) {
-    // The result is always a new owning wrapper; when T is not of this type the native side may
-    // give a null handle, so check the pointer before use.
-    NLPlate_HPG0G1Constraint ret = new NLPlate_HPG0G1Constraint(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G1Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.NLPlate_HPG0G1Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HPG0G1Constraint ret = (cPtr == global::System.IntPtr.Zero) ? null : new NLPlate_HPG0G1Constraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -40,9 +40,8 @@ public class NLPlate_HPG0G2Constraint : NLPlate_HPG0G1Constraint {
   }
 
   static public NLPlate_HPG0G2Constraint DownCast(Standard.Standard_Transient T) {
-    // The result owns its handle; when T is not of this type the wrapped pointer may be null, so
-    // check it before use.
-    NLPlate_HPG0G2Constraint ret = new NLPlate_HPG0G2Constraint(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G2Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.NLPlate_HPG0G2Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HPG0G2Constraint ret = (cPtr == global::System.IntPtr.Zero) ? null : new NLPlate_HPG0G2Constraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -40,9 +40,8 @@ public class NLPlate_HPG0G3Constraint : NLPlate_HPG0G2Constraint {
   }
 
   static public NLPlate_HPG0G3Constraint DownCast(Standard.Standard_Transient T) {
-    // Always builds a wrapper, even when the native downcast fails, so a failed cast shows only as
-    // a null handle.
-    NLPlate_HPG0G3Constraint ret = new NLPlate_HPG0G3Constraint(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G3Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.NLPlate_HPG0G3Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HPG0G3Constraint ret = (cPtr == global::System.IntPtr.Zero) ? null : new NLPlate_HPG0G3Constraint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -75,7 +75,8 @@ public class NLPlate_HPG1Constraint : NLPlate_HGPPConstraint {
   }
 
   static public NLPlate_HPG1Constraint DownCast( Standard.Standard_Transient T) {
-    NLPlate_HPG1Constraint ret = new NLPlate_HPG1Constraint(BribeNo680PINVOKE.NLPlate_HPG1Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.NLPlate_HPG1Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HPG1Constraint ret = (cPtr == global::System.IntPtr.Zero) ? null : new NLPlate_HPG1Constraint(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

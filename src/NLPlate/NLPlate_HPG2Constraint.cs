@@ -44,7 +44,8 @@ public class NLPlate_HPG2Constraint : NLPlate_HPG1Constraint {
   }
 
   static public NLPlate_HPG2Constraint DownCast( Standard.Standard_Transient T) {
-    NLPlate_HPG2Constraint ret = new NLPlate_HPG2Constraint(BribeNo680PINVOKE.NLPlate_HPG2Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.NLPlate_HPG2Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HPG2Constraint ret = (cPtr == global::System.IntPtr.Zero) ? null : new NLPlate_HPG2Constraint(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -52,7 +52,8 @@ namespace NLPlate {
   public static NLPlate_HPG3Constraint DownCast(Standard.Standard_Transient T) {
     // DownCast returns an owning wrapper; the native side decides whether T is really of this
     // type.
-    NLPlate_HPG3Constraint ret = new NLPlate_HPG3Constraint(BribeNo680PINVOKE.NLPlate_HPG3Constraint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.NLPlate_HPG3Constraint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    NLPlate_HPG3Constraint ret = (cPtr == global::System.IntPtr.Zero) ? null : new NLPlate_HPG3Constraint(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -67,7 +67,8 @@ using System;
       // The result owns its native handle (true), so disposing it frees that reference
       // independently of T; a pending native exception is rethrown here before the wrapper is
       // used.
-      OpenGl_GraphicDriver ret = new OpenGl_GraphicDriver(SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_DownCast(Standard.Standard_Transient.getCPtr(T));
+      OpenGl_GraphicDriver ret = (cPtr == global::System.IntPtr.Zero) ? null : new OpenGl_GraphicDriver(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

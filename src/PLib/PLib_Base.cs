@@ -120,7 +120,8 @@ protected override void disposeUnused() {
   }
 
   public static PLib_Base DownCast(Standard.Standard_Transient T) {
-    PLib_Base ret = new PLib_Base(SWIG.BribeNo680PINVOKE.PLib_Base_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.PLib_Base_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PLib_Base ret = (cPtr == IntPtr.Zero) ? null : new PLib_Base(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

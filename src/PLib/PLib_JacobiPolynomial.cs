@@ -122,8 +122,8 @@ public class PLib_JacobiPolynomial : PLib_Base {
   }
 
   public static new PLib_JacobiPolynomial DownCast(Standard.Standard_Transient T) {
-    // The result always owns its pointer, even when the cast fails; it is never null.
-    PLib_JacobiPolynomial ret = new PLib_JacobiPolynomial(SWIG.BribeNo680PINVOKE.PLib_JacobiPolynomial_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.PLib_JacobiPolynomial_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PLib_JacobiPolynomial ret = (cPtr == IntPtr.Zero) ? null : new PLib_JacobiPolynomial(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

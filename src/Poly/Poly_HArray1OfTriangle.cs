@@ -128,7 +128,8 @@ protected override void disposeUnused() {
   }
 
   public static Poly_HArray1OfTriangle DownCast(Standard.Standard_Transient T) {
-    Poly_HArray1OfTriangle ret = new Poly_HArray1OfTriangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_HArray1OfTriangle ret = (cPtr == IntPtr.Zero) ? null : new Poly_HArray1OfTriangle(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -50,10 +50,11 @@ public class Poly_Polygon2D : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The result is wrapped with ownership true, with no null test in the shown code.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Poly_Polygon2D DownCast(Standard.Standard_Transient T) {
-    Poly_Polygon2D ret = new Poly_Polygon2D(SWIG.BribeNo680PINVOKE.Poly_Polygon2D_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Poly_Polygon2D_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_Polygon2D ret = (cPtr == global::System.IntPtr.Zero) ? null : new Poly_Polygon2D(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -76,11 +76,11 @@ public class Poly_Polygon3D : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The result is an owning wrapper around whatever pointer the native cast returns; the shown
-  /// code does not check it for zero.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Poly_Polygon3D DownCast(Standard.Standard_Transient T) {
-    Poly_Polygon3D ret = new Poly_Polygon3D(BribeNo680PINVOKE.Poly_Polygon3D_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Poly_Polygon3D_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_Polygon3D ret = (cPtr == IntPtr.Zero) ? null : new Poly_Polygon3D(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -193,9 +193,8 @@ protected override void disposeUnused() {
   }
 
   public static Poly_Triangulation DownCast(Standard.Standard_Transient T) {
-    // The downcast result is a new owning wrapper. Check the rethrown native exception before
-    // treating it as a triangulation.
-    Poly_Triangulation ret = new Poly_Triangulation(SWIG.BribeNo680PINVOKE.Poly_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Poly_Triangulation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Poly_Triangulation ret = (cPtr == IntPtr.Zero) ? null : new Poly_Triangulation(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

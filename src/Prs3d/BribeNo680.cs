@@ -68,9 +68,8 @@ namespace Prs3d {
     }
 
     public static Prs3d_ArrowAspect DownCast(Standard.Standard_Transient T) {
-      // The result is always wrapped as owning, and a pending native exception is rethrown only
-      // after the wrapper has been built.
-      Prs3d_ArrowAspect ret = new Prs3d_ArrowAspect(SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Prs3d_ArrowAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_ArrowAspect(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -147,7 +146,8 @@ namespace Poly {
     }
 
     public static Poly_PolygonOnTriangulation DownCast(Standard.Standard_Transient T) {
-      Poly_PolygonOnTriangulation ret = new Poly_PolygonOnTriangulation(SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Poly_PolygonOnTriangulation ret = (cPtr == IntPtr.Zero) ? null : new Poly_PolygonOnTriangulation(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

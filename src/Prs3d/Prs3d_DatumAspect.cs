@@ -91,11 +91,11 @@ protected override void disposeUnused() {
   }
 
   /// <summary>
-  /// Ownership is true, so the result holds its own reference. Check the pending native exception
-  /// before using it.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Prs3d_DatumAspect DownCast(Standard.Standard_Transient T) {
-    Prs3d_DatumAspect ret = new Prs3d_DatumAspect(SWIG.BribeNo680PINVOKE.Prs3d_DatumAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Prs3d_DatumAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_DatumAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_DatumAspect(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -548,12 +548,12 @@ namespace Prs3d
         }
 
         /// <summary>
-        /// Builds an owning wrapper even when the native downcast fails; callers should check the
-        /// result rather than assume a null object comes back.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static new Prs3d_Drawer DownCast(Standard.Standard_Transient T)
         {
-            Prs3d_Drawer ret = new Prs3d_Drawer(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Prs3d_Drawer ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_Drawer(cPtr, true);
             // Checked after the wrapper is built, so on a pending error the new wrapper is dropped
             // and left to its finalizer.
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();

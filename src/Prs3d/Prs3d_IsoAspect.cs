@@ -42,10 +42,11 @@ public class Prs3d_IsoAspect : Prs3d_LineAspect {
   }
 
   /// <summary>
-  /// Like the base version, the result may wrap a zero pointer if T is not an iso aspect.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Prs3d_IsoAspect DownCast(Standard.Standard_Transient T) {
-    Prs3d_IsoAspect ret = new Prs3d_IsoAspect(BribeNo680PINVOKE.Prs3d_IsoAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Prs3d_IsoAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_IsoAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_IsoAspect(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

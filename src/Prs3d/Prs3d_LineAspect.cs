@@ -58,11 +58,11 @@ public class Prs3d_LineAspect : Prs3d_BasicAspect {
   }
 
   /// <summary>
-  /// Wraps whatever native pointer the downcast yields, which can be zero when T is not a line
-  /// aspect.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new Prs3d_LineAspect DownCast(Standard.Standard_Transient T) {
-    Prs3d_LineAspect ret = new Prs3d_LineAspect(BribeNo680PINVOKE.Prs3d_LineAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Prs3d_LineAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_LineAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_LineAspect(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

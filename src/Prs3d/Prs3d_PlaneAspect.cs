@@ -144,11 +144,11 @@ public class Prs3d_PlaneAspect : Prs3d_BasicAspect {
   }
 
   /// <summary>
-  /// As with the presentation manager's DownCast, a failed cast still produces a wrapper rather
-  /// than null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Prs3d_PlaneAspect DownCast(Standard.Standard_Transient T) {
-    Prs3d_PlaneAspect ret = new Prs3d_PlaneAspect(BribeNo680PINVOKE.Prs3d_PlaneAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.Prs3d_PlaneAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_PlaneAspect ret = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_PlaneAspect(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

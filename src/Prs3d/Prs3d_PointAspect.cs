@@ -77,7 +77,8 @@ namespace Prs3d {
             return a;
         }
         public static Prs3d_PointAspect DownCast(Standard.Standard_Transient T) {
-            Prs3d_PointAspect a = new Prs3d_PointAspect(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+            Prs3d_PointAspect a = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_PointAspect(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }

@@ -162,11 +162,11 @@ public class Prs3d_Presentation : Graphic3d.Graphic3d_Structure {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the native cast fails, so callers must check the result
-  /// before use rather than test it for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Prs3d_Presentation DownCast(Standard.Standard_Transient T) {
-    Prs3d_Presentation ret = new Prs3d_Presentation(BribeNo680PINVOKE.Prs3d_Presentation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Prs3d_Presentation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_Presentation ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_Presentation(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -47,7 +47,8 @@ namespace Prs3d {
     public static Prs3d_Projector DownCast(Standard.Standard_Transient T) {
       // The result owns its reference, so it is released when disposed even though it shares the
       // native object with T.
-      Prs3d_Projector ret = new Prs3d_Projector(BribeNo680PINVOKE.Prs3d_Projector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = BribeNo680PINVOKE.Prs3d_Projector_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Prs3d_Projector ret = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_Projector(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

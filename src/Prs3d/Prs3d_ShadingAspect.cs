@@ -129,7 +129,8 @@ public class Prs3d_ShadingAspect : Prs3d_BasicAspect {
   }
 
   public static Prs3d_ShadingAspect DownCast(Standard.Standard_Transient T) {
-    Prs3d_ShadingAspect ret = new Prs3d_ShadingAspect(BribeNo680PINVOKE.Prs3d_ShadingAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Prs3d_ShadingAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_ShadingAspect ret = (cPtr == IntPtr.Zero) ? null : new Prs3d_ShadingAspect(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

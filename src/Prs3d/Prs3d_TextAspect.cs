@@ -111,9 +111,8 @@ public class Prs3d_TextAspect : Prs3d_BasicAspect {
   }
 
   static public Prs3d_TextAspect DownCast( Standard.Standard_Transient T) {
-    // If T is not a text aspect, the native downcast returns a null handle, and the wrapper is
-    // still built around it.
-    Prs3d_TextAspect ret = new Prs3d_TextAspect(BribeNo680PINVOKE.Prs3d_TextAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.Prs3d_TextAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_TextAspect ret = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_TextAspect(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

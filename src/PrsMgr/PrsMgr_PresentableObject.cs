@@ -214,9 +214,8 @@ public class PrsMgr_PresentableObject : MMgt.MMgt_TShared {
   }
 
   public static PrsMgr_PresentableObject DownCast(Standard.Standard_Transient T) {
-    // A new owning wrapper is always created, even when the native downcast yields no object.
-    // Callers must test the handle rather than the reference for null.
-    PrsMgr_PresentableObject ret = new PrsMgr_PresentableObject(SWIG.BribeNo680PINVOKE.PrsMgr_PresentableObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.PrsMgr_PresentableObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PrsMgr_PresentableObject ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsMgr_PresentableObject(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

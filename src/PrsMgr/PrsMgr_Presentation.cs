@@ -42,11 +42,11 @@ namespace PrsMgr {
             return ret;
         }
         /// <summary>
-        /// Returns a wrapper even when the cast fails, so callers must check its native pointer
-        /// rather than test the result for null.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static PrsMgr_Presentation DownCast(Standard.Standard_Transient T) {
-            PrsMgr_Presentation ret = new PrsMgr_Presentation(SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_DownCast(Standard.Standard_Transient.getCPtr(T));
+            PrsMgr_Presentation ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsMgr_Presentation(cPtr, true);
             // A native error raised during the cast is stored as pending and rethrown here, after
             // the wrapper has been built.
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {

@@ -320,11 +320,11 @@ public class PrsMgr_PresentationManager : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A failed cast is not reported as null in managed code. The native result is wrapped as is, so
-  /// callers have to check the wrapped pointer themselves.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static PrsMgr_PresentationManager DownCast(Standard.Standard_Transient T) {
-    PrsMgr_PresentationManager ret = new PrsMgr_PresentationManager(BribeNo680PINVOKE.PrsMgr_PresentationManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.PrsMgr_PresentationManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+    PrsMgr_PresentationManager ret = (cPtr == global::System.IntPtr.Zero) ? null : new PrsMgr_PresentationManager(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -88,9 +88,8 @@ public class Quantity_HArray1OfColor : MMgt.MMgt_TShared {
   }
 
   public static new Quantity_HArray1OfColor DownCast(Standard.Standard_Transient T) {
-    // As with the other DownCast wrappers, the result is always owning and non-null, even when the
-    // native cast fails.
-    Quantity_HArray1OfColor ret = new Quantity_HArray1OfColor(SWIG.BribeNo680PINVOKE.Quantity_HArray1OfColor_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Quantity_HArray1OfColor_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Quantity_HArray1OfColor ret = (cPtr == IntPtr.Zero) ? null : new Quantity_HArray1OfColor(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

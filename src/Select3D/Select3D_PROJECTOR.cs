@@ -200,9 +200,8 @@ namespace Select3D {
     }
 
     public static Select3D_Projector DownCast(Standard.Standard_Transient T) {
-      // The result is always a non-null wrapper; if the native cast fails, its pointer is zero
-      // rather than the reference being null.
-      Select3D_Projector ret = new Select3D_Projector(BribeNo680PINVOKE.Select3D_Projector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.Select3D_Projector_DownCast(Standard.Standard_Transient.getCPtr(T));
+      Select3D_Projector ret = (cPtr == IntPtr.Zero) ? null : new Select3D_Projector(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

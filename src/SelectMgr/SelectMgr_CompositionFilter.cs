@@ -65,8 +65,8 @@ namespace SelectMgr {
         }
         
         public static SelectMgr_CompositionFilter DownCast(Standard.Standard_Transient T) {
-            // A null T reaches the native side as a zero pointer.
-            SelectMgr_CompositionFilter ret = new SelectMgr_CompositionFilter(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_DownCast(Standard.Standard_Transient.getCPtr(T));
+            SelectMgr_CompositionFilter ret = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_CompositionFilter(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

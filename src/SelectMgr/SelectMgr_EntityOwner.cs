@@ -203,11 +203,11 @@ public class SelectMgr_EntityOwner : SelectBasics.SelectBasics_EntityOwner {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper; when the cast fails its pointer may be zero, so
-  /// test it before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static SelectMgr_EntityOwner DownCast(Standard.Standard_Transient T) {
-    SelectMgr_EntityOwner ret = new SelectMgr_EntityOwner(SWIG.BribeNo680PINVOKE.SelectMgr_EntityOwner_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.SelectMgr_EntityOwner_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_EntityOwner ret = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_EntityOwner(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

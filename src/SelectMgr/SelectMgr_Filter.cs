@@ -40,11 +40,11 @@ public class SelectMgr_Filter : MMgt.MMgt_TShared
   }
 
   /// <summary>
-  /// The result is always a new wrapper. If T is not a filter, the wrapped pointer may be null, so
-  /// callers must check it before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static SelectMgr_Filter DownCast(Standard.Standard_Transient T) {
-    SelectMgr_Filter ret = new SelectMgr_Filter(BribeNo680PINVOKE.SelectMgr_Filter_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.SelectMgr_Filter_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_Filter ret = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_Filter(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

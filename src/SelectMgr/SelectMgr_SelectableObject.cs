@@ -173,9 +173,8 @@ public class SelectMgr_SelectableObject : PrsMgr.PrsMgr_PresentableObject {
   }
 
   public static SelectMgr_SelectableObject DownCast(Standard.Standard_Transient T) {
-    // Always returns a new owning wrapper, even when the native downcast fails. Check the
-    // underlying handle, not the reference.
-    SelectMgr_SelectableObject ret = new SelectMgr_SelectableObject(SWIG.BribeNo680PINVOKE.SelectMgr_SelectableObject_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.SelectMgr_SelectableObject_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_SelectableObject ret = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_SelectableObject(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

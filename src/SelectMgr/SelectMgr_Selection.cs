@@ -77,7 +77,8 @@ namespace SelectMgr {
             return a;
         }
         public static SelectMgr_Selection DownCast(Standard.Standard_Transient T) {
-            SelectMgr_Selection a = new SelectMgr_Selection(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DownCast(Standard.Standard_Transient.getCPtr(T));
+            SelectMgr_Selection a = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_Selection(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }

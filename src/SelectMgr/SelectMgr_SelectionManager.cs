@@ -101,5 +101,5 @@ public override Standard.Standard_Type DynamicType() { Standard.Standard_Type r 
 /// Each call builds a new owning wrapper, even for the same T, so two results never compare equal
 /// by reference.
 /// </summary>
-public static SelectMgr_SelectionManager DownCast(Standard.Standard_Transient T) { SelectMgr_SelectionManager r = new SelectMgr_SelectionManager(SWIG.BribeNo680PINVOKE.SelectMgr_SelectionManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true); if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve(); return r; }
+public static SelectMgr_SelectionManager DownCast(Standard.Standard_Transient T) { global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.SelectMgr_SelectionManager_DownCast(Standard.Standard_Transient.getCPtr(T)); SelectMgr_SelectionManager r = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_SelectionManager(cPtr, true); if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve(); return r; }
 public static Standard.Standard_Type TypeOf() { Standard.Standard_Type r = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_SelectionManager_TypeOf(), true); return r; } } }

@@ -241,11 +241,11 @@ public class SelectMgr_ViewerSelector : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The wrapper is always created and marked owned, even when T is not a selector. Callers
-  /// therefore have to check the native pointer, not the managed reference, for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static SelectMgr_ViewerSelector DownCast(Standard.Standard_Transient T) {
-    SelectMgr_ViewerSelector ret = new SelectMgr_ViewerSelector(BribeNo680PINVOKE.SelectMgr_ViewerSelector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.SelectMgr_ViewerSelector_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectMgr_ViewerSelector ret = (cPtr == IntPtr.Zero) ? null : new SelectMgr_ViewerSelector(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

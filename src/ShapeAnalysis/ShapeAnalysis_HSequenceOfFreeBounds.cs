@@ -150,7 +150,8 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : MMgt.MMgt_TShared {
   }
 
   public static ShapeAnalysis_HSequenceOfFreeBounds DownCast(Standard.Standard_Transient T) {
-    ShapeAnalysis_HSequenceOfFreeBounds retValue = new ShapeAnalysis_HSequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeAnalysis_HSequenceOfFreeBounds retValue = (cPtr == IntPtr.Zero) ? null : new ShapeAnalysis_HSequenceOfFreeBounds(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retValue;
   }

@@ -258,7 +258,8 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   }
 
   public static ShapeAnalysis_Surface DownCast(Standard.Standard_Transient T) {
-    ShapeAnalysis_Surface retValue = new ShapeAnalysis_Surface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeAnalysis_Surface retValue = (cPtr == IntPtr.Zero) ? null : new ShapeAnalysis_Surface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retValue;
   }

@@ -560,11 +560,11 @@ public class ShapeAnalysis_Wire : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The native cast result is wrapped with ownership true whatever it holds; the shown code makes
-  /// no null test before wrapping.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeAnalysis_Wire DownCast(Standard.Standard_Transient T) {
-    ShapeAnalysis_Wire ret = new ShapeAnalysis_Wire(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Wire_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Wire_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeAnalysis_Wire ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeAnalysis_Wire(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

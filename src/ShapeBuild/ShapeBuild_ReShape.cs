@@ -68,10 +68,11 @@ public class ShapeBuild_ReShape : BRepTools.BRepTools_ReShape {
   }
 
   /// <summary>
-  /// Returns a new owned wrapper even when the cast fails, so test its native pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeBuild_ReShape DownCast(Standard.Standard_Transient T) {
-    ShapeBuild_ReShape ret = new ShapeBuild_ReShape(SWIG.BribeNo680PINVOKE.ShapeBuild_ReShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeBuild_ReShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeBuild_ReShape ret = (cPtr == IntPtr.Zero) ? null : new ShapeBuild_ReShape(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

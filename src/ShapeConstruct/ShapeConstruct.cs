@@ -141,11 +141,11 @@ public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The result wrapper is always created and marked as owning, even when the native downcast
-  /// yields a null pointer, so callers must check the handle rather than compare to null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeConstruct_ProjectCurveOnSurface DownCast(Standard.Standard_Transient T) {
-    ShapeConstruct_ProjectCurveOnSurface ret = new ShapeConstruct_ProjectCurveOnSurface(SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeConstruct_ProjectCurveOnSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeConstruct_ProjectCurveOnSurface(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -247,11 +247,11 @@ public class ShapeCustom_BSplineRestriction : BRepTools.BRepTools_Modification {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, even when the native cast fails; callers must check
-  /// the wrapped pointer rather than the reference for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new ShapeCustom_BSplineRestriction DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_BSplineRestriction ret = new ShapeCustom_BSplineRestriction(SWIG.BribeNo680PINVOKE.ShapeCustom_BSplineRestriction_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeCustom_BSplineRestriction_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_BSplineRestriction ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_BSplineRestriction(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -84,11 +84,11 @@ public class ShapeCustom_ConvertToBSpline : BRepTools.BRepTools_Modification {
     return ret;
   }
   /// <summary>
-  /// The result owns its handle; on a failed cast the pending-exception check throws before the
-  /// wrapper is returned.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeCustom_ConvertToBSpline DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_ConvertToBSpline ret = new ShapeCustom_ConvertToBSpline(SWIG.BribeNo680PINVOKE.ShapeCustom_ConvertToBSpline_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeCustom_ConvertToBSpline_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_ConvertToBSpline ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_ConvertToBSpline(cPtr, true);
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  return ret;
   }
   public static Standard.Standard_Type TypeOf() {

@@ -69,8 +69,8 @@ public class ShapeCustom_ConvertToRevolution : BRepTools.BRepTools_Modification 
   }
 
   public new static ShapeCustom_ConvertToRevolution DownCast(Standard.Standard_Transient T) {
-    // A failed downcast yields a wrapper over a zero pointer instead of a null reference.
-    ShapeCustom_ConvertToRevolution ret = new ShapeCustom_ConvertToRevolution(SWIG.BribeNo680PINVOKE.ShapeCustom_ConvertToRevolution_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeCustom_ConvertToRevolution_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_ConvertToRevolution ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_ConvertToRevolution(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

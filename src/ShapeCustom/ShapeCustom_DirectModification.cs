@@ -80,11 +80,11 @@ public class ShapeCustom_DirectModification : BRepTools.BRepTools_Modification {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, even when the native cast fails; callers must check
-  /// the wrapped pointer rather than the reference for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new ShapeCustom_DirectModification DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_DirectModification ret = new ShapeCustom_DirectModification(SWIG.BribeNo680PINVOKE.ShapeCustom_DirectModification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeCustom_DirectModification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_DirectModification ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_DirectModification(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -102,7 +102,8 @@ public class ShapeCustom_RestrictionParameters : MMgt.MMgt_TShared {
   }
 
   public static ShapeCustom_RestrictionParameters DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_RestrictionParameters ret = new ShapeCustom_RestrictionParameters(SWIG.BribeNo680PINVOKE.ShapeCustom_RestrictionParameters_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeCustom_RestrictionParameters_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_RestrictionParameters ret = (cPtr == IntPtr.Zero) ? null : new ShapeCustom_RestrictionParameters(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -78,11 +78,11 @@ public class ShapeCustom_SweptToElementary : BRepTools.BRepTools_Modification {
   }
 
   /// <summary>
-  /// As with the other DownCast methods, ownership is taken and the pointer can be null on a failed
-  /// cast.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static ShapeCustom_SweptToElementary DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_SweptToElementary ret = new ShapeCustom_SweptToElementary(SWIG.BribeNo680PINVOKE.ShapeCustom_SweptToElementary_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeCustom_SweptToElementary_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_SweptToElementary ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeCustom_SweptToElementary(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -70,11 +70,11 @@ public class ShapeCustom_TrsfModification : BRepTools.BRepTools_TrsfModification
   }
 
   /// <summary>
-  /// The result takes ownership of the returned native pointer, which can be null when T is not
-  /// this type.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static ShapeCustom_TrsfModification DownCast(Standard.Standard_Transient T) {
-    ShapeCustom_TrsfModification ret = new ShapeCustom_TrsfModification(SWIG.BribeNo680PINVOKE.ShapeCustom_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeCustom_TrsfModification_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeCustom_TrsfModification ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeCustom_TrsfModification(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

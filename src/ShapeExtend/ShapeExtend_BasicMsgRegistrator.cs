@@ -53,7 +53,8 @@ namespace ShapeExtend {
         /// disposing it releases that reference.
         /// </summary>
         public static ShapeExtend_BasicMsgRegistrator DownCast(Standard.Standard_Transient T) {
-            ShapeExtend_BasicMsgRegistrator a = new ShapeExtend_BasicMsgRegistrator(SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T));
+            ShapeExtend_BasicMsgRegistrator a = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeExtend_BasicMsgRegistrator(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }

@@ -144,8 +144,8 @@ public class ShapeExtend_ComplexCurve : Geom.Geom_Curve {
   }
 
   public static ShapeExtend_ComplexCurve DownCast(Standard.Standard_Transient T) {
-    // Always wrapped as owning, even when the native cast yields null.
-    ShapeExtend_ComplexCurve ret = new ShapeExtend_ComplexCurve(SWIG.BribeNo680PINVOKE.ShapeExtend_ComplexCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeExtend_ComplexCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_ComplexCurve ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_ComplexCurve(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -362,11 +362,11 @@ public class ShapeExtend_CompositeSurface : Geom.Geom_Surface {
   }
 
   /// <summary>
-  /// Always returns a new wrapper. If the cast fails, the wrapper can hold a null native handle
-  /// rather than being null itself.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeExtend_CompositeSurface DownCast(Standard.Standard_Transient T) {
-    ShapeExtend_CompositeSurface ret = new ShapeExtend_CompositeSurface(BribeNo680PINVOKE.ShapeExtend_CompositeSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeExtend_CompositeSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_CompositeSurface ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_CompositeSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -51,7 +51,8 @@ public class ShapeExtend_MsgRegistrator : ShapeExtend_BasicMsgRegistrator {
   /// The result owns its handle, separate from T.
   /// </summary>
   public static ShapeExtend_MsgRegistrator DownCast(Standard.Standard_Transient T) {
-    ShapeExtend_MsgRegistrator ret = new ShapeExtend_MsgRegistrator(SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeExtend_MsgRegistrator ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_MsgRegistrator(cPtr, true);
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  return ret;
   }
   public static Standard.Standard_Type TypeOf() {

@@ -266,11 +266,11 @@ public class ShapeExtend_WireData : MMgt_TShared {
   }
 
   /// <summary>
-  /// The result is always a non-null proxy, even when the native downcast yields nothing, so check
-  /// its handle rather than comparing it to null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeExtend_WireData DownCast(Standard_Transient T) {
-    ShapeExtend_WireData ret = new ShapeExtend_WireData(BribeNo680PINVOKE.ShapeExtend_WireData_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeExtend_WireData_DownCast(Standard_Transient.getCPtr(T));
+    ShapeExtend_WireData ret = (cPtr == IntPtr.Zero) ? null : new ShapeExtend_WireData(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

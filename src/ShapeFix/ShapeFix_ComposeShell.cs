@@ -79,7 +79,8 @@ public class ShapeFix_ComposeShell : ShapeFix_Root {
   }
 
   public static ShapeFix_ComposeShell DownCast(Standard.Standard_Transient T) {
-    ShapeFix_ComposeShell ret = new ShapeFix_ComposeShell(BribeNo680PINVOKE.ShapeFix_ComposeShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeFix_ComposeShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_ComposeShell ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_ComposeShell(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

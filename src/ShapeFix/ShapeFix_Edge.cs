@@ -116,9 +116,8 @@ public class ShapeFix_Edge : MMgt.MMgt_TShared {
   }
 
   public static ShapeFix_Edge DownCast(Standard.Standard_Transient T) {
-    // The result is always wrapped as owning, even when the cast fails and the native pointer
-    // comes back null.
-    ShapeFix_Edge ret = new ShapeFix_Edge(SWIG.BribeNo680PINVOKE.ShapeFix_Edge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeFix_Edge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Edge ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Edge(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

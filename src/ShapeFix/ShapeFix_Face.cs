@@ -232,7 +232,8 @@ public class ShapeFix_Face : ShapeFix_Root {
   }
 
   public static ShapeFix_Face DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Face ret = new ShapeFix_Face(BribeNo680PINVOKE.ShapeFix_Face_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeFix_Face_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Face ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Face(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -151,10 +151,11 @@ public class ShapeFix_FixSmallFace : ShapeFix_Root {
   }
 
   /// <summary>
-  /// Always returns an owning wrapper, even when the native cast does not match.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeFix_FixSmallFace DownCast(Standard.Standard_Transient T) {
-    ShapeFix_FixSmallFace ret = new ShapeFix_FixSmallFace(BribeNo680PINVOKE.ShapeFix_FixSmallFace_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeFix_FixSmallFace_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_FixSmallFace ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_FixSmallFace(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

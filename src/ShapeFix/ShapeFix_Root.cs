@@ -147,11 +147,11 @@ public class ShapeFix_Root : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// DownCast always returns a wrapper even when the native cast yields no object; check the result
-  /// before use rather than testing it for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeFix_Root DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Root ret = new ShapeFix_Root(BribeNo680PINVOKE.ShapeFix_Root_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeFix_Root_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Root ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Root(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -147,7 +147,8 @@ public ShapeFix_Shape() : this(SWIG.BribeNo680PINVOKE.new_ShapeFix_Shape__SWIG_0
   }
 
   public static ShapeFix_Shape DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Shape ret = new ShapeFix_Shape(SWIG.BribeNo680PINVOKE.ShapeFix_Shape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeFix_Shape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Shape ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeFix_Shape(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -148,11 +148,11 @@ public class ShapeFix_Shell : ShapeFix_Root {
   }
 
   /// <summary>
-  /// The result is always a new owned wrapper, even when the native cast fails, so check its
-  /// pointer before use rather than comparing the wrapper to null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeFix_Shell DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Shell ret = new ShapeFix_Shell(SWIG.BribeNo680PINVOKE.ShapeFix_Shell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeFix_Shell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Shell ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Shell(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -105,8 +105,8 @@ public class ShapeFix_Solid : ShapeFix_Root {
   }
 
   public static ShapeFix_Solid DownCast(Standard.Standard_Transient T) {
-    // A failed downcast still returns a wrapper object.
-    ShapeFix_Solid ret = new ShapeFix_Solid(BribeNo680PINVOKE.ShapeFix_Solid_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeFix_Solid_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Solid ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Solid(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -46,9 +46,8 @@ public class ShapeFix_SplitCommonVertex : ShapeFix_Root {
   }
 
   public static new ShapeFix_SplitCommonVertex DownCast(Standard.Standard_Transient T) {
-    // The wrapper always owns the result, even when the cast fails; callers have to test the
-    // underlying pointer rather than compare against null.
-    ShapeFix_SplitCommonVertex ret = new ShapeFix_SplitCommonVertex(SWIG.BribeNo680PINVOKE.ShapeFix_SplitCommonVertex_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeFix_SplitCommonVertex_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_SplitCommonVertex ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_SplitCommonVertex(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -502,11 +502,11 @@ namespace ShapeFix {
     }
 
     /// <summary>
-    /// Wraps the down-cast result as owned; when T is not a ShapeFix_Wire the wrapper may hold a
-    /// zero pointer, so check before use.
+    /// Returns null when T is not of this type.
     /// </summary>
     public static new ShapeFix_Wire DownCast(Standard.Standard_Transient T) {
-      ShapeFix_Wire ret = new ShapeFix_Wire(SWIG.BribeNo680PINVOKE.ShapeFix_Wire_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeFix_Wire_DownCast(Standard.Standard_Transient.getCPtr(T));
+      ShapeFix_Wire ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Wire(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -134,10 +134,11 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   }
 
   /// <summary>
-  /// The wrapper owns the result even if the downcast yields a zero pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeFix_Wireframe DownCast(Standard.Standard_Transient T) {
-    ShapeFix_Wireframe ret = new ShapeFix_Wireframe(BribeNo680PINVOKE.ShapeFix_Wireframe_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeFix_Wireframe_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeFix_Wireframe ret = (cPtr == IntPtr.Zero) ? null : new ShapeFix_Wireframe(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

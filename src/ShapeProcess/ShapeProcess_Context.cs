@@ -167,7 +167,8 @@ public class ShapeProcess_Context : MMgt.MMgt_TShared {
   }
 
   public static ShapeProcess_Context DownCast(Standard.Standard_Transient T) {
-    ShapeProcess_Context ret = new ShapeProcess_Context(SWIG.BribeNo680PINVOKE.ShapeProcess_Context_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeProcess_Context_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeProcess_Context ret = (cPtr == IntPtr.Zero) ? null : new ShapeProcess_Context(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -155,7 +155,8 @@ public class ShapeProcess_ShapeContext : ShapeProcess_Context {
   }
 
   public static ShapeProcess_ShapeContext DownCast(Standard.Standard_Transient T) {
-    ShapeProcess_ShapeContext ret = new ShapeProcess_ShapeContext(SWIG.BribeNo680PINVOKE.ShapeProcess_ShapeContext_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeProcess_ShapeContext_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeProcess_ShapeContext ret = (cPtr == IntPtr.Zero) ? null : new ShapeProcess_ShapeContext(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

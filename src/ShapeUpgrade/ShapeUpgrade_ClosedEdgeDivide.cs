@@ -35,10 +35,11 @@ public ShapeUpgrade_ClosedEdgeDivide() : this(SWIG.BribeNo680PINVOKE.new_ShapeUp
   }
 
   /// <summary>
-  /// Always returns a wrapper even on a failed cast, so check the underlying pointer before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeUpgrade_ClosedEdgeDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_ClosedEdgeDivide ret = new ShapeUpgrade_ClosedEdgeDivide(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ClosedEdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_ClosedEdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_ClosedEdgeDivide ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_ClosedEdgeDivide(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

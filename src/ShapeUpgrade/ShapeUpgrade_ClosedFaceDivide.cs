@@ -52,10 +52,11 @@ public class ShapeUpgrade_ClosedFaceDivide : ShapeUpgrade_FaceDivide {
   }
 
   /// <summary>
-  /// Returns a new owning wrapper whatever the native cast yields.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeUpgrade_ClosedFaceDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_ClosedFaceDivide ret = new ShapeUpgrade_ClosedFaceDivide(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ClosedFaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_ClosedFaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_ClosedFaceDivide ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_ClosedFaceDivide(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,7 +43,8 @@ namespace ShapeUpgrade {
     /// returning.
     /// </summary>
     public new static ShapeUpgrade_ConvertCurve2dToBezier DownCast(Standard.Standard_Transient T) {
-      ShapeUpgrade_ConvertCurve2dToBezier ret = new ShapeUpgrade_ConvertCurve2dToBezier(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_DownCast(Standard.Standard_Transient.getCPtr(T));
+      ShapeUpgrade_ConvertCurve2dToBezier ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_ConvertCurve2dToBezier(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -86,7 +86,8 @@ public ShapeUpgrade_ConvertSurfaceToBezierBasis() : this(SWIG.BribeNo680PINVOKE.
   }
 
   public static ShapeUpgrade_ConvertSurfaceToBezierBasis DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_ConvertSurfaceToBezierBasis ret = new ShapeUpgrade_ConvertSurfaceToBezierBasis(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertSurfaceToBezierBasis_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertSurfaceToBezierBasis_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_ConvertSurfaceToBezierBasis ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_ConvertSurfaceToBezierBasis(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

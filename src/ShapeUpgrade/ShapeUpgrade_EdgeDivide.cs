@@ -102,11 +102,11 @@ public class ShapeUpgrade_EdgeDivide : ShapeUpgrade_Tool {
   }
 
   /// <summary>
-  /// The wrapper is created with ownership whatever the native cast returns, so a failed cast still
-  /// yields a wrapper object rather than null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeUpgrade_EdgeDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_EdgeDivide ret = new ShapeUpgrade_EdgeDivide(BribeNo680PINVOKE.ShapeUpgrade_EdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_EdgeDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_EdgeDivide ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_EdgeDivide(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

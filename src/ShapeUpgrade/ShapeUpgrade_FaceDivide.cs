@@ -106,11 +106,11 @@ public class ShapeUpgrade_FaceDivide : ShapeUpgrade_Tool {
   }
 
   /// <summary>
-  /// Built with ownership true; a failed cast is reported only through the pending-exception check,
-  /// not by a null return.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeUpgrade_FaceDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_FaceDivide ret = new ShapeUpgrade_FaceDivide(SWIG.BribeNo680PINVOKE.ShapeUpgrade_FaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_FaceDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FaceDivide ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_FaceDivide(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -45,7 +45,8 @@ public class ShapeUpgrade_FaceDivideArea : ShapeUpgrade_FaceDivide {
   /// Same ownership rule as the base DownCast: the returned wrapper owns its native pointer.
   /// </summary>
   public static ShapeUpgrade_FaceDivideArea DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_FaceDivideArea ret = new ShapeUpgrade_FaceDivideArea(SWIG.BribeNo680PINVOKE.ShapeUpgrade_FaceDivideArea_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_FaceDivideArea_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FaceDivideArea ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_FaceDivideArea(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

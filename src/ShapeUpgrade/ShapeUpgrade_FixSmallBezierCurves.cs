@@ -34,7 +34,8 @@ public class ShapeUpgrade_FixSmallBezierCurves : ShapeUpgrade_FixSmallCurves {
   }
 
   public static new ShapeUpgrade_FixSmallBezierCurves DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_FixSmallBezierCurves ret = new ShapeUpgrade_FixSmallBezierCurves(BribeNo680PINVOKE.ShapeUpgrade_FixSmallBezierCurves_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_FixSmallBezierCurves_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FixSmallBezierCurves ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_FixSmallBezierCurves(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -61,7 +61,8 @@ public class ShapeUpgrade_FixSmallCurves : ShapeUpgrade_Tool {
   }
 
   public static ShapeUpgrade_FixSmallCurves DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_FixSmallCurves ret = new ShapeUpgrade_FixSmallCurves(BribeNo680PINVOKE.ShapeUpgrade_FixSmallCurves_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_FixSmallCurves_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_FixSmallCurves ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_FixSmallCurves(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

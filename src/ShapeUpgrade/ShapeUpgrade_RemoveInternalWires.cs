@@ -88,10 +88,11 @@ public class ShapeUpgrade_RemoveInternalWires : ShapeUpgrade_Tool {
   }
 
   /// <summary>
-  /// Never returns a C# null. A failed cast shows up only in the native handle.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new ShapeUpgrade_RemoveInternalWires DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_RemoveInternalWires ret = new ShapeUpgrade_RemoveInternalWires(BribeNo680PINVOKE.ShapeUpgrade_RemoveInternalWires_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_RemoveInternalWires_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_RemoveInternalWires ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_RemoveInternalWires(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -55,10 +55,11 @@ public class ShapeUpgrade_SplitCurve2d : ShapeUpgrade_SplitCurve {
   }
 
   /// <summary>
-  /// A wrapper is built whether or not the cast succeeds.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeUpgrade_SplitCurve2d DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitCurve2d ret = new ShapeUpgrade_SplitCurve2d(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve2d ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve2d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -47,7 +47,8 @@ public class ShapeUpgrade_SplitCurve2dContinuity : ShapeUpgrade_SplitCurve2d {
   }
 
   public static ShapeUpgrade_SplitCurve2dContinuity DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitCurve2dContinuity ret = new ShapeUpgrade_SplitCurve2dContinuity(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve2dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve2dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve2dContinuity ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve2dContinuity(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -54,7 +54,8 @@ public ShapeUpgrade_SplitCurve3d() : this(SWIG.BribeNo680PINVOKE.new_ShapeUpgrad
   }
 
   public static ShapeUpgrade_SplitCurve3d DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitCurve3d ret = new ShapeUpgrade_SplitCurve3d(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve3d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

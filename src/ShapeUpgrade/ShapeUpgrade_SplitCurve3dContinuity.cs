@@ -53,9 +53,8 @@ public class ShapeUpgrade_SplitCurve3dContinuity : ShapeUpgrade_SplitCurve3d {
   }
 
   public static ShapeUpgrade_SplitCurve3dContinuity DownCast(Standard.Standard_Transient T) {
-    // DownCast wraps whatever pointer the native side returns with ownership, so a failed cast
-    // gives a wrapper around a null pointer rather than a null reference.
-    ShapeUpgrade_SplitCurve3dContinuity retValue = new ShapeUpgrade_SplitCurve3dContinuity(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitCurve3dContinuity retValue = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitCurve3dContinuity(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retValue;
   }

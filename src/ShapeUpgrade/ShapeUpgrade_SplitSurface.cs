@@ -110,8 +110,8 @@ public class ShapeUpgrade_SplitSurface : MMgt.MMgt_TShared {
   }
 
   public new static ShapeUpgrade_SplitSurface DownCast(Standard.Standard_Transient T) {
-    // Returns a wrapper over a null handle when T is of another type, so check before use.
-    ShapeUpgrade_SplitSurface ret = new ShapeUpgrade_SplitSurface(BribeNo680PINVOKE.ShapeUpgrade_SplitSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_SplitSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurface ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

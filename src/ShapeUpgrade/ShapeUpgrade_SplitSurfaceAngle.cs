@@ -46,8 +46,8 @@ public class ShapeUpgrade_SplitSurfaceAngle : ShapeUpgrade_SplitSurface {
   }
 
   public new static ShapeUpgrade_SplitSurfaceAngle DownCast(Standard.Standard_Transient T) {
-    // A wrapper over a null handle comes back when T is not this type.
-    ShapeUpgrade_SplitSurfaceAngle ret = new ShapeUpgrade_SplitSurfaceAngle(BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceAngle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceAngle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurfaceAngle ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurfaceAngle(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

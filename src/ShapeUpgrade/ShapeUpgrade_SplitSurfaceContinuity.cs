@@ -46,10 +46,11 @@ public class ShapeUpgrade_SplitSurfaceContinuity : ShapeUpgrade_SplitSurface {
   }
 
   /// <summary>
-  /// Returns a new owning wrapper even when T is not of this type.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeUpgrade_SplitSurfaceContinuity DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitSurfaceContinuity ret = new ShapeUpgrade_SplitSurfaceContinuity(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceContinuity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceContinuity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurfaceContinuity ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurfaceContinuity(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

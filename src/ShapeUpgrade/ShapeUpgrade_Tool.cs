@@ -84,7 +84,8 @@ public class ShapeUpgrade_Tool : MMgt.MMgt_TShared {
   }
 
   public static ShapeUpgrade_Tool DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_Tool ret = new ShapeUpgrade_Tool(SWIG.BribeNo680PINVOKE.ShapeUpgrade_Tool_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_Tool_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_Tool ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_Tool(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -146,7 +146,8 @@ public class ShapeUpgrade_WireDivide : ShapeUpgrade_Tool {
   }
 
   public static ShapeUpgrade_WireDivide DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_WireDivide ret = new ShapeUpgrade_WireDivide(BribeNo680PINVOKE.ShapeUpgrade_WireDivide_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.ShapeUpgrade_WireDivide_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_WireDivide ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeUpgrade_WireDivide(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -36,11 +36,11 @@ public class ShapeUpgrade_SplitSurfaceArea : ShapeUpgrade_SplitSurface {
     return ret;
   }
   /// <summary>
-  /// The result owns its handle; on a failed cast the pending-exception check throws before a
-  /// wrapper is returned.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static ShapeUpgrade_SplitSurfaceArea DownCast(Standard.Standard_Transient T) {
-    ShapeUpgrade_SplitSurfaceArea ret = new ShapeUpgrade_SplitSurfaceArea(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeUpgrade_SplitSurfaceArea ret = (cPtr == IntPtr.Zero) ? null : new ShapeUpgrade_SplitSurfaceArea(cPtr, true);
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  return ret;
   }
   public static Standard.Standard_Type TypeOf() {

@@ -114,9 +114,8 @@ public class Standard_Transient : IDisposable {
   }
 
   public static Standard_Transient DownCast(Standard_Transient T) {
-    // The result owns its handle even when the cast fails, so callers must test the handle, not
-    // the reference, for null.
-    Standard_Transient ret = new Standard_Transient(SWIG.BribeNo680PINVOKE.Standard_Transient_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Standard_Transient_DownCast(Standard_Transient.getCPtr(T));
+    Standard_Transient ret = (cPtr == IntPtr.Zero) ? null : new Standard_Transient(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,7 +68,8 @@ public class Standard_Type : Standard_Transient {
   /// Ownership is true here as well, so the cast result has a lifetime of its own, separate from T.
   /// </summary>
   public static Standard_Type DownCast(Standard_Transient T) {
-    Standard_Type ret = new Standard_Type(SWIG.BribeNo680PINVOKE.Standard_Type_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Standard_Type_DownCast(Standard_Transient.getCPtr(T));
+    Standard_Type ret = (cPtr == IntPtr.Zero) ? null : new Standard_Type(cPtr, true);
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  return ret;
   }
   /// <summary>

@@ -152,9 +152,8 @@ public class StdSelect_ViewerSelector3d : IDisposable {
   }
 
   public static StdSelect_ViewerSelector3d DownCast(Standard.Standard_Transient T) {
-    // The result always claims ownership, even when the native downcast fails and returns a zero
-    // pointer; callers check the handle before use.
-    StdSelect_ViewerSelector3d ret = new StdSelect_ViewerSelector3d(BribeNo680PINVOKE.StdSelect_ViewerSelector3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StdSelect_ViewerSelector3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StdSelect_ViewerSelector3d ret = (cPtr == IntPtr.Zero) ? null : new StdSelect_ViewerSelector3d(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -152,11 +152,11 @@ public StepData_SelectMember() : this(SWIG.BribeNo680PINVOKE.new_StepData_Select
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the cast fails; test the underlying pointer to detect a
-  /// mismatch.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepData_SelectMember DownCast(Standard.Standard_Transient T) {
-    StepData_SelectMember ret = new StepData_SelectMember(SWIG.BribeNo680PINVOKE.StepData_SelectMember_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepData_SelectMember_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepData_SelectMember ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepData_SelectMember(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -134,11 +134,11 @@ public StepData_StepModel() : this(SWIG.BribeNo680PINVOKE.new_StepData_StepModel
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when the native cast fails, so callers test the underlying
-  /// pointer rather than the reference for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepData_StepModel DownCast(Standard.Standard_Transient T) {
-    StepData_StepModel ret = new StepData_StepModel(SWIG.BribeNo680PINVOKE.StepData_StepModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepData_StepModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepData_StepModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepData_StepModel(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -74,9 +74,8 @@ public StepGeom_CompositeCurve() : this(BribeNo680PINVOKE.new_StepGeom_Composite
   }
 
   public static StepGeom_CompositeCurve DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped as owned whatever native code returns, so the caller must handle a
-    // failed cast and dispose the wrapper.
-    StepGeom_CompositeCurve ret = new StepGeom_CompositeCurve(BribeNo680PINVOKE.StepGeom_CompositeCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CompositeCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CompositeCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CompositeCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -108,7 +107,8 @@ public class StepGeom_CompositeCurveOnSurface : StepGeom_CompositeCurve {
   }
 
   public static StepGeom_CompositeCurveOnSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_CompositeCurveOnSurface ret = new StepGeom_CompositeCurveOnSurface(BribeNo680PINVOKE.StepGeom_CompositeCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CompositeCurveOnSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CompositeCurveOnSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CompositeCurveOnSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -147,7 +147,8 @@ namespace ShapeProcess {
   }
 
   public static ShapeProcess_Operator DownCast(Standard.Standard_Transient T) {
-    ShapeProcess_Operator ret = new ShapeProcess_Operator(BribeNo680PINVOKE.ShapeProcess_Operator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.ShapeProcess_Operator_DownCast(Standard.Standard_Transient.getCPtr(T));
+    ShapeProcess_Operator ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeProcess_Operator(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -543,7 +544,8 @@ namespace SelectBasics {
   }
 
   public static SelectBasics_EntityOwner DownCast(Standard.Standard_Transient T) {
-    SelectBasics_EntityOwner ret = new SelectBasics_EntityOwner(BribeNo680PINVOKE.SelectBasics_EntityOwner_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.SelectBasics_EntityOwner_DownCast(Standard.Standard_Transient.getCPtr(T));
+    SelectBasics_EntityOwner ret = (cPtr == global::System.IntPtr.Zero) ? null : new SelectBasics_EntityOwner(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -572,9 +574,8 @@ namespace Prs3d {
   }
 
   public static Prs3d_BasicAspect DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped as owned whatever native code returns, so the caller must handle a
-    // failed cast.
-    Prs3d_BasicAspect ret = new Prs3d_BasicAspect(BribeNo680PINVOKE.Prs3d_BasicAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.Prs3d_BasicAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Prs3d_BasicAspect ret = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_BasicAspect(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -32,11 +32,11 @@ public class StepGeom_Surface : StepGeom_GeometricRepresentationItem {
   }
 
   /// <summary>
-  /// The cast happens on the native side. The wrapper is created with ownership of whatever pointer
-  /// comes back.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_Surface DownCast(Standard.Standard_Transient T) {
-    StepGeom_Surface ret = new StepGeom_Surface(BribeNo680PINVOKE.StepGeom_Surface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Surface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Surface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Surface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -97,7 +97,8 @@ public class StepGeom_SweptSurface : StepGeom_Surface {
   }
 
   public static StepGeom_SweptSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_SweptSurface ret = new StepGeom_SweptSurface(BribeNo680PINVOKE.StepGeom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_SweptSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_SweptSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_SweptSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -154,7 +155,8 @@ public class StepGeom_SurfaceOfRevolution : StepGeom_SweptSurface {
   }
 
   public static StepGeom_SurfaceOfRevolution DownCast(Standard.Standard_Transient T) {
-    StepGeom_SurfaceOfRevolution ret = new StepGeom_SurfaceOfRevolution(BribeNo680PINVOKE.StepGeom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_SurfaceOfRevolution_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_SurfaceOfRevolution ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_SurfaceOfRevolution(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -210,7 +212,8 @@ public class StepGeom_Conic : StepGeom_Curve {
   }
 
   public static StepGeom_Conic DownCast(Standard.Standard_Transient T) {
-    StepGeom_Conic ret = new StepGeom_Conic(BribeNo680PINVOKE.StepGeom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Conic_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Conic ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Conic(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -274,7 +277,8 @@ public class StepGeom_Hyperbola : StepGeom_Conic {
   }
 
   public static StepGeom_Hyperbola DownCast(Standard.Standard_Transient T) {
-    StepGeom_Hyperbola ret = new StepGeom_Hyperbola(BribeNo680PINVOKE.StepGeom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Hyperbola ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Hyperbola(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -71,10 +71,11 @@ public class StepGeom_Axis1Placement : StepGeom.StepGeom_Placement {
   }
 
   /// <summary>
-  /// A failed cast gives a wrapper over a null pointer rather than C# null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_Axis1Placement DownCast(Standard_Transient T) {
-    StepGeom_Axis1Placement ret = new StepGeom_Axis1Placement(BribeNo680PINVOKE.StepGeom_Axis1Placement_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Axis1Placement_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_Axis1Placement ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Axis1Placement(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

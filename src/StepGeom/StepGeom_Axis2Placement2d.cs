@@ -69,10 +69,11 @@ public class StepGeom_Axis2Placement2d : StepGeom_Placement {
   }
 
   /// <summary>
-  /// The wrapper is always created, so a failed cast is not shown by a null reference.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_Axis2Placement2d DownCast(Standard.Standard_Transient T) {
-    StepGeom_Axis2Placement2d ret = new StepGeom_Axis2Placement2d(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Axis2Placement2d ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Axis2Placement2d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -79,7 +79,8 @@ namespace StepGeom {
     }
 
     public new static StepGeom_Axis2Placement3d DownCast(Standard.Standard_Transient T) {
-      StepGeom_Axis2Placement3d ret = new StepGeom_Axis2Placement3d(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_Axis2Placement3d ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Axis2Placement3d(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -98,7 +98,8 @@ namespace StepGeom {
     }
 
     public new static StepGeom_BSplineCurve DownCast(Standard.Standard_Transient T) {
-      StepGeom_BSplineCurve ret = new StepGeom_BSplineCurve(SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_BSplineCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_BSplineCurve(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

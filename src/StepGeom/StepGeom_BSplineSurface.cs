@@ -129,8 +129,8 @@ public class StepGeom_BSplineSurface : StepGeom_BoundedSurface {
   }
 
   public static StepGeom_BSplineSurface DownCast(Standard.Standard_Transient T) {
-    // A failed downcast still gives a wrapper object.
-    StepGeom_BSplineSurface ret = new StepGeom_BSplineSurface(BribeNo680PINVOKE.StepGeom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_BSplineSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BSplineSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BSplineSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

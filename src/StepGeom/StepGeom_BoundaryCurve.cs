@@ -28,10 +28,11 @@ public class StepGeom_BoundaryCurve : StepGeom_CompositeCurveOnSurface {
   }
 
   /// <summary>
-  /// A failed cast yields a wrapper around a null pointer, not null, so test the handle before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_BoundaryCurve DownCast(Standard.Standard_Transient T) {
-    StepGeom_BoundaryCurve ret = new StepGeom_BoundaryCurve(BribeNo680PINVOKE.StepGeom_BoundaryCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_BoundaryCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BoundaryCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_BoundaryCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

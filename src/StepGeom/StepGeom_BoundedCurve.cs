@@ -24,8 +24,8 @@ public class StepGeom_BoundedCurve : StepGeom_Curve {
   }
 
   public static StepGeom_BoundedCurve DownCast(Standard.Standard_Transient T) {
-    // Returns a wrapper even when the cast fails; test its pointer before calling methods on it.
-    StepGeom_BoundedCurve ret = new StepGeom_BoundedCurve(BribeNo680PINVOKE.StepGeom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_BoundedCurve ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BoundedCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

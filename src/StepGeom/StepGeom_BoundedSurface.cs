@@ -29,10 +29,11 @@ public class StepGeom_BoundedSurface : StepGeom.StepGeom_Surface {
   }
 
   /// <summary>
-  /// A failed cast still returns an object, holding a null pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_BoundedSurface DownCast(Standard_Transient T) {
-    StepGeom_BoundedSurface ret = new StepGeom_BoundedSurface(BribeNo680PINVOKE.StepGeom_BoundedSurface_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_BoundedSurface_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_BoundedSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_BoundedSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -79,8 +79,8 @@ public class StepGeom_CartesianPoint : StepGeom_Point {
   }
 
   public static StepGeom_CartesianPoint DownCast(Standard.Standard_Transient T) {
-    // A wrapper is made whatever T is, so check the result before reading coordinates.
-    StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(BribeNo680PINVOKE.StepGeom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_CartesianPoint(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -121,7 +121,8 @@ namespace StepGeom {
     }
 
     new static public StepGeom_CartesianTransformationOperator DownCast(Standard.Standard_Transient T) {
-      StepGeom_CartesianTransformationOperator ret = new StepGeom_CartesianTransformationOperator(BribeNo680PINVOKE.StepGeom_CartesianTransformationOperator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CartesianTransformationOperator_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_CartesianTransformationOperator ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_CartesianTransformationOperator(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

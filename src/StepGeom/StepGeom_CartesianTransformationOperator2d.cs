@@ -27,8 +27,8 @@ public class StepGeom_CartesianTransformationOperator2d : StepGeom_CartesianTran
   }
 
   public static StepGeom_CartesianTransformationOperator2d DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped as owned whether or not the native cast matched.
-    StepGeom_CartesianTransformationOperator2d ret = new StepGeom_CartesianTransformationOperator2d(BribeNo680PINVOKE.StepGeom_CartesianTransformationOperator2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CartesianTransformationOperator2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CartesianTransformationOperator2d ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_CartesianTransformationOperator2d(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -70,11 +70,11 @@ public class StepGeom_CartesianTransformationOperator3d : StepGeom_CartesianTran
   }
 
   /// <summary>
-  /// Always returns a new wrapper, even when the native cast fails, so the result is not null on a
-  /// type mismatch.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_CartesianTransformationOperator3d DownCast(Standard.Standard_Transient T) {
-    StepGeom_CartesianTransformationOperator3d ret = new StepGeom_CartesianTransformationOperator3d(SWIG.BribeNo680PINVOKE.StepGeom_CartesianTransformationOperator3d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepGeom_CartesianTransformationOperator3d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CartesianTransformationOperator3d ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_CartesianTransformationOperator3d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

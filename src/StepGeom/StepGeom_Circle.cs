@@ -49,8 +49,8 @@ public class StepGeom_Circle : StepGeom_Conic {
   }
 
   public static StepGeom_Circle DownCast(Standard.Standard_Transient T) {
-    // T of another type still yields a wrapper, so check the result.
-    StepGeom_Circle ret = new StepGeom_Circle(BribeNo680PINVOKE.StepGeom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Circle_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Circle ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Circle(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -58,7 +58,8 @@ namespace StepGeom {
   }
 
         public static StepGeom.StepGeom_CompositeCurveSegment DownCast(Standard.Standard_Transient T) {
-    StepGeom.StepGeom_CompositeCurveSegment ret = new StepGeom.StepGeom_CompositeCurveSegment(BribeNo680PINVOKE.StepGeom_CompositeCurveSegment_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CompositeCurveSegment_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom.StepGeom_CompositeCurveSegment ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom.StepGeom_CompositeCurveSegment(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -62,7 +62,8 @@ namespace StepGeom {
     /// before the result is handed back.
     /// </summary>
     public new static StepGeom_ConicalSurface DownCast(Standard.Standard_Transient T) {
-      StepGeom_ConicalSurface ret = new StepGeom_ConicalSurface(SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_ConicalSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_ConicalSurface(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

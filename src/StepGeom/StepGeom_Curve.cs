@@ -24,8 +24,8 @@ public class StepGeom_Curve : StepGeom_GeometricRepresentationItem {
   }
 
   public static StepGeom_Curve DownCast(Standard.Standard_Transient T) {
-    // The result owns its reference; a null handle signals that T is not a curve.
-    StepGeom_Curve ret = new StepGeom_Curve(BribeNo680PINVOKE.StepGeom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Curve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Curve ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Curve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

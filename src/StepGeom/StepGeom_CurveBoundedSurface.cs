@@ -72,10 +72,11 @@ public class StepGeom_CurveBoundedSurface : StepGeom.StepGeom_BoundedSurface {
   }
 
   /// <summary>
-  /// Returns a wrapper over a null pointer, not C# null, when T is not of this type.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_CurveBoundedSurface DownCast(Standard_Transient T) {
-    StepGeom_CurveBoundedSurface ret = new StepGeom_CurveBoundedSurface(BribeNo680PINVOKE.StepGeom_CurveBoundedSurface_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CurveBoundedSurface_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_CurveBoundedSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_CurveBoundedSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -55,11 +55,11 @@ public class StepGeom_CylindricalSurface : StepGeom_ElementarySurface {
   }
 
   /// <summary>
-  /// The result owns its pointer; when T is not of this type, the wrapped pointer comes back null
-  /// rather than an exception being thrown.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_CylindricalSurface DownCast(Standard.Standard_Transient T) {
-    StepGeom_CylindricalSurface ret = new StepGeom_CylindricalSurface(BribeNo680PINVOKE.StepGeom_CylindricalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_CylindricalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_CylindricalSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_CylindricalSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

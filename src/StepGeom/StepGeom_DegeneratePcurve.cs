@@ -74,8 +74,8 @@ public class StepGeom_DegeneratePcurve : StepGeom_Point {
   }
   
   public static StepGeom_DegeneratePcurve DownCast(Standard.Standard_Transient T) {
-    // Never returns null; a failed cast yields a wrapper whose handle is empty.
-    StepGeom_DegeneratePcurve ret = new StepGeom_DegeneratePcurve(BribeNo680PINVOKE.StepGeom_DegeneratePcurve_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_DegeneratePcurve_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_DegeneratePcurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_DegeneratePcurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -66,8 +66,8 @@ public class StepGeom_Direction : StepGeom_GeometricRepresentationItem {
   }
 
   public static StepGeom_Direction DownCast(Standard.Standard_Transient T) {
-    // A failed downcast still yields a wrapper, so check it before use.
-    StepGeom_Direction ret = new StepGeom_Direction(BribeNo680PINVOKE.StepGeom_Direction_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Direction_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Direction ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Direction(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -60,9 +60,8 @@ public class StepGeom_ElementarySurface : StepGeom_Surface {
   }
 
   public static StepGeom_ElementarySurface DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped even when the native cast does not match, so callers must check the
-    // returned object instead of testing it against null.
-    StepGeom_ElementarySurface ret = new StepGeom_ElementarySurface(BribeNo680PINVOKE.StepGeom_ElementarySurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_ElementarySurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_ElementarySurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_ElementarySurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

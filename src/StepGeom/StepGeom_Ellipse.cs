@@ -61,7 +61,8 @@ namespace StepGeom {
     }
 
     new static public StepGeom_Ellipse DownCast(Standard.Standard_Transient T) {
-      StepGeom_Ellipse ret = new StepGeom_Ellipse(BribeNo680PINVOKE.StepGeom_Ellipse_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Ellipse_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_Ellipse ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Ellipse(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -24,8 +24,8 @@ public class StepGeom_GeometricRepresentationItem : StepRepr.StepRepr_Representa
   }
 
   public static StepGeom_GeometricRepresentationItem DownCast(Standard.Standard_Transient T) {
-    // A type mismatch gives a wrapper over a null pointer rather than throwing.
-    StepGeom_GeometricRepresentationItem ret = new StepGeom_GeometricRepresentationItem(BribeNo680PINVOKE.StepGeom_GeometricRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_GeometricRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_GeometricRepresentationItem ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_GeometricRepresentationItem(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

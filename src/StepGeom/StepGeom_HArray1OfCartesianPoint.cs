@@ -78,8 +78,8 @@ public class StepGeom_HArray1OfCartesianPoint : MMgt.MMgt_TShared {
   }
 
   public static StepGeom_HArray1OfCartesianPoint DownCast(Standard.Standard_Transient T) {
-    // A wrong type can give a wrapper around a null handle, so check it before use.
-    StepGeom_HArray1OfCartesianPoint ret = new StepGeom_HArray1OfCartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_HArray1OfCartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray1OfCartesianPoint(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

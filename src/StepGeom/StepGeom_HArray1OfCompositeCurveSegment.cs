@@ -86,8 +86,8 @@ public class StepGeom_HArray1OfCompositeCurveSegment : MMgt.MMgt_TShared {
   }
 
   public static StepGeom_HArray1OfCompositeCurveSegment DownCast(Standard.Standard_Transient T) {
-    // A wrapper is made whatever T is, so check the result first.
-    StepGeom_HArray1OfCompositeCurveSegment ret = new StepGeom_HArray1OfCompositeCurveSegment(BribeNo680PINVOKE.StepGeom_HArray1OfCompositeCurveSegment_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_HArray1OfCompositeCurveSegment_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_HArray1OfCompositeCurveSegment ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray1OfCompositeCurveSegment(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,8 +77,8 @@ namespace StepGeom {
   }
 
         public static StepGeom.StepGeom_HArray1OfPcurveOrSurface DownCast(Standard.Standard_Transient T) {
-    // A wrong type may yield a wrapper around a null pointer.
-    StepGeom.StepGeom_HArray1OfPcurveOrSurface ret = new StepGeom.StepGeom_HArray1OfPcurveOrSurface(BribeNo680PINVOKE.StepGeom_HArray1OfPcurveOrSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_HArray1OfPcurveOrSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom.StepGeom_HArray1OfPcurveOrSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom.StepGeom_HArray1OfPcurveOrSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

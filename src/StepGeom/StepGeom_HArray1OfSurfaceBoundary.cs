@@ -90,7 +90,8 @@ public class StepGeom_HArray1OfSurfaceBoundary : MMgt.MMgt_TShared {
   }
 
   public static StepGeom_HArray1OfSurfaceBoundary DownCast(Standard.Standard_Transient T) {
-    StepGeom_HArray1OfSurfaceBoundary ret = new StepGeom_HArray1OfSurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_HArray1OfSurfaceBoundary ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray1OfSurfaceBoundary(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

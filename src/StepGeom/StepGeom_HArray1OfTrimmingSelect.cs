@@ -85,7 +85,8 @@ namespace StepGeom {
     }
 
     new static public StepGeom_HArray1OfTrimmingSelect DownCast(Standard.Standard_Transient T) {
-      StepGeom_HArray1OfTrimmingSelect ret = new StepGeom_HArray1OfTrimmingSelect(BribeNo680PINVOKE.StepGeom_HArray1OfTrimmingSelect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.StepGeom_HArray1OfTrimmingSelect_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_HArray1OfTrimmingSelect ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_HArray1OfTrimmingSelect(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

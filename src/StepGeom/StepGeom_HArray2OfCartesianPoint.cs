@@ -107,8 +107,8 @@ public class StepGeom_HArray2OfCartesianPoint : MMgt.MMgt_TShared {
   }
   
   public static StepGeom_HArray2OfCartesianPoint DownCast(Standard.Standard_Transient T) {
-    // Always returns a wrapper object; a failed cast shows up in the wrapped handle, not as null.
-    StepGeom_HArray2OfCartesianPoint ret = new StepGeom_HArray2OfCartesianPoint(BribeNo680PINVOKE.StepGeom_HArray2OfCartesianPoint_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_HArray2OfCartesianPoint_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_HArray2OfCartesianPoint ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_HArray2OfCartesianPoint(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,11 +68,11 @@ public class StepGeom_Line : StepGeom_Curve {
   }
 
   /// <summary>
-  /// Always builds a wrapper, so the result is never a C# null. A type mismatch shows up only in
-  /// the native handle it wraps. `new` hides the base DownCast.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static new StepGeom_Line DownCast(Standard.Standard_Transient T) {
-    StepGeom_Line ret = new StepGeom_Line(BribeNo680PINVOKE.StepGeom_Line_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Line_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Line ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Line(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

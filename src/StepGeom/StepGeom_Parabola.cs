@@ -54,7 +54,8 @@ namespace StepGeom {
     }
 
     new static public StepGeom_Parabola DownCast(Standard.Standard_Transient T) {
-      StepGeom_Parabola ret = new StepGeom_Parabola(BribeNo680PINVOKE.StepGeom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Parabola_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_Parabola ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Parabola(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

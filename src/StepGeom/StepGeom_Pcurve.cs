@@ -93,9 +93,8 @@ public class StepGeom_Pcurve : StepGeom_Curve {
 /// Calls `static const ::Handle_StepGeom_Pcurve & ::StepGeom_Pcurve::DownCast(const ::Handle_Standard_Transient & T)` in C/C++.
 /// </summary>
   public static StepGeom_Pcurve DownCast(Standard.Standard_Transient T) {
-    // In Open CASCADE a failed DownCast gives a null handle, so the result may wrap a zero pointer
-    // instead of throwing.
-    StepGeom_Pcurve ret = new StepGeom_Pcurve(BribeNo680PINVOKE.StepGeom_Pcurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Pcurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Pcurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Pcurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -53,10 +53,11 @@ public class StepGeom_Placement : StepGeom_GeometricRepresentationItem {
   }
 
   /// <summary>
-  /// DownCast of a non-placement yields a wrapper around a null pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_Placement DownCast(Standard.Standard_Transient T) {
-    StepGeom_Placement ret = new StepGeom_Placement(BribeNo680PINVOKE.StepGeom_Placement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Placement_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Placement ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Placement(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

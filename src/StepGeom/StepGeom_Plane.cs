@@ -25,8 +25,8 @@ public class StepGeom_Plane : StepGeom_ElementarySurface {
   }
 
   public static StepGeom_Plane DownCast(Standard.Standard_Transient T) {
-    // A wrapper is built even when T is not a plane, so check it before passing it to Convert.
-    StepGeom_Plane ret = new StepGeom_Plane(BribeNo680PINVOKE.StepGeom_Plane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Plane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Plane ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Plane(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

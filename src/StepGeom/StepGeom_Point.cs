@@ -29,11 +29,11 @@ public class StepGeom_Point : StepGeom.StepGeom_GeometricRepresentationItem {
   }
 
   /// <summary>
-  /// Returns a non-null wrapper even when T is not a point; a failed cast leaves it over a null
-  /// pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_Point DownCast(Standard_Transient T) {
-    StepGeom_Point ret = new StepGeom_Point(BribeNo680PINVOKE.StepGeom_Point_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Point_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_Point ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Point(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

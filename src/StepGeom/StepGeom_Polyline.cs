@@ -64,8 +64,8 @@ public class StepGeom_Polyline : StepGeom_BoundedCurve {
   }
 
   public static StepGeom_Polyline DownCast(Standard.Standard_Transient T) {
-    // Built with ownership even when the downcast fails, so check the result before use.
-    StepGeom_Polyline ret = new StepGeom_Polyline(BribeNo680PINVOKE.StepGeom_Polyline_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_Polyline_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Polyline ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_Polyline(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -116,9 +116,8 @@ public class StepGeom_RectangularTrimmedSurface : StepGeom_BoundedSurface {
   }
 
   public static StepGeom_RectangularTrimmedSurface DownCast(Standard.Standard_Transient T) {
-    // The wrapper is built from whatever pointer the native downcast returns, so a failed cast
-    // still gives a non-null managed object.
-    StepGeom_RectangularTrimmedSurface ret = new StepGeom_RectangularTrimmedSurface(BribeNo680PINVOKE.StepGeom_RectangularTrimmedSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_RectangularTrimmedSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_RectangularTrimmedSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_RectangularTrimmedSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -55,7 +55,8 @@ namespace StepGeom {
     }
 
     new static public StepGeom_SphericalSurface DownCast(Standard.Standard_Transient T) {
-      StepGeom_SphericalSurface ret = new StepGeom_SphericalSurface(BribeNo680PINVOKE.StepGeom_SphericalSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.StepGeom_SphericalSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepGeom_SphericalSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_SphericalSurface(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

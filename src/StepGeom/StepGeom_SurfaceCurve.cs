@@ -96,10 +96,11 @@ public class StepGeom_SurfaceCurve : StepGeom.StepGeom_Curve {
   }
 
   /// <summary>
-  /// A failed cast yields a wrapper over a null pointer, not a C# null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_SurfaceCurve DownCast(Standard_Transient T) {
-    StepGeom_SurfaceCurve ret = new StepGeom_SurfaceCurve(BribeNo680PINVOKE.StepGeom_SurfaceCurve_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_SurfaceCurve_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_SurfaceCurve ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_SurfaceCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -45,8 +45,8 @@ public class StepGeom_SurfaceOfLinearExtrusion : StepGeom_SweptSurface {
   }
 
   public static StepGeom_SurfaceOfLinearExtrusion DownCast(Standard.Standard_Transient T) {
-    // A failed cast still returns a wrapper, here one holding a zero pointer.
-    StepGeom_SurfaceOfLinearExtrusion ret = new StepGeom_SurfaceOfLinearExtrusion(BribeNo680PINVOKE.StepGeom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_SurfaceOfLinearExtrusion_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_SurfaceOfLinearExtrusion ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_SurfaceOfLinearExtrusion(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -74,11 +74,11 @@ public class StepGeom_ToroidalSurface : StepGeom.StepGeom_ElementarySurface {
   }
 
   /// <summary>
-  /// Always returns a new wrapper, even when the cast fails natively; a failed cast gives a wrapper
-  /// over a null pointer rather than a C# null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_ToroidalSurface DownCast(Standard_Transient T) {
-    StepGeom_ToroidalSurface ret = new StepGeom_ToroidalSurface(BribeNo680PINVOKE.StepGeom_ToroidalSurface_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_ToroidalSurface_DownCast(Standard_Transient.getCPtr(T));
+    StepGeom_ToroidalSurface ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_ToroidalSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

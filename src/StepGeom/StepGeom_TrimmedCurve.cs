@@ -118,10 +118,11 @@ public class StepGeom_TrimmedCurve : StepGeom_BoundedCurve {
   }
 
   /// <summary>
-  /// Always returns a new wrapper, never null in C#, whatever the native cast yields.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_TrimmedCurve DownCast(Standard.Standard_Transient T) {
-    StepGeom_TrimmedCurve ret = new StepGeom_TrimmedCurve(BribeNo680PINVOKE.StepGeom_TrimmedCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepGeom_TrimmedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_TrimmedCurve ret = (cPtr == IntPtr.Zero) ? null : new StepGeom_TrimmedCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

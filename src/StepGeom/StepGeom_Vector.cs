@@ -60,10 +60,11 @@ public class StepGeom_Vector : StepGeom_GeometricRepresentationItem {
   }
 
   /// <summary>
-  /// A wrapper comes back even when T is not a vector.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepGeom_Vector DownCast(Standard.Standard_Transient T) {
-    StepGeom_Vector ret = new StepGeom_Vector(SWIG.BribeNo680PINVOKE.StepGeom_Vector_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepGeom_Vector_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepGeom_Vector ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepGeom_Vector(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

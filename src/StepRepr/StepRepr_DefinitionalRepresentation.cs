@@ -28,7 +28,8 @@ public class StepRepr_DefinitionalRepresentation : StepRepr_Representation {
 
   public static StepRepr_DefinitionalRepresentation DownCast(Standard.Standard_Transient T) {
     // The cast result is wrapped as owned. A native error is raised as an exception.
-    StepRepr_DefinitionalRepresentation ret = new StepRepr_DefinitionalRepresentation(BribeNo680PINVOKE.StepRepr_DefinitionalRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepRepr_DefinitionalRepresentation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_DefinitionalRepresentation ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_DefinitionalRepresentation(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -83,7 +83,8 @@ public class StepRepr_HArray1OfRepresentationItem : MMgt.MMgt_TShared {
   }
 
   public static StepRepr_HArray1OfRepresentationItem DownCast(Standard.Standard_Transient T) {
-    StepRepr_HArray1OfRepresentationItem ret = new StepRepr_HArray1OfRepresentationItem(BribeNo680PINVOKE.StepRepr_HArray1OfRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepRepr_HArray1OfRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_HArray1OfRepresentationItem ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_HArray1OfRepresentationItem(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

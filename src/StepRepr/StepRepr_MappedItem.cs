@@ -64,10 +64,11 @@ public class StepRepr_MappedItem : StepRepr_RepresentationItem {
   }
 
   /// <summary>
-  /// A failed cast still returns a wrapper rather than null, so test its handle before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static StepRepr_MappedItem DownCast(Standard.Standard_Transient T) {
-    StepRepr_MappedItem ret = new StepRepr_MappedItem(BribeNo680PINVOKE.StepRepr_MappedItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepRepr_MappedItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_MappedItem ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepRepr_MappedItem(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

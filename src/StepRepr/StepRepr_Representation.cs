@@ -86,8 +86,8 @@ public class StepRepr_Representation : MMgt.MMgt_TShared {
   }
 
   public static StepRepr_Representation DownCast(Standard.Standard_Transient T) {
-    // The result is wrapped as owned even when the native downcast finds no match.
-    StepRepr_Representation ret = new StepRepr_Representation(BribeNo680PINVOKE.StepRepr_Representation_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepRepr_Representation_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_Representation ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_Representation(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

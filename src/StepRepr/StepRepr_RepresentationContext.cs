@@ -64,9 +64,8 @@ public class StepRepr_RepresentationContext : MMgt.MMgt_TShared {
   }
   
   public static StepRepr_RepresentationContext DownCast(Standard.Standard_Transient T) {
-    // Always returns a wrapper object, even when the cast fails; test the wrapped handle instead
-    // of testing for null.
-    StepRepr_RepresentationContext ret = new StepRepr_RepresentationContext(BribeNo680PINVOKE.StepRepr_RepresentationContext_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepRepr_RepresentationContext_DownCast(Standard_Transient.getCPtr(T));
+    StepRepr_RepresentationContext ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepRepr_RepresentationContext(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -47,9 +47,8 @@ public class StepRepr_RepresentationItem : MMgt.MMgt_TShared {
   }
 
   public static StepRepr_RepresentationItem DownCast(Standard.Standard_Transient T) {
-    // The result always owns its pointer; when T is not a representation item the wrapped pointer
-    // is null rather than an exception being raised.
-    StepRepr_RepresentationItem ret = new StepRepr_RepresentationItem(BribeNo680PINVOKE.StepRepr_RepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepRepr_RepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_RepresentationItem ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_RepresentationItem(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -57,8 +57,8 @@ public class StepRepr_RepresentationMap : MMgt.MMgt_TShared {
   }
 
   public static StepRepr_RepresentationMap DownCast(Standard.Standard_Transient T) {
-    // A wrapper is created whatever T is, so check the result before use.
-    StepRepr_RepresentationMap ret = new StepRepr_RepresentationMap(BribeNo680PINVOKE.StepRepr_RepresentationMap_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepRepr_RepresentationMap_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepRepr_RepresentationMap ret = (cPtr == IntPtr.Zero) ? null : new StepRepr_RepresentationMap(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -65,7 +65,8 @@ public class StepShape_BrepWithVoids : StepShape_ManifoldSolidBrep {
   }
 
   public static StepShape_BrepWithVoids DownCast(Standard.Standard_Transient T) {
-    StepShape_BrepWithVoids ret = new StepShape_BrepWithVoids(SWIG.BribeNo680PINVOKE.StepShape_BrepWithVoids_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_BrepWithVoids_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_BrepWithVoids ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_BrepWithVoids(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -31,7 +31,8 @@ public class StepShape_ClosedShell : StepShape_ConnectedFaceSet {
   public static new StepShape_ClosedShell DownCast(Standard.Standard_Transient T) {
     // The result is marked as owning its native handle. A pending native exception is rethrown
     // only after the wrapper has been built.
-    StepShape_ClosedShell ret = new StepShape_ClosedShell(BribeNo680PINVOKE.StepShape_ClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_ClosedShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ClosedShell ret = (cPtr == IntPtr.Zero) ? null : new StepShape_ClosedShell(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -38,9 +38,8 @@ public class StepShape_ConnectedEdgeSet : StepShape_TopologicalRepresentationIte
   }
 
   public static StepShape_ConnectedEdgeSet DownCast(Standard.Standard_Transient T) {
-    // The result is never null on the managed side; a failed cast gives a wrapper around a zero
-    // pointer.
-    StepShape_ConnectedEdgeSet ret = new StepShape_ConnectedEdgeSet(BribeNo680PINVOKE.StepShape_ConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_ConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ConnectedEdgeSet ret = (cPtr == IntPtr.Zero) ? null : new StepShape_ConnectedEdgeSet(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -69,7 +69,8 @@ namespace StepShape {
     /// handle.
     /// </summary>
     new static public StepShape_ConnectedFaceSet DownCast(Standard.Standard_Transient T) {
-      StepShape_ConnectedFaceSet ret = new StepShape_ConnectedFaceSet(BribeNo680PINVOKE.StepShape_ConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.StepShape_ConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepShape_ConnectedFaceSet ret = (cPtr == IntPtr.Zero) ? null : new StepShape_ConnectedFaceSet(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -59,11 +59,11 @@ public class StepShape_Edge : StepShape_TopologicalRepresentationItem {
   }
 
   /// <summary>
-  /// The cast always yields a wrapper, even when T is not an edge, so callers must check the
-  /// result's pointer instead of testing for null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_Edge DownCast(Standard.Standard_Transient T) {
-    StepShape_Edge ret = new StepShape_Edge(SWIG.BribeNo680PINVOKE.StepShape_Edge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_Edge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_Edge ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_Edge(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

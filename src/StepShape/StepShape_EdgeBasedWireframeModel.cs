@@ -46,11 +46,11 @@ public class StepShape_EdgeBasedWireframeModel : StepGeom.StepGeom_GeometricRepr
   }
 
   /// <summary>
-  /// The result is never null in C#, because a wrapper is always built around whatever the native
-  /// cast returns.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_EdgeBasedWireframeModel DownCast(Standard.Standard_Transient T) {
-    StepShape_EdgeBasedWireframeModel ret = new StepShape_EdgeBasedWireframeModel(BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_EdgeBasedWireframeModel ret = (cPtr == IntPtr.Zero) ? null : new StepShape_EdgeBasedWireframeModel(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,9 +77,8 @@ public class StepShape_EdgeCurve : StepShape_Edge {
   }
   
   public static StepShape_EdgeCurve DownCast(Standard.Standard_Transient T) {
-    // The result is never a null reference, even when the cast fails, so test the wrapped handle
-    // rather than comparing the result with null.
-    StepShape_EdgeCurve ret = new StepShape_EdgeCurve(BribeNo680PINVOKE.StepShape_EdgeCurve_DownCast(Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepShape_EdgeCurve_DownCast(Standard_Transient.getCPtr(T));
+    StepShape_EdgeCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_EdgeCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

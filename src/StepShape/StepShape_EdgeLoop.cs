@@ -60,8 +60,8 @@ public class StepShape_EdgeLoop : StepShape_Loop {
   }
 
   public new static StepShape_EdgeLoop DownCast(Standard.Standard_Transient T) {
-    // A failed downcast can give a wrapper around a null handle.
-    StepShape_EdgeLoop ret = new StepShape_EdgeLoop(SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_EdgeLoop ret = (cPtr == IntPtr.Zero) ? null : new StepShape_EdgeLoop(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -91,9 +91,8 @@ public class StepShape_Face : StepShape_TopologicalRepresentationItem {
 /// Calls `static const ::Handle_StepShape_Face & ::StepShape_Face::DownCast(const ::Handle_Standard_Transient & T)` in C/C++.
 /// </summary>
   public static StepShape_Face DownCast(Standard.Standard_Transient T) {
-    // In Open CASCADE a failed DownCast gives a null handle, so the result may wrap a zero pointer
-    // instead of throwing.
-    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_Face_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepShape_Face_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_Face ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_Face(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -40,9 +40,8 @@ public class StepShape_FaceBasedSurfaceModel : StepGeom.StepGeom_GeometricRepres
   }
 
   public static StepShape_FaceBasedSurfaceModel DownCast(Standard.Standard_Transient T) {
-    // Wrapped as owned even when the downcast fails; callers must check the wrapped pointer rather
-    // than the reference for null.
-    StepShape_FaceBasedSurfaceModel ret = new StepShape_FaceBasedSurfaceModel(BribeNo680PINVOKE.StepShape_FaceBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_FaceBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_FaceBasedSurfaceModel ret = (cPtr == IntPtr.Zero) ? null : new StepShape_FaceBasedSurfaceModel(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -57,8 +57,8 @@ namespace StepShape {
   }
 
         public static StepShape.StepShape_FaceBound DownCast(Standard.Standard_Transient T) {
-    // When T is not a face bound, the returned wrapper may hold a null pointer.
-    StepShape.StepShape_FaceBound ret = new StepShape.StepShape_FaceBound(BribeNo680PINVOKE.StepShape_FaceBound_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepShape_FaceBound_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape.StepShape_FaceBound ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape.StepShape_FaceBound(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

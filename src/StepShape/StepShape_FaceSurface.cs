@@ -59,8 +59,8 @@ namespace StepShape {
   }
 
         public static StepShape.StepShape_FaceSurface DownCast(Standard.Standard_Transient T) {
-    // A failed cast may give a wrapper around a null pointer instead of null itself.
-    StepShape.StepShape_FaceSurface ret = new StepShape.StepShape_FaceSurface(BribeNo680PINVOKE.StepShape_FaceSurface_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepShape_FaceSurface_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape.StepShape_FaceSurface ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape.StepShape_FaceSurface(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,8 +25,8 @@ public class StepShape_FacetedBrep : StepShape_ManifoldSolidBrep {
   }
 
   public static StepShape_FacetedBrep DownCast(Standard.Standard_Transient T) {
-    // T of another type still yields a wrapper, so check the result before using it.
-    StepShape_FacetedBrep ret = new StepShape_FacetedBrep(BribeNo680PINVOKE.StepShape_FacetedBrep_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_FacetedBrep_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_FacetedBrep ret = (cPtr == IntPtr.Zero) ? null : new StepShape_FacetedBrep(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -99,10 +99,11 @@ public class StepShape_FacetedBrepAndBrepWithVoids : global::StepShape.StepShape
   }
 
   /// <summary>
-  /// Never returns null; an owning wrapper is always built around the native result.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_FacetedBrepAndBrepWithVoids DownCast(global::Standard.Standard_Transient T) {
-    StepShape_FacetedBrepAndBrepWithVoids ret = new StepShape_FacetedBrepAndBrepWithVoids(SWIG.BribeNo680PINVOKE.StepShape_FacetedBrepAndBrepWithVoids_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_FacetedBrepAndBrepWithVoids_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    StepShape_FacetedBrepAndBrepWithVoids ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_FacetedBrepAndBrepWithVoids(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

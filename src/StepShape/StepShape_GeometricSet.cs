@@ -68,11 +68,11 @@ public class StepShape_GeometricSet : StepGeom.StepGeom_GeometricRepresentationI
   }
 
   /// <summary>
-  /// A type mismatch still produces a wrapper, so callers should check the handle rather than
-  /// compare the result with null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_GeometricSet DownCast(Standard.Standard_Transient T) {
-    StepShape_GeometricSet ret = new StepShape_GeometricSet(BribeNo680PINVOKE.StepShape_GeometricSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_GeometricSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_GeometricSet ret = (cPtr == IntPtr.Zero) ? null : new StepShape_GeometricSet(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -82,9 +82,8 @@ namespace StepShape {
   }
 
         public static StepShape.StepShape_HArray1OfConnectedEdgeSet DownCast(Standard.Standard_Transient T) {
-    // The result wraps whatever the native cast returns; when T is not of this type the wrapper
-    // may hold a null pointer, so check before use.
-    StepShape.StepShape_HArray1OfConnectedEdgeSet ret = new StepShape.StepShape_HArray1OfConnectedEdgeSet(BribeNo680PINVOKE.StepShape_HArray1OfConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepShape_HArray1OfConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape.StepShape_HArray1OfConnectedEdgeSet ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape.StepShape_HArray1OfConnectedEdgeSet(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

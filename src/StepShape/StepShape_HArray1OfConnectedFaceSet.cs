@@ -83,9 +83,8 @@ public class StepShape_HArray1OfConnectedFaceSet : MMgt.MMgt_TShared {
   }
 
   public static StepShape_HArray1OfConnectedFaceSet DownCast(Standard.Standard_Transient T) {
-    // A type mismatch can produce a wrapper around a null handle, so check the result before using
-    // it.
-    StepShape_HArray1OfConnectedFaceSet ret = new StepShape_HArray1OfConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfConnectedFaceSet ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfConnectedFaceSet(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -91,11 +91,11 @@ public class StepShape_HArray1OfEdge : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// T goes through getCPtr, so null becomes a zero pointer; the result is always a new owning
-  /// wrapper.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_HArray1OfEdge DownCast(Standard.Standard_Transient T) {
-    StepShape_HArray1OfEdge ret = new StepShape_HArray1OfEdge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_HArray1OfEdge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfEdge ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfEdge(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

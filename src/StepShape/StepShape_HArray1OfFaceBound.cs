@@ -128,9 +128,8 @@ public class StepShape_HArray1OfFaceBound : MMgt.MMgt_TShared {
 /// Calls `static const ::Handle_StepShape_HArray1OfFaceBound & ::StepShape_HArray1OfFaceBound::DownCast(const ::Handle_Standard_Transient & T)` in C/C++.
 /// </summary>
   public static StepShape_HArray1OfFaceBound DownCast(Standard.Standard_Transient T) {
-    // In Open CASCADE a failed DownCast gives a null handle, so the result may wrap a zero pointer
-    // instead of throwing.
-    StepShape_HArray1OfFaceBound ret = new StepShape_HArray1OfFaceBound(BribeNo680PINVOKE.StepShape_HArray1OfFaceBound_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.StepShape_HArray1OfFaceBound_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfFaceBound ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_HArray1OfFaceBound(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

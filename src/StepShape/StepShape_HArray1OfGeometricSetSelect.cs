@@ -88,7 +88,8 @@ public class StepShape_HArray1OfGeometricSetSelect : MMgt.MMgt_TShared {
   }
 
   public static StepShape_HArray1OfGeometricSetSelect DownCast(Standard.Standard_Transient T) {
-    StepShape_HArray1OfGeometricSetSelect ret = new StepShape_HArray1OfGeometricSetSelect(BribeNo680PINVOKE.StepShape_HArray1OfGeometricSetSelect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_HArray1OfGeometricSetSelect_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfGeometricSetSelect ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfGeometricSetSelect(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

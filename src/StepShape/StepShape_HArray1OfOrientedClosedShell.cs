@@ -90,7 +90,8 @@ public class StepShape_HArray1OfOrientedClosedShell : MMgt_TShared {
   }
 
   public static StepShape_HArray1OfOrientedClosedShell DownCast(Standard_Transient T) {
-    StepShape_HArray1OfOrientedClosedShell ret = new StepShape_HArray1OfOrientedClosedShell(BribeNo680PINVOKE.StepShape_HArray1OfOrientedClosedShell_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_HArray1OfOrientedClosedShell_DownCast(Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfOrientedClosedShell ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfOrientedClosedShell(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -92,9 +92,8 @@ public class StepShape_HArray1OfOrientedEdge : MMgt.MMgt_TShared {
   }
 
   public new static StepShape_HArray1OfOrientedEdge DownCast(Standard.Standard_Transient T) {
-    // Casting an object of another type yields a wrapper over a null handle rather than throwing,
-    // so check the result before use.
-    StepShape_HArray1OfOrientedEdge ret = new StepShape_HArray1OfOrientedEdge(BribeNo680PINVOKE.StepShape_HArray1OfOrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_HArray1OfOrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfOrientedEdge ret = (cPtr == IntPtr.Zero) ? null : new StepShape_HArray1OfOrientedEdge(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -90,11 +90,11 @@ public class StepShape_HArray1OfShell : global::MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Never returns null: an owning wrapper is always built around the native result, so a failed
-  /// cast is not reported as null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_HArray1OfShell DownCast(global::Standard.Standard_Transient T) {
-    StepShape_HArray1OfShell ret = new StepShape_HArray1OfShell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_DownCast(global::Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_DownCast(global::Standard.Standard_Transient.getCPtr(T));
+    StepShape_HArray1OfShell ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_HArray1OfShell(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

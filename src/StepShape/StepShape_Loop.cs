@@ -24,8 +24,8 @@ public class StepShape_Loop : StepShape_TopologicalRepresentationItem {
   }
 
   public static StepShape_Loop DownCast(Standard.Standard_Transient T) {
-    // Returns a wrapper even when T is not a loop; its pointer is then null.
-    StepShape_Loop ret = new StepShape_Loop(BribeNo680PINVOKE.StepShape_Loop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_Loop_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_Loop ret = (cPtr == IntPtr.Zero) ? null : new StepShape_Loop(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

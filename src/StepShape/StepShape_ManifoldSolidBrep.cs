@@ -58,10 +58,11 @@ public class StepShape_ManifoldSolidBrep : StepShape_SolidModel {
   }
 
   /// <summary>
-  /// A failed cast returns a wrapper, not null, so check its pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_ManifoldSolidBrep DownCast(Standard.Standard_Transient T) {
-    StepShape_ManifoldSolidBrep ret = new StepShape_ManifoldSolidBrep(SWIG.BribeNo680PINVOKE.StepShape_ManifoldSolidBrep_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_ManifoldSolidBrep_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ManifoldSolidBrep ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_ManifoldSolidBrep(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

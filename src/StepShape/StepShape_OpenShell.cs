@@ -29,7 +29,8 @@ namespace StepShape {
     /// its handle.
     /// </summary>
     new static public StepShape_OpenShell DownCast(Standard.Standard_Transient T) {
-      StepShape_OpenShell ret = new StepShape_OpenShell(BribeNo680PINVOKE.StepShape_OpenShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.StepShape_OpenShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+      StepShape_OpenShell ret = (cPtr == IntPtr.Zero) ? null : new StepShape_OpenShell(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -83,11 +83,11 @@ public class StepShape_OrientedClosedShell : StepShape_ClosedShell {
   }
 
   /// <summary>
-  /// A failed downcast still gives an owning wrapper around a null pointer rather than a null
-  /// reference.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_OrientedClosedShell DownCast(Standard_Transient T) {
-    StepShape_OrientedClosedShell ret = new StepShape_OrientedClosedShell(BribeNo680PINVOKE.StepShape_OrientedClosedShell_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_OrientedClosedShell_DownCast(Standard_Transient.getCPtr(T));
+    StepShape_OrientedClosedShell ret = (cPtr == IntPtr.Zero) ? null : new StepShape_OrientedClosedShell(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

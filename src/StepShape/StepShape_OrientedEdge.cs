@@ -80,10 +80,11 @@ public class StepShape_OrientedEdge : StepShape_Edge {
   }
 
   /// <summary>
-  /// As with the base edge, a failed cast still yields a wrapper rather than null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_OrientedEdge DownCast(Standard.Standard_Transient T) {
-    StepShape_OrientedEdge ret = new StepShape_OrientedEdge(SWIG.BribeNo680PINVOKE.StepShape_OrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_OrientedEdge_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_OrientedEdge ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_OrientedEdge(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -100,11 +100,11 @@ public class StepShape_OrientedOpenShell : StepShape_OpenShell {
   }
 
   /// <summary>
-  /// Always returns a wrapper, even when T is not of this type; a failed cast yields one around a
-  /// zero pointer rather than null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_OrientedOpenShell DownCast(Standard.Standard_Transient T) {
-    StepShape_OrientedOpenShell ret = new StepShape_OrientedOpenShell(BribeNo680PINVOKE.StepShape_OrientedOpenShell_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_OrientedOpenShell_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_OrientedOpenShell ret = (cPtr == IntPtr.Zero) ? null : new StepShape_OrientedOpenShell(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

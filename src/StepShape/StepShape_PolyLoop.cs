@@ -65,7 +65,8 @@ public class StepShape_PolyLoop : StepShape_Loop {
   }
 
   public static StepShape_PolyLoop DownCast(Standard.Standard_Transient T) {
-    StepShape_PolyLoop ret = new StepShape_PolyLoop(BribeNo680PINVOKE.StepShape_PolyLoop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_PolyLoop_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_PolyLoop ret = (cPtr == IntPtr.Zero) ? null : new StepShape_PolyLoop(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -71,9 +71,8 @@ public class StepShape_ShellBasedSurfaceModel : StepGeom.StepGeom_GeometricRepre
   }
 
   public static StepShape_ShellBasedSurfaceModel DownCast(Standard.Standard_Transient T) {
-    // The pointer is wrapped even if T is not this type, so callers must check the result before
-    // use.
-    StepShape_ShellBasedSurfaceModel ret = new StepShape_ShellBasedSurfaceModel(BribeNo680PINVOKE.StepShape_ShellBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_ShellBasedSurfaceModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_ShellBasedSurfaceModel ret = (cPtr == IntPtr.Zero) ? null : new StepShape_ShellBasedSurfaceModel(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

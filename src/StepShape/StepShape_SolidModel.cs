@@ -20,10 +20,11 @@ public class StepShape_SolidModel : StepGeom.StepGeom_GeometricRepresentationIte
   }
 
   /// <summary>
-  /// Even when T is not a solid model the result is a wrapper, never null.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_SolidModel DownCast(Standard.Standard_Transient T) {
-    StepShape_SolidModel ret = new StepShape_SolidModel(SWIG.BribeNo680PINVOKE.StepShape_SolidModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.StepShape_SolidModel_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_SolidModel ret = (cPtr == global::System.IntPtr.Zero) ? null : new StepShape_SolidModel(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,9 +25,8 @@ public class StepShape_TopologicalRepresentationItem : StepRepr.StepRepr_Represe
   }
 
   public static StepShape_TopologicalRepresentationItem DownCast(Standard.Standard_Transient T) {
-    // A failed downcast yields a wrapper around a null pointer, not null, so check the handle
-    // before use.
-    StepShape_TopologicalRepresentationItem ret = new StepShape_TopologicalRepresentationItem(BribeNo680PINVOKE.StepShape_TopologicalRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_TopologicalRepresentationItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_TopologicalRepresentationItem ret = (cPtr == IntPtr.Zero) ? null : new StepShape_TopologicalRepresentationItem(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

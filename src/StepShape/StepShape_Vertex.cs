@@ -27,8 +27,8 @@ public class StepShape_Vertex : StepShape_TopologicalRepresentationItem {
   }
 
   public static StepShape_Vertex DownCast(Standard.Standard_Transient T) {
-    // Every cast result is wrapped as owned, even when the native cast gives no match.
-    StepShape_Vertex ret = new StepShape_Vertex(BribeNo680PINVOKE.StepShape_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_Vertex_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_Vertex ret = (cPtr == IntPtr.Zero) ? null : new StepShape_Vertex(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

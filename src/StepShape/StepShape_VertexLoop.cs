@@ -50,10 +50,11 @@ public class StepShape_VertexLoop : StepShape_Loop {
   }
 
   /// <summary>
-  /// A wrapper is always created even when the cast fails; in that case it may wrap a null pointer.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static StepShape_VertexLoop DownCast(Standard.Standard_Transient T) {
-    StepShape_VertexLoop ret = new StepShape_VertexLoop(BribeNo680PINVOKE.StepShape_VertexLoop_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.StepShape_VertexLoop_DownCast(Standard.Standard_Transient.getCPtr(T));
+    StepShape_VertexLoop ret = (cPtr == IntPtr.Zero) ? null : new StepShape_VertexLoop(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -83,8 +83,8 @@ public class TColGeom2d_HArray1OfCurve : MMgt.MMgt_TShared {
   }
 
   public static TColGeom2d_HArray1OfCurve DownCast(Standard.Standard_Transient T) {
-    // Owns the result of the cast, which may be a zero pointer when T has another type.
-    TColGeom2d_HArray1OfCurve ret = new TColGeom2d_HArray1OfCurve(BribeNo680PINVOKE.TColGeom2d_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.TColGeom2d_HArray1OfCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColGeom2d_HArray1OfCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColGeom2d_HArray1OfCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

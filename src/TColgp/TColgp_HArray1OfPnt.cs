@@ -93,7 +93,8 @@ public class TColgp_HArray1OfPnt : MMgt.MMgt_TShared {
   /// Ownership of the cast handle passes to the returned wrapper.
   /// </summary>
   public static TColgp_HArray1OfPnt DownCast(Standard.Standard_Transient T) {
-    TColgp_HArray1OfPnt ret = new TColgp_HArray1OfPnt(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfPnt ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfPnt(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -88,7 +88,8 @@ public class TColgp_HArray1OfPnt2d : MMgt.MMgt_TShared {
 
   public static TColgp_HArray1OfPnt2d DownCast(Standard.Standard_Transient T) {
     // The result owns its reference, independent of T.
-    TColgp_HArray1OfPnt2d ret = new TColgp_HArray1OfPnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfPnt2d ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfPnt2d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,9 +77,8 @@ namespace TColgp {
     }
 
     public static TColgp_HArray1OfVec DownCast(Standard.Standard_Transient T) {
-      // The result is wrapped as owning. A native failure in the cast is rethrown before it is
-      // returned.
-      TColgp_HArray1OfVec ret = new TColgp_HArray1OfVec(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfVec_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfVec_DownCast(Standard.Standard_Transient.getCPtr(T));
+      TColgp_HArray1OfVec ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HArray1OfVec(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

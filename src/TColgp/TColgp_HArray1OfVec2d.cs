@@ -80,7 +80,8 @@ public class TColgp_HArray1OfVec2d : MMgt.MMgt_TShared {
   }
 
   public static new TColgp_HArray1OfVec2d DownCast(Standard.Standard_Transient T) {
-    TColgp_HArray1OfVec2d ret = new TColgp_HArray1OfVec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfVec2d ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfVec2d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

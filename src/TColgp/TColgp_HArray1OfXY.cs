@@ -89,11 +89,11 @@ public class TColgp_HArray1OfXY : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The returned wrapper owns the cast handle; a mismatched type gives a wrapper with an empty
-  /// handle.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static TColgp_HArray1OfXY DownCast(Standard.Standard_Transient T) {
-    TColgp_HArray1OfXY ret = new TColgp_HArray1OfXY(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfXY_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfXY_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfXY ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray1OfXY(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

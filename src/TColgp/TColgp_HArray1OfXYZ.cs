@@ -86,9 +86,8 @@ public class TColgp_HArray1OfXYZ : MMgt.MMgt_TShared {
   }
 
   public static TColgp_HArray1OfXYZ DownCast(Standard.Standard_Transient T) {
-    // The pointer returned by DownCast is owned by the new wrapper even when the cast does not
-    // match.
-    TColgp_HArray1OfXYZ ret = new TColgp_HArray1OfXYZ(BribeNo680PINVOKE.TColgp_HArray1OfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.TColgp_HArray1OfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray1OfXYZ ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HArray1OfXYZ(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

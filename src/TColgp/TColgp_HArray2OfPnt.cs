@@ -102,9 +102,8 @@ public class TColgp_HArray2OfPnt : MMgt.MMgt_TShared {
   }
 
   public static TColgp_HArray2OfPnt DownCast(Standard.Standard_Transient T) {
-    // The result owns its pointer. When T is not of this type, the native pointer inside it may be
-    // zero.
-    TColgp_HArray2OfPnt ret = new TColgp_HArray2OfPnt(BribeNo680PINVOKE.TColgp_HArray2OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = BribeNo680PINVOKE.TColgp_HArray2OfPnt_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfPnt ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HArray2OfPnt(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

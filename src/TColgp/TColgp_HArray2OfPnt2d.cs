@@ -175,8 +175,8 @@ public class TColgp_HArray2OfPnt2d : MMgt.MMgt_TShared {
   }
 
   public static TColgp_HArray2OfPnt2d DownCast(Standard.Standard_Transient T) {
-    // The result is an owned wrapper even if the native cast yields a null pointer.
-    TColgp_HArray2OfPnt2d ret = new TColgp_HArray2OfPnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfPnt2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfPnt2d ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfPnt2d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

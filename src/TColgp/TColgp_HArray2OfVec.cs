@@ -104,7 +104,8 @@ public class TColgp_HArray2OfVec : MMgt.MMgt_TShared {
 
   public static TColgp_HArray2OfVec DownCast(Standard.Standard_Transient T) {
     // The result owns its reference, independent of T.
-    TColgp_HArray2OfVec ret = new TColgp_HArray2OfVec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfVec ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HArray2OfVec(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

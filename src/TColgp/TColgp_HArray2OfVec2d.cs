@@ -97,7 +97,8 @@ public class TColgp_HArray2OfVec2d : MMgt.MMgt_TShared {
   public static TColgp_HArray2OfVec2d DownCast(Standard.Standard_Transient T) {
     // The wrapper for the cast result owns its reference. Any pending native exception is thrown
     // before it is returned.
-    TColgp_HArray2OfVec2d ret = new TColgp_HArray2OfVec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfVec2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HArray2OfVec2d(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -94,9 +94,8 @@ public class TColgp_HArray2OfXY : MMgt.MMgt_TShared {
   }
 
   public static TColgp_HArray2OfXY DownCast(Standard.Standard_Transient T) {
-    // The result wrapper owns its reference. The pending-exception check runs before the wrapper
-    // is returned.
-    TColgp_HArray2OfXY ret = new TColgp_HArray2OfXY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HArray2OfXY ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColgp_HArray2OfXY(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

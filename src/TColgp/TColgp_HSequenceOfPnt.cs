@@ -147,9 +147,8 @@ public class TColgp_HSequenceOfPnt : MMgt.MMgt_TShared {
   }
 
   public static new TColgp_HSequenceOfPnt DownCast(Standard.Standard_Transient T) {
-    // The result owns its pointer even when the cast fails, so callers must check the native
-    // pointer rather than the reference for null.
-    TColgp_HSequenceOfPnt ret = new TColgp_HSequenceOfPnt(SWIG.BribeNo680PINVOKE.TColgp_HSequenceOfPnt_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HSequenceOfPnt_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HSequenceOfPnt ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HSequenceOfPnt(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -137,9 +137,8 @@ public class TColgp_HSequenceOfXY : MMgt.MMgt_TShared {
   }
 
   public static TColgp_HSequenceOfXY DownCast(Standard.Standard_Transient T) {
-    // Wraps whatever pointer the native downcast yields as owned. A null T reaches the native side
-    // as a zero pointer.
-    TColgp_HSequenceOfXY ret = new TColgp_HSequenceOfXY(BribeNo680PINVOKE.TColgp_HSequenceOfXY_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.TColgp_HSequenceOfXY_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TColgp_HSequenceOfXY ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HSequenceOfXY(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

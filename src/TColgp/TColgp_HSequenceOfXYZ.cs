@@ -144,7 +144,8 @@ namespace TColgp {
         public static TColgp_HSequenceOfXYZ DownCast(Standard.Standard_Transient T) {
             // T is passed through its transient-base handle. The resulting wrapper is marked
             // owning.
-            TColgp_HSequenceOfXYZ ret = new TColgp_HSequenceOfXYZ(SWIG.BribeNo680PINVOKE.TColgp_HSequenceOfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = SWIG.BribeNo680PINVOKE.TColgp_HSequenceOfXYZ_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TColgp_HSequenceOfXYZ ret = (cPtr == IntPtr.Zero) ? null : new TColgp_HSequenceOfXYZ(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

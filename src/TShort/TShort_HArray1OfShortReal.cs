@@ -85,7 +85,8 @@ namespace TShort {
         }
         
         public new static TShort_HArray1OfShortReal DownCast(Standard.Standard_Transient T) {
-            TShort_HArray1OfShortReal ret = new TShort_HArray1OfShortReal(BribeNo680PINVOKE.TShort_HArray1OfShortReal_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = BribeNo680PINVOKE.TShort_HArray1OfShortReal_DownCast(Standard.Standard_Transient.getCPtr(T));
+            TShort_HArray1OfShortReal ret = (cPtr == IntPtr.Zero) ? null : new TShort_HArray1OfShortReal(cPtr, true);
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

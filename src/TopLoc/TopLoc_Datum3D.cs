@@ -33,10 +33,11 @@ public TopLoc_Datum3D() : this(SWIG.BribeNo680PINVOKE.new_TopLoc_Datum3D__SWIG_0
   }
 
   /// <summary>
-  /// Always returns a new owning wrapper, even when the native cast does not match.
+  /// Returns null when T is not of this type.
   /// </summary>
   public new static TopLoc_Datum3D DownCast(Standard.Standard_Transient T) {
-    TopLoc_Datum3D ret = new TopLoc_Datum3D(SWIG.BribeNo680PINVOKE.TopLoc_Datum3D_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.TopLoc_Datum3D_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TopLoc_Datum3D ret = (cPtr == global::System.IntPtr.Zero) ? null : new TopLoc_Datum3D(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -125,7 +125,8 @@ public class TopTools_HSequenceOfShape : MMgt.MMgt_TShared {
   }
 
   public static new TopTools_HSequenceOfShape DownCast(Standard.Standard_Transient T) {
-    TopTools_HSequenceOfShape ret = new TopTools_HSequenceOfShape(SWIG.BribeNo680PINVOKE.TopTools_HSequenceOfShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.TopTools_HSequenceOfShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+    TopTools_HSequenceOfShape ret = (cPtr == IntPtr.Zero) ? null : new TopTools_HSequenceOfShape(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -77,7 +77,8 @@ public class Transfer_ActorOfProcessForTransient : MMgt.MMgt_TShared {
   }
 
   public static Transfer_ActorOfProcessForTransient DownCast(Standard.Standard_Transient T) {
-    Transfer_ActorOfProcessForTransient ret = new Transfer_ActorOfProcessForTransient(BribeNo680PINVOKE.Transfer_ActorOfProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Transfer_ActorOfProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_ActorOfProcessForTransient ret = (cPtr == IntPtr.Zero) ? null : new Transfer_ActorOfProcessForTransient(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

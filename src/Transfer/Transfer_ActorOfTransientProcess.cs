@@ -49,7 +49,8 @@ public class Transfer_ActorOfTransientProcess : Transfer_ActorOfProcessForTransi
   }
 
   public static Transfer_ActorOfTransientProcess DownCast(Standard.Standard_Transient T) {
-    Transfer_ActorOfTransientProcess ret = new Transfer_ActorOfTransientProcess(BribeNo680PINVOKE.Transfer_ActorOfTransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Transfer_ActorOfTransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_ActorOfTransientProcess ret = (cPtr == IntPtr.Zero) ? null : new Transfer_ActorOfTransientProcess(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -117,11 +117,11 @@ public class Transfer_Binder : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A wrapper is built around whatever pointer the native DownCast returns. Any pending native
-  /// exception is raised before it is used.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Transfer_Binder DownCast(Standard.Standard_Transient T) {
-    Transfer_Binder ret = new Transfer_Binder(BribeNo680PINVOKE.Transfer_Binder_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Transfer_Binder_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_Binder ret = (cPtr == IntPtr.Zero) ? null : new Transfer_Binder(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -462,9 +462,8 @@ public class Transfer_ProcessForTransient : MMgt.MMgt_TShared {
   }
 
   public static Transfer_ProcessForTransient DownCast(Standard.Standard_Transient T) {
-    // DownCast always returns a wrapper, including when the native cast fails and yields an empty
-    // handle; it never returns null or throws for a type mismatch alone.
-    Transfer_ProcessForTransient ret = new Transfer_ProcessForTransient(SWIG.BribeNo680PINVOKE.Transfer_ProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Transfer_ProcessForTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_ProcessForTransient ret = (cPtr == IntPtr.Zero) ? null : new Transfer_ProcessForTransient(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

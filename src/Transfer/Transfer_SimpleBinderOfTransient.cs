@@ -60,7 +60,8 @@ public class Transfer_SimpleBinderOfTransient : Transfer_Binder {
   }
 
   public static Transfer_SimpleBinderOfTransient DownCast(Standard.Standard_Transient T) {
-    Transfer_SimpleBinderOfTransient ret = new Transfer_SimpleBinderOfTransient(BribeNo680PINVOKE.Transfer_SimpleBinderOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Transfer_SimpleBinderOfTransient_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_SimpleBinderOfTransient ret = (cPtr == IntPtr.Zero) ? null : new Transfer_SimpleBinderOfTransient(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -99,7 +99,8 @@ public class Transfer_TransientProcess : Transfer_ProcessForTransient {
   }
 
   public static Transfer_TransientProcess DownCast(Standard.Standard_Transient T) {
-    Transfer_TransientProcess ret = new Transfer_TransientProcess(BribeNo680PINVOKE.Transfer_TransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Transfer_TransientProcess_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Transfer_TransientProcess ret = (cPtr == IntPtr.Zero) ? null : new Transfer_TransientProcess(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

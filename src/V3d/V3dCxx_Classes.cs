@@ -87,11 +87,11 @@ namespace V3d {
       }
 
       /// <summary>
-      /// This always returns a wrapper, even when T is not a V3d_Light. A failed cast gives a
-      /// wrapper around a null native pointer, not a managed null.
+      /// Returns null when T is not of this type.
       /// </summary>
       public static V3d_Light DownCast(Standard.Standard_Transient T) {
-        V3d_Light ret = new V3d_Light(SWIG.BribeNo680PINVOKE.V3d_Light_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.BribeNo680PINVOKE.V3d_Light_DownCast(Standard.Standard_Transient.getCPtr(T));
+        V3d_Light ret = (cPtr == IntPtr.Zero) ? null : new V3d_Light(cPtr, true);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
@@ -204,10 +204,11 @@ namespace V3d {
       }
 
       /// <summary>
-      /// As in V3d_Light.DownCast, a failed cast gives a wrapper around a null pointer.
+      /// Returns null when T is not of this type.
       /// </summary>
       public static V3d_PositionLight DownCast(Standard.Standard_Transient T) {
-        V3d_PositionLight ret = new V3d_PositionLight(SWIG.BribeNo680PINVOKE.V3d_PositionLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.BribeNo680PINVOKE.V3d_PositionLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+        V3d_PositionLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_PositionLight(cPtr, true);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
@@ -323,10 +324,11 @@ namespace V3d {
       }
 
       /// <summary>
-      /// A failed cast gives a wrapper around a null pointer, not a managed null.
+      /// Returns null when T is not of this type.
       /// </summary>
       public static V3d_DirectionalLight DownCast(Standard.Standard_Transient T) {
-        V3d_DirectionalLight ret = new V3d_DirectionalLight(SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+        IntPtr cPtr = SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_DownCast(Standard.Standard_Transient.getCPtr(T));
+        V3d_DirectionalLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_DirectionalLight(cPtr, true);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }

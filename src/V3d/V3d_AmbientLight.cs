@@ -32,11 +32,11 @@ public class V3d_AmbientLight : V3d_Light {
   }
 
   /// <summary>
-  /// The result always owns its pointer, even when the native downcast yields null; callers must
-  /// test the handle rather than the reference.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static V3d_AmbientLight DownCast(Standard_Transient T) {
-    V3d_AmbientLight ret = new V3d_AmbientLight(BribeNo680PINVOKE.V3d_AmbientLight_DownCast(Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.V3d_AmbientLight_DownCast(Standard_Transient.getCPtr(T));
+    V3d_AmbientLight ret = (cPtr == IntPtr.Zero) ? null : new V3d_AmbientLight(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

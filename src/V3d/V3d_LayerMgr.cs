@@ -68,9 +68,8 @@ namespace V3d  {
   }
 
   public static V3d_LayerMgr DownCast(Standard.Standard_Transient T) {
-    // The wrapper is built before the pending-error check, and it is built even when the native
-    // cast gives back a null handle.
-    V3d_LayerMgr ret = new V3d_LayerMgr(SWIG.BribeNo680PINVOKE.V3d_LayerMgr_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.V3d_LayerMgr_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_LayerMgr ret = (cPtr == global::System.IntPtr.Zero) ? null : new V3d_LayerMgr(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -81,10 +81,11 @@ public class V3d_Plane : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Wraps the result without a null check, so the result has to be checked before use.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static V3d_Plane DownCast(Standard.Standard_Transient T) {
-    V3d_Plane ret = new V3d_Plane(BribeNo680PINVOKE.V3d_Plane_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.V3d_Plane_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_Plane ret = (cPtr == IntPtr.Zero) ? null : new V3d_Plane(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

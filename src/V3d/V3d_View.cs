@@ -1740,8 +1740,8 @@ public override Standard.Standard_Type DynamicType() {
 
 /** @ingroup cpp */
 public new static V3d.V3d_View DownCast(Standard.Standard_Transient T) {
-    // Always constructs a new owning wrapper around whatever pointer the native downcast returns.
-    V3d.V3d_View ret = new V3d.V3d_View(SWIG.BribeNo680PINVOKE.V3d_View_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.V3d_View_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d.V3d_View ret = (cPtr == IntPtr.Zero) ? null : new V3d.V3d_View(cPtr, true);
  if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   return ret;
 }

@@ -682,12 +682,11 @@ public class V3d_Viewer : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A wrapper is created even when the cast fails. The result can therefore hold a null native
-  /// pointer instead of being null itself, and the pending exception is checked only after the
-  /// wrapper has been built.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static V3d_Viewer DownCast(Standard.Standard_Transient T) {
-    V3d_Viewer ret = new V3d_Viewer(BribeNo680PINVOKE.V3d_Viewer_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.V3d_Viewer_DownCast(Standard.Standard_Transient.getCPtr(T));
+    V3d_Viewer ret = (cPtr == IntPtr.Zero) ? null : new V3d_Viewer(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

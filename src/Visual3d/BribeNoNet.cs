@@ -245,11 +245,11 @@ namespace Visual3d
     }
 
     /// <summary>
-    /// The result is always an owning wrapper; when T is not of this type, the native downcast can
-    /// give a null pointer wrapped in a non-null object.
+    /// Returns null when T is not of this type.
     /// </summary>
     new public static global::Visual3d.Visual3d_ViewManager DownCast(global::Standard.Standard_Transient T) {
-      global::Visual3d.Visual3d_ViewManager ret = new global::Visual3d.Visual3d_ViewManager(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_DownCast(Standard.Standard_Transient.getCPtr(T));
+      global::Visual3d.Visual3d_ViewManager ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Visual3d.Visual3d_ViewManager(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -442,7 +442,8 @@ namespace Units
     }
 
     new public static global::Units.Units_Dimensions DownCast(global::Standard.Standard_Transient T) {
-      global::Units.Units_Dimensions ret = new global::Units.Units_Dimensions(SWIG.BribeNo680PINVOKE.Units_Dimensions_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Units_Dimensions_DownCast(Standard.Standard_Transient.getCPtr(T));
+      global::Units.Units_Dimensions ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Units.Units_Dimensions(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -550,7 +551,8 @@ namespace TopTools
     }
 
     new public static global::TopTools.TopTools_HArray1OfShape DownCast(global::Standard.Standard_Transient T) {
-      global::TopTools.TopTools_HArray1OfShape ret = new global::TopTools.TopTools_HArray1OfShape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+      global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_DownCast(Standard.Standard_Transient.getCPtr(T));
+      global::TopTools.TopTools_HArray1OfShape ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::TopTools.TopTools_HArray1OfShape(cPtr, true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

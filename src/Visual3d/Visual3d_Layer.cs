@@ -158,7 +158,8 @@ namespace Visual3d {
     }
 
     public static new Visual3d_Layer DownCast(Standard_Transient T) {
-      Visual3d_Layer ret = new Visual3d_Layer(BribeNo680PINVOKE.Visual3d_Layer_DownCast(Standard_Transient.getCPtr(T)), true);
+      IntPtr cPtr = BribeNo680PINVOKE.Visual3d_Layer_DownCast(Standard_Transient.getCPtr(T));
+      Visual3d_Layer ret = (cPtr == IntPtr.Zero) ? null : new Visual3d_Layer(cPtr, true);
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -53,7 +53,8 @@ public class Visual3d_LayerItem : MMgt.MMgt_TShared {
   }
 
   public static Visual3d_LayerItem DownCast(Standard.Standard_Transient T) {
-    Visual3d_LayerItem ret = new Visual3d_LayerItem(BribeNo680PINVOKE.Visual3d_LayerItem_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Visual3d_LayerItem_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Visual3d_LayerItem ret = (cPtr == IntPtr.Zero) ? null : new Visual3d_LayerItem(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

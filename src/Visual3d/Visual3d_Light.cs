@@ -134,10 +134,11 @@ public class Visual3d_Light : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Yields a wrapper whatever the cast outcome, so callers must check it themselves.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Visual3d_Light DownCast(Standard.Standard_Transient T ) {
-    Visual3d_Light ret = new Visual3d_Light(BribeNo680PINVOKE.Visual3d_Light_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = BribeNo680PINVOKE.Visual3d_Light_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Visual3d_Light ret = (cPtr == IntPtr.Zero) ? null : new Visual3d_Light(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -606,13 +606,13 @@ public class Visual3d_View : Graphic3d.Graphic3d_DataStructureManager {
   }
 
   /// <summary>
-  /// The result is always a new owning wrapper, even when T is not a view; test the native pointer
-  /// before using it. Check with DynamicType or IsKind first if a failed cast must be told apart.
+  /// Returns null when T is not of this type.
   /// </summary>
   public static Visual3d_View DownCast(Standard.Standard_Transient T) {
     // Marked as owning, so this wrapper and T's wrapper both refer to the same native object; how
     // its lifetime is counted is handled natively.
-    Visual3d_View ret = new Visual3d_View(SWIG.BribeNo680PINVOKE.Visual3d_View_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = SWIG.BribeNo680PINVOKE.Visual3d_View_DownCast(Standard.Standard_Transient.getCPtr(T));
+    Visual3d_View ret = (cPtr == IntPtr.Zero) ? null : new Visual3d_View(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -63,7 +63,8 @@ public class WNT_WClass : MMgt.MMgt_TShared {
   }
 
   public static new WNT_WClass DownCast(Standard.Standard_Transient T) {
-    WNT_WClass ret = new WNT_WClass(SWIG.BribeNo680PINVOKE.WNT_WClass_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.WNT_WClass_DownCast(Standard.Standard_Transient.getCPtr(T));
+    WNT_WClass ret = (cPtr == global::System.IntPtr.Zero) ? null : new WNT_WClass(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -154,7 +154,8 @@ public WNT_Window(string theTitle, WNT_WClass theClass, uint theStyle, int thePx
   }
 
   public new static WNT_Window DownCast(Standard.Standard_Transient T) {
-    WNT_Window ret = new WNT_Window(SWIG.BribeNo680PINVOKE.WNT_Window_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.WNT_Window_DownCast(Standard.Standard_Transient.getCPtr(T));
+    WNT_Window ret = (cPtr == global::System.IntPtr.Zero) ? null : new WNT_Window(cPtr, true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

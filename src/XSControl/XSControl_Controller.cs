@@ -311,12 +311,12 @@ public class XSControl_Controller : MMgt.MMgt_TShared {
 	}
 
 	/// <summary>
-	/// Always returns a new owning wrapper. If T is not a controller, the native downcast result is
-	/// still wrapped, so check the handle rather than the reference for null.
+	/// Returns null when T is not of this type.
 	/// </summary>
 	public static XSControl_Controller DownCast(Standard.Standard_Transient T)
 	{
-		XSControl_Controller ret = new XSControl_Controller(BribeNo680PINVOKE.XSControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+		IntPtr cPtr = BribeNo680PINVOKE.XSControl_Controller_DownCast(Standard.Standard_Transient.getCPtr(T));
+		XSControl_Controller ret = (cPtr == IntPtr.Zero) ? null : new XSControl_Controller(cPtr, true);
 		if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}

@@ -148,9 +148,8 @@ namespace XSControl {
         }
         
         public new static XSControl_WorkSession DownCast(Standard.Standard_Transient T) {
-            // The downcast wrapper is created as owning even when native code returns a null
-            // pointer for a non-matching type, so callers must check the result.
-            XSControl_WorkSession ret = new XSControl_WorkSession(BribeNo680PINVOKE.XSControl_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            IntPtr cPtr = BribeNo680PINVOKE.XSControl_WorkSession_DownCast(Standard.Standard_Transient.getCPtr(T));
+            XSControl_WorkSession ret = (cPtr == IntPtr.Zero) ? null : new XSControl_WorkSession(cPtr, true);
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
