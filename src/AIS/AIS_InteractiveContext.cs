@@ -1569,7 +1569,7 @@ public AIS_InteractiveContext(V3d.V3d_Viewer MainViewer) : this(SWIG.BribeNo680P
   public SelectMgr.SelectMgr_ListOfFilter Filters() {
     // The filter list is returned without ownership. Changing the context's filters afterwards
     // affects what this wrapper refers to.
-    SelectMgr.SelectMgr_ListOfFilter ret = new SelectMgr.SelectMgr_ListOfFilter(SWIG.BribeNo680PINVOKE.AIS_InteractiveContext_Filters(f), false);
+    SelectMgr.SelectMgr_ListOfFilter ret = new SelectMgr.SelectMgr_ListOfFilter(SWIG.BribeNo680PINVOKE.AIS_InteractiveContext_Filters(f), false, this);
     return ret;
   }
 

@@ -258,7 +258,7 @@ public class AIS_LocalContext : MMgt.MMgt_TShared {
   /// RemoveFilter show up through it.
   /// </summary>
   public SelectMgr.SelectMgr_ListOfFilter ListOfFilter() {
-    SelectMgr.SelectMgr_ListOfFilter ret = new SelectMgr.SelectMgr_ListOfFilter(SWIG.BribeNo680PINVOKE.AIS_LocalContext_ListOfFilter(swigCPtr), false);
+    SelectMgr.SelectMgr_ListOfFilter ret = new SelectMgr.SelectMgr_ListOfFilter(SWIG.BribeNo680PINVOKE.AIS_LocalContext_ListOfFilter(swigCPtr), false, this);
     return ret;
   }
 

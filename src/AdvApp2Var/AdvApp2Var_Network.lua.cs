@@ -75,7 +75,7 @@ class AdvApp2Var_Network : IDisposable {
     /// </summary>
     public
     AdvApp2Var_Patch ChangePatch(int Index) {
-      AdvApp2Var_Patch ret = new AdvApp2Var_Patch(SWIG.BribeNo680PINVOKE.AdvApp2Var_Network_ChangePatch(swigCPtr, Index), false);
+      AdvApp2Var_Patch ret = new AdvApp2Var_Patch(SWIG.BribeNo680PINVOKE.AdvApp2Var_Network_ChangePatch(swigCPtr, Index), false, this);
       return ret;
     }
 
@@ -132,12 +132,11 @@ class AdvApp2Var_Network : IDisposable {
     }
 
     /// <summary>
-    /// The returned patch is non-owning and holds no parent reference, so keep the network alive
-    /// while the patch is in use.
+    /// The result points into this object's storage and keeps this object alive as its parent.
     /// </summary>
     public
     AdvApp2Var_Patch Patch(int UIndex, int VIndex) {
-      AdvApp2Var_Patch ret = new AdvApp2Var_Patch(SWIG.BribeNo680PINVOKE.AdvApp2Var_Network_Patch(swigCPtr, UIndex, VIndex), false);
+      AdvApp2Var_Patch ret = new AdvApp2Var_Patch(SWIG.BribeNo680PINVOKE.AdvApp2Var_Network_Patch(swigCPtr, UIndex, VIndex), false, this);
       return ret;
     }
 

@@ -103,15 +103,14 @@ namespace AppDef {
     }
 
     public AppDef.AppDef_MultiPointConstraint Value(int Index) {
-      // The element wrapper has no ownership and no parent link. It does not keep the array alive,
-      // so use it only while the array is alive and not disposed.
-      AppDef.AppDef_MultiPointConstraint ret = new AppDef.AppDef_MultiPointConstraint(SWIG.BribeNo680PINVOKE.AppDef_Array1OfMultiPointConstraint_Value(swigCPtr, Index), false);
+      // The result points into this object's storage and keeps this object alive as its parent.
+      AppDef.AppDef_MultiPointConstraint ret = new AppDef.AppDef_MultiPointConstraint(SWIG.BribeNo680PINVOKE.AppDef_Array1OfMultiPointConstraint_Value(swigCPtr, Index), false, this);
       return ret;
     }
 
     public AppDef.AppDef_MultiPointConstraint ChangeValue(int Index) {
       // Same lifetime rule as Value: the element lives inside the array's storage.
-      AppDef.AppDef_MultiPointConstraint ret = new AppDef.AppDef_MultiPointConstraint(SWIG.BribeNo680PINVOKE.AppDef_Array1OfMultiPointConstraint_ChangeValue(swigCPtr, Index), false);
+      AppDef.AppDef_MultiPointConstraint ret = new AppDef.AppDef_MultiPointConstraint(SWIG.BribeNo680PINVOKE.AppDef_Array1OfMultiPointConstraint_ChangeValue(swigCPtr, Index), false, this);
       return ret;
     }
 

@@ -328,7 +328,7 @@ namespace AppDef {
     /// becomes invalid once this object is disposed or another fit is run.
     /// </summary>
     public AppParCurves.AppParCurves_MultiBSpCurve Value() {
-      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_BSplineCompute_Value(swigCPtr), false);
+      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_BSplineCompute_Value(swigCPtr), false, this);
       return ret;
     }
 
@@ -337,7 +337,7 @@ namespace AppDef {
     /// result.
     /// </summary>
     public AppParCurves.AppParCurves_MultiBSpCurve ChangeValue() {
-      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_BSplineCompute_ChangeValue(swigCPtr), false);
+      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_BSplineCompute_ChangeValue(swigCPtr), false, this);
       return ret;
     }
 

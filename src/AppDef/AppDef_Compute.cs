@@ -299,17 +299,15 @@ public class AppDef_Compute : IDisposable {
   }
 
   /// <summary>
-  /// The returned wrapper does not own its native memory, so it must not outlive this
-  /// AppDef_Compute. It is created without a parent, so nothing keeps this object alive on its
-  /// behalf.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public AppParCurves.AppParCurves_MultiCurve Value(int Index) {
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_Value__SWIG_0(swigCPtr, Index), false);
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_Value__SWIG_0(swigCPtr, Index), false, this);
     return ret;
   }
 
   public AppParCurves.AppParCurves_MultiCurve Value() {
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_Value__SWIG_1(swigCPtr), false);
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_Value__SWIG_1(swigCPtr), false, this);
     return ret;
   }
 
@@ -318,12 +316,12 @@ public class AppDef_Compute : IDisposable {
   /// inside this object.
   /// </summary>
   public AppParCurves.AppParCurves_MultiCurve ChangeValue(int Index) {
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_ChangeValue__SWIG_0(swigCPtr, Index), false);
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_ChangeValue__SWIG_0(swigCPtr, Index), false, this);
     return ret;
   }
 
   public AppParCurves.AppParCurves_MultiCurve ChangeValue() {
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_ChangeValue__SWIG_1(swigCPtr), false);
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_ChangeValue__SWIG_1(swigCPtr), false, this);
     return ret;
   }
 
@@ -332,7 +330,7 @@ public class AppDef_Compute : IDisposable {
   /// disposed.
   /// </summary>
   public AppParCurves.AppParCurves_MultiBSpCurve SplineValue() {
-    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_SplineValue(swigCPtr), false);
+    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_Compute_SplineValue(swigCPtr), false, this);
     return ret;
   }
 

@@ -68,9 +68,8 @@ public class AppDef_ParFunctionOfMyGradientbisOfBSplineCompute : math.math_Multi
   }
 
   public AppParCurves.AppParCurves_MultiCurve CurveValue() {
-    // The curve wrapper takes no ownership and holds no parent reference. It must not be used
-    // after this function object is disposed.
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_ParFunctionOfMyGradientbisOfBSplineCompute_CurveValue(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(SWIG.BribeNo680PINVOKE.AppDef_ParFunctionOfMyGradientbisOfBSplineCompute_CurveValue(swigCPtr), false, this);
     return ret;
   }
 

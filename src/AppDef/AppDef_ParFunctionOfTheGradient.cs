@@ -80,9 +80,8 @@ public class AppDef_ParFunctionOfTheGradient : math.math_MultipleVarFunctionWith
   }
 
   public AppParCurves.AppParCurves_MultiCurve CurveValue() {
-    // The curve is wrapped without ownership and without a parent, so nothing keeps this object
-    // alive for it; it becomes invalid if this object is disposed or collected first.
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(BribeNo680PINVOKE.AppDef_ParFunctionOfTheGradient_CurveValue(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(BribeNo680PINVOKE.AppDef_ParFunctionOfTheGradient_CurveValue(swigCPtr), false, this);
     return ret;
   }
 

@@ -121,9 +121,8 @@ namespace AppDef {
   }
 
   public AppParCurves.AppParCurves_MultiBSpCurve BSplineValue() {
-    // The B-spline result is not owned and keeps no reference to this fitter, so it must not be
-    // used after this fitter is disposed.
-    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_ParLeastSquareOfMyGradientOfCompute_BSplineValue(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_ParLeastSquareOfMyGradientOfCompute_BSplineValue(swigCPtr), false, this);
     return ret;
   }
 

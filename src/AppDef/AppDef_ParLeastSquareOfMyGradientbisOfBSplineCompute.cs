@@ -118,11 +118,10 @@ namespace AppDef {
     }
 
     /// <summary>
-    /// The B-spline result is wrapped without ownership and without a parent. It points into memory
-    /// this object controls, so it must not be used after this object is disposed.
+    /// The result points into this object's storage and keeps this object alive as its parent.
     /// </summary>
     public AppParCurves.AppParCurves_MultiBSpCurve BSplineValue() {
-      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_ParLeastSquareOfMyGradientbisOfBSplineCompute_BSplineValue(swigCPtr), false);
+      AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_ParLeastSquareOfMyGradientbisOfBSplineCompute_BSplineValue(swigCPtr), false, this);
       return ret;
     }
 

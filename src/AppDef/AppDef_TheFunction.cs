@@ -71,9 +71,8 @@ public class AppDef_TheFunction : math.math_MultipleVarFunctionWithGradient {
   }
 
   public AppParCurves.AppParCurves_MultiCurve CurveValue() {
-    // Non-owning and not tied to this object, so it must not be used after this function is
-    // disposed.
-    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(BribeNo680PINVOKE.AppDef_TheFunction_CurveValue(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    AppParCurves.AppParCurves_MultiCurve ret = new AppParCurves.AppParCurves_MultiCurve(BribeNo680PINVOKE.AppDef_TheFunction_CurveValue(swigCPtr), false, this);
     return ret;
   }
 

@@ -109,8 +109,8 @@ public class AppDef_TheLeastSquares : IDisposable {
   }
 
   public AppParCurves.AppParCurves_MultiBSpCurve BSplineValue() {
-    // Not owned and with no parent kept. The curve must not be used after this fitter is disposed.
-    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_TheLeastSquares_BSplineValue(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    AppParCurves.AppParCurves_MultiBSpCurve ret = new AppParCurves.AppParCurves_MultiBSpCurve(SWIG.BribeNo680PINVOKE.AppDef_TheLeastSquares_BSplineValue(swigCPtr), false, this);
     return ret;
   }
 

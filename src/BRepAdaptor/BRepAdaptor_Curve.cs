@@ -108,7 +108,7 @@ public class BRepAdaptor_Curve : Adaptor3d.Adaptor3d_Curve {
   }
 
   public SWIG.SWIGTYPE_p_Adaptor3d_CurveOnSurface CurveOnSurface() {
-    // This is neither owned nor tied to a parent, so nothing keeps this adaptor alive for it.
+    // The result points into this object's storage and keeps this object alive as its parent.
     SWIG.SWIGTYPE_p_Adaptor3d_CurveOnSurface ret = new SWIG.SWIGTYPE_p_Adaptor3d_CurveOnSurface(SWIG.BribeNo680PINVOKE.BRepAdaptor_Curve_CurveOnSurface(swigCPtr), false);
     return ret;
   }

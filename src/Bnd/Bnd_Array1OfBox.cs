@@ -99,14 +99,13 @@ namespace Bnd {
     }
 
     public Bnd_Box Value(int Index) {
-      // Element wrappers are non-owning and hold no reference to the array. The array must stay
-      // alive and undisposed while they are used, or they point into released storage.
-      Bnd_Box ret = new Bnd_Box(BribeNo680PINVOKE.Bnd_Array1OfBox_Value(swigCPtr, Index), false);
+      // The result points into this object's storage and keeps this object alive as its parent.
+      Bnd_Box ret = new Bnd_Box(BribeNo680PINVOKE.Bnd_Array1OfBox_Value(swigCPtr, Index), false, this);
       return ret;
     }
 
     public Bnd_Box ChangeValue(int Index) {
-      Bnd_Box ret = new Bnd_Box(BribeNo680PINVOKE.Bnd_Array1OfBox_ChangeValue(swigCPtr, Index), false);
+      Bnd_Box ret = new Bnd_Box(BribeNo680PINVOKE.Bnd_Array1OfBox_ChangeValue(swigCPtr, Index), false, this);
       return ret;
     }
 

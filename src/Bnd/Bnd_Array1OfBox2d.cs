@@ -99,14 +99,13 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   }
 
   public Bnd_Box2d Value(int Index) {
-    // The element wrapper borrows memory inside the array but holds no parent reference. It must
-    // not be used after this array is disposed.
-    Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_Array1OfBox2d_Value(swigCPtr, Index), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_Array1OfBox2d_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public Bnd_Box2d ChangeValue(int Index) {
-    Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_Array1OfBox2d_ChangeValue(swigCPtr, Index), false);
+    Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_Array1OfBox2d_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 

@@ -96,14 +96,13 @@ namespace Bnd {
     }
 
     public Bnd_Sphere Value(int Index) {
-      // The returned sphere does not own its memory and holds no parent. Nothing keeps the array
-      // alive for it, so it should not outlive the array.
-      Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_Array1OfSphere_Value(swigCPtr, Index), false);
+      // The result points into this object's storage and keeps this object alive as its parent.
+      Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_Array1OfSphere_Value(swigCPtr, Index), false, this);
       return ret;
     }
 
     public Bnd_Sphere ChangeValue(int Index) {
-      Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_Array1OfSphere_ChangeValue(swigCPtr, Index), false);
+      Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_Array1OfSphere_ChangeValue(swigCPtr, Index), false, this);
       return ret;
     }
 

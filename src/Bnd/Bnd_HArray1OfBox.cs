@@ -57,7 +57,7 @@ public Bnd_HArray1OfBox(int Low, int Up, Bnd.Bnd_Box V) : this(SWIG.BribeNo680PI
   public  Bnd.Bnd_Box Value(int Index) {
     // The returned box does not own its memory and points into this array, so it must not outlive
     // this object.
-    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Value(f, Index), false);
+    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Value(f, Index), false, this);
     return ret;
   }
 
@@ -65,7 +65,7 @@ public Bnd_HArray1OfBox(int Low, int Up, Bnd.Bnd_Box V) : this(SWIG.BribeNo680PI
   /// Same non-owning view as Value, but edits through it change the element held in this array.
   /// </summary>
   public  Bnd.Bnd_Box ChangeValue(int Index) {
-    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeValue(f, Index), false);
+    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeValue(f, Index), false, this);
     return ret;
   }
 
@@ -74,12 +74,12 @@ public Bnd_HArray1OfBox(int Low, int Up, Bnd.Bnd_Box V) : this(SWIG.BribeNo680PI
   /// disposed.
   /// </summary>
   public  Bnd.Bnd_Array1OfBox Array1() {
-    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Array1(f), false);
+    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Array1(f), false, this);
     return ret;
   }
 
   public  Bnd.Bnd_Array1OfBox ChangeArray1() {
-    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeArray1(f), false);
+    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeArray1(f), false, this);
     return ret;
   }
 

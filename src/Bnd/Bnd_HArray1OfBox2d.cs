@@ -53,13 +53,13 @@ namespace Bnd {
         }
 
         public Bnd_Box2d Value(int Index) {
-            // Borrowed element without a parent link. Do not use it after this array is released.
-            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Value(f, Index), false);
+            // The result points into this object's storage and keeps this object alive as its parent.
+            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Value(f, Index), false, this);
             return ret;
         }
 
         public Bnd_Box2d ChangeValue(int Index) {
-            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeValue(f, Index), false);
+            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeValue(f, Index), false, this);
             return ret;
         }
 
@@ -70,7 +70,7 @@ namespace Bnd {
         }
 
         public Bnd_Array1OfBox2d ChangeArray1() {
-            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeArray1(f), false);
+            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeArray1(f), false, this);
             return ret;
         }
 

@@ -56,16 +56,15 @@ public class Bnd_HArray1OfSphere : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// Value and ChangeValue wrap the element without ownership and without a parent. The array must
-  /// outlive the returned sphere.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public Bnd_Sphere Value(int Index) {
-    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Value(f, Index), false);
+    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Value(f, Index), false, this);
     return ret;
   }
 
   public Bnd_Sphere ChangeValue(int Index) {
-    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_ChangeValue(f, Index), false);
+    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_ChangeValue(f, Index), false, this);
     return ret;
   }
 

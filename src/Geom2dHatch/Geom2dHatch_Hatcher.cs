@@ -84,16 +84,15 @@ public class Geom2dHatch_Hatcher : IDisposable {
   }
 
   /// <summary>
-  /// The returned wrapper does not own its memory and keeps no reference to this hatcher, so it
-  /// must not be used after this hatcher is disposed.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public Geom2dHatch_Intersector Intersector() {
-    Geom2dHatch_Intersector ret = new Geom2dHatch_Intersector(SWIG.BribeNo680PINVOKE.Geom2dHatch_Hatcher_Intersector__SWIG_1(swigCPtr), false);
+    Geom2dHatch_Intersector ret = new Geom2dHatch_Intersector(SWIG.BribeNo680PINVOKE.Geom2dHatch_Hatcher_Intersector__SWIG_1(swigCPtr), false, this);
     return ret;
   }
 
   public Geom2dHatch_Intersector ChangeIntersector() {
-    Geom2dHatch_Intersector ret = new Geom2dHatch_Intersector(SWIG.BribeNo680PINVOKE.Geom2dHatch_Hatcher_ChangeIntersector(swigCPtr), false);
+    Geom2dHatch_Intersector ret = new Geom2dHatch_Intersector(SWIG.BribeNo680PINVOKE.Geom2dHatch_Hatcher_ChangeIntersector(swigCPtr), false, this);
     return ret;
   }
 

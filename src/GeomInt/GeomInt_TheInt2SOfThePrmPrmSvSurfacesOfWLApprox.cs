@@ -90,9 +90,8 @@ namespace GeomInt {
         }
 
         public IntSurf.IntSurf_PntOn2S Point() {
-            // The point wrapper does not own its memory and keeps no parent, so it must not be
-            // used after this solver is disposed or performs again.
-            IntSurf.IntSurf_PntOn2S ret = new IntSurf.IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox_Point(swigCPtr), false);
+            // The result points into this object's storage and keeps this object alive as its parent.
+            IntSurf.IntSurf_PntOn2S ret = new IntSurf.IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.GeomInt_TheInt2SOfThePrmPrmSvSurfacesOfWLApprox_Point(swigCPtr), false, this);
             return ret;
         }
 

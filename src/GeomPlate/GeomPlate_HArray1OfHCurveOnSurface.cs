@@ -62,12 +62,12 @@ public class GeomPlate_HArray1OfHCurveOnSurface : MMgt.MMgt_TShared {
   public GeomPlate_Array1OfHCurveOnSurface Array1() {
     // This is a non-owning view of the underlying array, so it is valid only while this array
     // lives.
-    GeomPlate_Array1OfHCurveOnSurface ret = new GeomPlate_Array1OfHCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfHCurveOnSurface_Array1(swigCPtr), false);
+    GeomPlate_Array1OfHCurveOnSurface ret = new GeomPlate_Array1OfHCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfHCurveOnSurface_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public GeomPlate_Array1OfHCurveOnSurface ChangeArray1() {
-    GeomPlate_Array1OfHCurveOnSurface ret = new GeomPlate_Array1OfHCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfHCurveOnSurface_ChangeArray1(swigCPtr), false);
+    GeomPlate_Array1OfHCurveOnSurface ret = new GeomPlate_Array1OfHCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_HArray1OfHCurveOnSurface_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 

@@ -69,7 +69,7 @@ public class IntPatch_WLine : IntPatch_Line {
   /// The returned point borrows native memory owned by the line and must not outlive it.
   /// </summary>
   public IntSurf.IntSurf_PntOn2S Point(int Index) {
-    IntSurf.IntSurf_PntOn2S ret = new IntSurf.IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Point(f, Index), false);
+    IntSurf.IntSurf_PntOn2S ret = new IntSurf.IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Point(f, Index), false, this);
     return ret;
   }
 

@@ -34,7 +34,7 @@ public class IntSurf_LineOn2S : MMgt.MMgt_TShared {
   public IntSurf_PntOn2S Value(int Index) {
     // The returned point is borrowed from the line; it becomes invalid once the line changes or is
     // freed, so copy it if it must outlive them.
-    IntSurf_PntOn2S ret = new IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntSurf_LineOn2S_Value__SWIG_0(swigCPtr, Index), false);
+    IntSurf_PntOn2S ret = new IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntSurf_LineOn2S_Value__SWIG_0(swigCPtr, Index), false, this);
     return ret;
   }
 

@@ -65,7 +65,7 @@ namespace IntSurf {
         public IntSurf_PntOn2S Value() {
             // Created as non-owning: the point lives inside this node, so disposing the result
             // must not free it, and it must not be used after this node is disposed.
-            IntSurf_PntOn2S ret = new IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntSurf_ListNodeOfListOfPntOn2S_Value(swigCPtr), false);
+            IntSurf_PntOn2S ret = new IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntSurf_ListNodeOfListOfPntOn2S_Value(swigCPtr), false, this);
             return ret;
         }
 

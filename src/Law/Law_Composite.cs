@@ -82,9 +82,8 @@ public class Law_Composite : Law_Function {
   }
 
   public Law_Laws ChangeLaws() {
-    // This wrapper is non-owning and, unlike the views elsewhere, keeps no parent. The composite
-    // must therefore stay alive for as long as the returned Law_Laws is used.
-    Law_Laws ret = new Law_Laws(BribeNo680PINVOKE.Law_Composite_ChangeLaws(f), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    Law_Laws ret = new Law_Laws(BribeNo680PINVOKE.Law_Composite_ChangeLaws(f), false, this);
     return ret;
   }
 

@@ -111,18 +111,18 @@ protected override void disposeUnused() {
   }
 
   public virtual Plate.Plate_D1 G1Target() {
-    // Created without ownership or a parent link, so it must not outlive this constraint.
-    Plate.Plate_D1 ret = new Plate.Plate_D1(SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_G1Target(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    Plate.Plate_D1 ret = new Plate.Plate_D1(SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_G1Target(swigCPtr), false, this);
     return ret;
   }
 
   public virtual Plate.Plate_D2 G2Target() {
-    Plate.Plate_D2 ret = new Plate.Plate_D2(SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_G2Target(swigCPtr), false);
+    Plate.Plate_D2 ret = new Plate.Plate_D2(SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_G2Target(swigCPtr), false, this);
     return ret;
   }
 
   public virtual Plate.Plate_D3 G3Target() {
-    Plate.Plate_D3 ret = new Plate.Plate_D3(SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_G3Target(swigCPtr), false);
+    Plate.Plate_D3 ret = new Plate.Plate_D3(SWIG.BribeNo680PINVOKE.NLPlate_HGPPConstraint_G3Target(swigCPtr), false, this);
     return ret;
   }
 

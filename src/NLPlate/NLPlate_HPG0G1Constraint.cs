@@ -43,7 +43,7 @@ public class NLPlate_HPG0G1Constraint : NLPlate_HPG0Constraint {
   public override Plate.Plate_D1 G1Target() {
     // Returned with ownership false, so the wrapper never frees the target stored in the
     // constraint.
-    Plate.Plate_D1 ret = new Plate.Plate_D1(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G1Constraint_G1Target(swigCPtr), false);
+    Plate.Plate_D1 ret = new Plate.Plate_D1(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G1Constraint_G1Target(swigCPtr), false, this);
     return ret;
   }
 

@@ -30,7 +30,7 @@ public class NLPlate_HPG0G2Constraint : NLPlate_HPG0G1Constraint {
   public override Plate.Plate_D2 G2Target() {
     // The target is wrapped without ownership (false), so it must not outlive this constraint, and
     // disposing it never frees the native data.
-    Plate.Plate_D2 ret = new Plate.Plate_D2(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G2Constraint_G2Target(swigCPtr), false);
+    Plate.Plate_D2 ret = new Plate.Plate_D2(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G2Constraint_G2Target(swigCPtr), false, this);
     return ret;
   }
 

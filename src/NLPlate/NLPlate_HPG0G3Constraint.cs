@@ -28,9 +28,8 @@ public class NLPlate_HPG0G3Constraint : NLPlate_HPG0G2Constraint {
   }
 
   public override Plate.Plate_D3 G3Target() {
-    // A non-owning view into this constraint's native data; keep the constraint alive while it is
-    // used.
-    Plate.Plate_D3 ret = new Plate.Plate_D3(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G3Constraint_G3Target(swigCPtr), false);
+    // A non-owning view into this constraint's native data, which it keeps alive as its parent.
+    Plate.Plate_D3 ret = new Plate.Plate_D3(SWIG.BribeNo680PINVOKE.NLPlate_HPG0G3Constraint_G3Target(swigCPtr), false, this);
     return ret;
   }
 

@@ -65,7 +65,7 @@ public class NLPlate_HPG1Constraint : NLPlate_HGPPConstraint {
   public override Plate.Plate_D1 G1Target() {
     // The wrapper does not own this object, because the target belongs to the constraint; it must
     // not be used after the constraint is disposed.
-    Plate.Plate_D1 ret = new Plate.Plate_D1(BribeNo680PINVOKE.NLPlate_HPG1Constraint_G1Target(this.f), false);
+    Plate.Plate_D1 ret = new Plate.Plate_D1(BribeNo680PINVOKE.NLPlate_HPG1Constraint_G1Target(this.f), false, this);
     return ret;
   }
 

@@ -34,7 +34,7 @@ public class NLPlate_HPG2Constraint : NLPlate_HPG1Constraint {
 
   public override Plate.Plate_D2 G2Target() {
     // Borrowed, like G1Target: it stays valid only while this constraint is alive.
-    Plate.Plate_D2 ret = new Plate.Plate_D2(BribeNo680PINVOKE.NLPlate_HPG2Constraint_G2Target(this.f), false);
+    Plate.Plate_D2 ret = new Plate.Plate_D2(BribeNo680PINVOKE.NLPlate_HPG2Constraint_G2Target(this.f), false, this);
     return ret;
   }
 

@@ -40,7 +40,7 @@ namespace NLPlate {
 
   public override Plate.Plate_D3 G3Target() {
     // Returned without ownership, since the data belongs to this constraint and is freed with it.
-    Plate.Plate_D3 ret = new Plate.Plate_D3(BribeNo680PINVOKE.NLPlate_HPG3Constraint_G3Target(swigCPtr), false);
+    Plate.Plate_D3 ret = new Plate.Plate_D3(BribeNo680PINVOKE.NLPlate_HPG3Constraint_G3Target(swigCPtr), false, this);
     return ret;
   }
 

@@ -114,11 +114,10 @@ public class Plate_Array1OfPinpointConstraint : IDisposable {
   }
 
   /// <summary>
-  /// The element wrapper owns nothing and holds no reference to the array. Keep the array alive and
-  /// undisposed while the element is used.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public Plate_PinpointConstraint Value(int Index) {
-    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_Array1OfPinpointConstraint_Value(swigCPtr, Index), false);
+    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_Array1OfPinpointConstraint_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -126,7 +125,7 @@ public class Plate_Array1OfPinpointConstraint : IDisposable {
   /// Borrowed in the same way as Value's result, with the same lifetime rule.
   /// </summary>
   public Plate_PinpointConstraint ChangeValue(int Index) {
-    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_Array1OfPinpointConstraint_ChangeValue(swigCPtr, Index), false);
+    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_Array1OfPinpointConstraint_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 

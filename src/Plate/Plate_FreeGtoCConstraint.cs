@@ -113,11 +113,10 @@ public class Plate_FreeGtoCConstraint : IDisposable {
   }
 
   /// <summary>
-  /// A non-owning wrapper with no parent reference. Keep this constraint alive and undisposed while
-  /// it is used.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public Plate_PinpointConstraint GetPPC(int Index) {
-    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_FreeGtoCConstraint_GetPPC(swigCPtr, Index), false);
+    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_FreeGtoCConstraint_GetPPC(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -129,11 +128,10 @@ public class Plate_FreeGtoCConstraint : IDisposable {
   }
 
   /// <summary>
-  /// This is borrowed exactly like GetPPC's result. Disposing it never frees the element, and it
-  /// does not keep this constraint alive.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public Plate_LinearScalarConstraint LSC(int Index) {
-    Plate_LinearScalarConstraint ret = new Plate_LinearScalarConstraint(SWIG.BribeNo680PINVOKE.Plate_FreeGtoCConstraint_LSC(swigCPtr, Index), false);
+    Plate_LinearScalarConstraint ret = new Plate_LinearScalarConstraint(SWIG.BribeNo680PINVOKE.Plate_FreeGtoCConstraint_LSC(swigCPtr, Index), false, this);
     return ret;
   }
 

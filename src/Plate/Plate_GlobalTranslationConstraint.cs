@@ -55,7 +55,7 @@ namespace Plate {
     public Plate_LinearXYZConstraint LXYZC() {
       // Non-owning view into this constraint's internal data; it is valid only while this object
       // lives.
-      Plate_LinearXYZConstraint ret = new Plate_LinearXYZConstraint(BribeNo680PINVOKE.Plate_GlobalTranslationConstraint_LXYZC(swigCPtr), false);
+      Plate_LinearXYZConstraint ret = new Plate_LinearXYZConstraint(BribeNo680PINVOKE.Plate_GlobalTranslationConstraint_LXYZC(swigCPtr), false, this);
       return ret;
     }
 

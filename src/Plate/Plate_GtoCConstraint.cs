@@ -102,11 +102,10 @@ public class Plate_GtoCConstraint : IDisposable {
   }
 
   /// <summary>
-  /// The result owns nothing and keeps no reference to this constraint. This constraint must stay
-  /// alive and undisposed while the result is used.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public Plate_PinpointConstraint GetPPC(int Index) {
-    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_GtoCConstraint_GetPPC(swigCPtr, Index), false);
+    Plate_PinpointConstraint ret = new Plate_PinpointConstraint(SWIG.BribeNo680PINVOKE.Plate_GtoCConstraint_GetPPC(swigCPtr, Index), false, this);
     return ret;
   }
 

@@ -87,9 +87,8 @@ protected override void disposeUnused() {
   /// Standard_OutOfRange is raised.
   /// </summary>
   public Poly_Triangle Value(int Index) {
-    // Returned without ownership. The wrapper points into the array's storage and has no parent
-    // link, so it must not outlive this array.
-    Poly_Triangle ret = new Poly_Triangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_Value(swigCPtr, Index), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    Poly_Triangle ret = new Poly_Triangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -99,7 +98,7 @@ protected override void disposeUnused() {
   /// </summary>
   public Poly_Triangle ChangeValue(int Index) {
     // Also non-owning. Edits through the returned triangle change the stored element directly.
-    Poly_Triangle ret = new Poly_Triangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_ChangeValue(swigCPtr, Index), false);
+    Poly_Triangle ret = new Poly_Triangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -108,7 +107,7 @@ protected override void disposeUnused() {
   /// </summary>
   public Poly_Array1OfTriangle Array1() {
     // A non-owning wrapper over the inner array, valid only while this handle lives.
-    Poly_Array1OfTriangle ret = new Poly_Array1OfTriangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_Array1(swigCPtr), false);
+    Poly_Array1OfTriangle ret = new Poly_Array1OfTriangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_Array1(swigCPtr), false, this);
     return ret;
   }
 
@@ -118,7 +117,7 @@ protected override void disposeUnused() {
   /// </summary>
   public Poly_Array1OfTriangle ChangeArray1() {
     // Mutations through this wrapper reach the same storage that SetValue writes to.
-    Poly_Array1OfTriangle ret = new Poly_Array1OfTriangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_ChangeArray1(swigCPtr), false);
+    Poly_Array1OfTriangle ret = new Poly_Array1OfTriangle(SWIG.BribeNo680PINVOKE.Poly_HArray1OfTriangle_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 

@@ -279,15 +279,14 @@ namespace NLPlate {
     }
 
     public Plate.Plate_Plate First() {
-      // The element is borrowed and has no parent reference, so it does not keep the stack alive.
-      // It is valid only while the stack wrapper is alive and undisposed.
-      Plate.Plate_Plate ret = new Plate.Plate_Plate(SWIG.BribeNo680PINVOKE.NLPlate_StackOfPlate_First(swigCPtr), false);
+      // The result points into this object's storage and keeps this object alive as its parent.
+      Plate.Plate_Plate ret = new Plate.Plate_Plate(SWIG.BribeNo680PINVOKE.NLPlate_StackOfPlate_First(swigCPtr), false, this);
       return ret;
     }
 
     public Plate.Plate_Plate Last() {
       // The same borrowing rule as First applies.
-      Plate.Plate_Plate ret = new Plate.Plate_Plate(SWIG.BribeNo680PINVOKE.NLPlate_StackOfPlate_Last(swigCPtr), false);
+      Plate.Plate_Plate ret = new Plate.Plate_Plate(SWIG.BribeNo680PINVOKE.NLPlate_StackOfPlate_Last(swigCPtr), false, this);
       return ret;
     }
 
@@ -565,16 +564,15 @@ namespace math {
     }
 
     public math_ValueAndWeight Value(int Index) {
-      // The element is borrowed and has no parent reference, so keep the array alive and
-      // undisposed while the returned wrapper is in use.
-      math_ValueAndWeight ret = new math_ValueAndWeight(SWIG.BribeNo680PINVOKE.math_Array1OfValueAndWeight_Value(swigCPtr, Index), false);
+      // The result points into this object's storage and keeps this object alive as its parent.
+      math_ValueAndWeight ret = new math_ValueAndWeight(SWIG.BribeNo680PINVOKE.math_Array1OfValueAndWeight_Value(swigCPtr, Index), false, this);
       return ret;
     }
 
     public math_ValueAndWeight ChangeValue(int Index) {
       // The same lifetime rule as Value applies: the wrapper points at the stored element and does
       // not own it.
-      math_ValueAndWeight ret = new math_ValueAndWeight(SWIG.BribeNo680PINVOKE.math_Array1OfValueAndWeight_ChangeValue(swigCPtr, Index), false);
+      math_ValueAndWeight ret = new math_ValueAndWeight(SWIG.BribeNo680PINVOKE.math_Array1OfValueAndWeight_ChangeValue(swigCPtr, Index), false, this);
       return ret;
     }
   }

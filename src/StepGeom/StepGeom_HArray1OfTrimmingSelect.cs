@@ -56,14 +56,13 @@ namespace StepGeom {
     }
 
     public StepGeom_TrimmingSelect Value(int Index) {
-      // Created with ownership off and no parent link. The result never frees the element and does
-      // not keep this array reachable, so hold this array while using it.
-      StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_HArray1OfTrimmingSelect_Value(swigCPtr, Index), false);
+      // The result points into this object's storage and keeps this object alive as its parent.
+      StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_HArray1OfTrimmingSelect_Value(swigCPtr, Index), false, this);
       return ret;
     }
 
     public StepGeom_TrimmingSelect ChangeValue(int Index) {
-      StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_HArray1OfTrimmingSelect_ChangeValue(swigCPtr, Index), false);
+      StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo680PINVOKE.StepGeom_HArray1OfTrimmingSelect_ChangeValue(swigCPtr, Index), false, this);
       return ret;
     }
 

@@ -107,7 +107,7 @@ namespace TopLoc {
     public TopLoc_Location FindKey(int I) {
       // The returned location does not own its handle, so it depends on the map staying alive and
       // unchanged.
-      TopLoc_Location ret = new TopLoc_Location(BribeNo680PINVOKE.TopLoc_IndexedMapOfLocation_FindKey(swigCPtr, I), false);
+      TopLoc_Location ret = new TopLoc_Location(BribeNo680PINVOKE.TopLoc_IndexedMapOfLocation_FindKey(swigCPtr, I), false, this);
       return ret;
     }
 

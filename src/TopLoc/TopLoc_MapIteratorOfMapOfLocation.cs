@@ -66,11 +66,10 @@ public class TopLoc_MapIteratorOfMapOfLocation : IDisposable {
   }
 
   /// <summary>
-  /// The key wrapper does not own its memory and keeps no parent, so it must not be used after the
-  /// iterator or map is disposed or advanced.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public TopLoc_Location Key() {
-    TopLoc_Location ret = new TopLoc_Location(BribeNo680PINVOKE.TopLoc_MapIteratorOfMapOfLocation_Key(swigCPtr), false);
+    TopLoc_Location ret = new TopLoc_Location(BribeNo680PINVOKE.TopLoc_MapIteratorOfMapOfLocation_Key(swigCPtr), false, this);
     return ret;
   }
 

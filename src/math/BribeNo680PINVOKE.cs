@@ -232,11 +232,10 @@ namespace math {
     }
 
     /// <summary>
-    /// The returned vector does not own its native memory and holds no parent reference, so it must
-    /// not be used after this solver is disposed or its native storage is changed by a new Perform.
+    /// The result points into this object's storage and keeps this object alive as its parent.
     /// </summary>
     public math_Vector Root() {
-      math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FunctionSetRoot_Root__SWIG_0(swigCPtr), false);
+      math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FunctionSetRoot_Root__SWIG_0(swigCPtr), false, this);
       return ret;
     }
 
@@ -253,7 +252,7 @@ namespace math {
     /// Like Root(), the returned matrix borrows native storage owned by this solver.
     /// </summary>
     public math_Matrix Derivative() {
-      math_Matrix ret = new math_Matrix(SWIG.BribeNo680PINVOKE.math_FunctionSetRoot_Derivative__SWIG_0(swigCPtr), false);
+      math_Matrix ret = new math_Matrix(SWIG.BribeNo680PINVOKE.math_FunctionSetRoot_Derivative__SWIG_0(swigCPtr), false, this);
       return ret;
     }
 
@@ -266,7 +265,7 @@ namespace math {
     /// Borrowed from the solver, with the same lifetime limit as Root().
     /// </summary>
     public math_Vector FunctionSetErrors() {
-      math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FunctionSetRoot_FunctionSetErrors__SWIG_0(swigCPtr), false);
+      math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FunctionSetRoot_FunctionSetErrors__SWIG_0(swigCPtr), false, this);
       return ret;
     }
 

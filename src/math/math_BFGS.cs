@@ -138,7 +138,7 @@ if (!cMemoryOwn) swigParent = Parent;
   public math_Vector Location() {
     // The returned vector does not own its memory and is only valid while this minimiser is alive
     // and undisposed.
-    math_Vector ret = new math_Vector(BribeNo680PINVOKE.math_BFGS_Location__SWIG_0(swigCPtr), false);
+    math_Vector ret = new math_Vector(BribeNo680PINVOKE.math_BFGS_Location__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 
@@ -158,7 +158,7 @@ if (!cMemoryOwn) swigParent = Parent;
 
   public math_Vector Gradient() {
     // Like Location(), the returned vector borrows native memory owned by this object.
-    math_Vector ret = new math_Vector(BribeNo680PINVOKE.math_BFGS_Gradient__SWIG_0(swigCPtr), false);
+    math_Vector ret = new math_Vector(BribeNo680PINVOKE.math_BFGS_Gradient__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 

@@ -71,7 +71,7 @@ public class math_Crout : IDisposable {
   /// it must not be used after this object is disposed.
   /// </summary>
   public math_Matrix Inverse() {
-    math_Matrix ret = new math_Matrix(BribeNo680PINVOKE.math_Crout_Inverse(swigCPtr), false);
+    math_Matrix ret = new math_Matrix(BribeNo680PINVOKE.math_Crout_Inverse(swigCPtr), false, this);
     return ret;
   }
 

@@ -118,7 +118,7 @@ public class math_FRPR : IDisposable {
   /// object.
   /// </summary>
   public math_Vector Location() {
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FRPR_Location__SWIG_0(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FRPR_Location__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 
@@ -136,7 +136,7 @@ public class math_FRPR : IDisposable {
   /// Non-owning like Location(), so it is invalid after Dispose.
   /// </summary>
   public math_Vector Gradient() {
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FRPR_Gradient__SWIG_0(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_FRPR_Gradient__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 

@@ -63,7 +63,7 @@ public class math_GaussSetIntegration : IDisposable {
   public math_Vector Value() {
     // The vector wrapper does not own its native memory and never frees it. Keep this integrator
     // alive for as long as the vector is used.
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_GaussSetIntegration_Value(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_GaussSetIntegration_Value(swigCPtr), false, this);
     return ret;
   }
 

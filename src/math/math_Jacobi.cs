@@ -60,7 +60,7 @@ public class math_Jacobi : IDisposable {
   public math_Vector Values() {
     // A borrowed view: false means the vector is not freed by its wrapper, so it must not be used
     // after this solver is disposed.
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Jacobi_Values(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Jacobi_Values(swigCPtr), false, this);
     return ret;
   }
 
@@ -71,7 +71,7 @@ public class math_Jacobi : IDisposable {
 
   public math_Matrix Vectors() {
     // Borrowed like Values, so it is only valid while this solver is alive.
-    math_Matrix ret = new math_Matrix(SWIG.BribeNo680PINVOKE.math_Jacobi_Vectors(swigCPtr), false);
+    math_Matrix ret = new math_Matrix(SWIG.BribeNo680PINVOKE.math_Jacobi_Vectors(swigCPtr), false, this);
     return ret;
   }
 

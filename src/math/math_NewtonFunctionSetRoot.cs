@@ -119,9 +119,8 @@ public class math_NewtonFunctionSetRoot : IDisposable {
   }
 
   public math_Vector Root() {
-    // The vector wrapper does not own its memory but records no parent. Keep the solver alive and
-    // undisposed while this vector is in use.
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonFunctionSetRoot_Root__SWIG_0(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonFunctionSetRoot_Root__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 
@@ -145,8 +144,8 @@ public class math_NewtonFunctionSetRoot : IDisposable {
   }
 
   public math_Vector FunctionSetErrors() {
-    // Same as Root: the wrapper neither owns its memory nor keeps the solver alive.
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonFunctionSetRoot_FunctionSetErrors__SWIG_0(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonFunctionSetRoot_FunctionSetErrors__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 

@@ -147,7 +147,7 @@ public math_NewtonMinimum(ref math_MultipleVarFunctionWithHessian F, math_Vector
   /// storage. It is valid only while this object is alive and undisposed.
   /// </summary>
   public math_Vector Location() {
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonMinimum_Location__SWIG_0(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonMinimum_Location__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 
@@ -169,7 +169,7 @@ public math_NewtonMinimum(ref math_MultipleVarFunctionWithHessian F, math_Vector
   /// Like Location(), this returns a non-owning view into the minimiser's storage.
   /// </summary>
   public math_Vector Gradient() {
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonMinimum_Gradient__SWIG_0(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_NewtonMinimum_Gradient__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 

@@ -107,11 +107,10 @@ public class math_Powell : IDisposable {
   }
 
   /// <summary>
-  /// The returned vector does not own its memory and keeps no reference to this solver. Keep the
-  /// solver undisposed while using it.
+  /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public math_Vector Location() {
-    math_Vector ret = new math_Vector(BribeNo680PINVOKE.math_Powell_Location__SWIG_0(swigCPtr), false);
+    math_Vector ret = new math_Vector(BribeNo680PINVOKE.math_Powell_Location__SWIG_0(swigCPtr), false, this);
     return ret;
   }
 

@@ -98,14 +98,13 @@ public class math_Uzawa : IDisposable {
   }
 
   public math_Vector Value() {
-    // The returned vector does not own its memory and keeps no reference to this solver, so it
-    // must not be used after this solver is disposed.
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Uzawa_Value(swigCPtr), false);
+    // The result points into this object's storage and keeps this object alive as its parent.
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Uzawa_Value(swigCPtr), false, this);
     return ret;
   }
 
   public math_Vector InitialError() {
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Uzawa_InitialError(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Uzawa_InitialError(swigCPtr), false, this);
     return ret;
   }
 
@@ -115,7 +114,7 @@ public class math_Uzawa : IDisposable {
   }
 
   public math_Vector Error() {
-    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Uzawa_Error(swigCPtr), false);
+    math_Vector ret = new math_Vector(SWIG.BribeNo680PINVOKE.math_Uzawa_Error(swigCPtr), false, this);
     return ret;
   }
 
