@@ -15,10 +15,11 @@ namespace Geom {
 
 		  
 		/// <summary>
-		/// Takes raw coordinates without a pending-error check, unlike the constructor that takes a
+		/// Takes raw coordinates; a native error is rethrown here, as in the constructor that takes a
 		/// gp_Dir.
 		/// </summary>
 		public Geom_Direction(double X, double Y, double Z) : this(SWIG.BribeNo680PINVOKE.new_Geom_Direction__SWIG_0(X, Y, Z), true) {
+			if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 		}
 		
 		public Geom_Direction(gp.gp_Dir V) : this(SWIG.BribeNo680PINVOKE.new_Geom_Direction__SWIG_1(gp.gp_Dir.getCPtr(V)), true) {

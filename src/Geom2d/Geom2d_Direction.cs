@@ -21,9 +21,10 @@ namespace Geom2d {
 	}
 
     /// <summary>
-    /// Builds the native direction from its coordinates. No native error check follows this call.
+    /// Builds the native direction from its coordinates. A native error is rethrown here.
     /// </summary>
     public Geom2d_Direction(double X, double Y) : this(BribeNo680PINVOKE.new_Geom2d_Direction__SWIG_0(X, Y), true) {
+      if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>

@@ -72,6 +72,7 @@ public class gp_Dir : global::System.IDisposable {
   }
 
   public gp_Dir(double Xv, double Yv, double Zv) : this(SWIG.BribeNo680PINVOKE.new_gp_Dir__SWIG_3(Xv, Yv, Zv), true) {
+    if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetCoord(int Index, double Xi) {

@@ -77,6 +77,7 @@ namespace gp {
     }
 
     public gp_Dir2d(double Xv, double Yv) : this(SWIG.BribeNo680PINVOKE.new_gp_Dir2d__SWIG_3(Xv, Yv), true) {
+      if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>
