@@ -54,6 +54,9 @@ public class GeometryTests {
     // a circle of radius 5 has curvature 1/5 everywhere
     var props = new GeomLProp.GeomLProp_CLProps(new Geom_Circle(XY, 5), 1.0, 2, 1e-9);
     Assert.Equal(1.0 / 5, props.Curvature(), 9);
+
+    // A = B = C = 0 gives a plane no normal: the constructor itself throws
+    Assert.Throws<ApplicationException>(() => new Geom_Plane(0, 0, 0, 1));
   }
 
   [Fact]
@@ -68,6 +71,9 @@ public class GeometryTests {
     Assert.Equal(-4, xs[0], 7);
     Assert.Equal(4, xs[1], 7);
     Assert.Equal(3, inter.Point(1).Y(), 7);
+
+    // a circle is no ellipse: the cast gives null
+    Assert.Null(Geom2d.Geom2d_Ellipse.DownCast(circle));
   }
 
   [Fact]
