@@ -196,7 +196,7 @@ class Entry:
 
 def classify_arg(expr, params, known, enums, owner):
     e = expr.strip()
-    if e in ("swigCPtr", "f", "fCPtr", "this.swigCPtr", "this.f") or re.fullmatch(r"[\w.]*getCPtr\(this\)", e):
+    if e in ("swigCPtr", "this.swigCPtr") or re.fullmatch(r"[\w.]*getCPtr\(this\)", e):
         return Arg("HandleRef", "self")
     m = re.fullmatch(r"(?:[\w.:]*\.)?(?:(" + IDENT + r")\.)?getCPtr\((.*)\)", e, re.S)
     if m:

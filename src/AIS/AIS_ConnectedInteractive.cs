@@ -4,7 +4,7 @@ using SWIG;
 namespace AIS {
         /// <summary>
         /// Wraps a native connected interactive object and keeps the native handle in the inherited
-        /// field f, passed to every native call.
+        /// field swigCPtr, passed to every native call.
         /// </summary>
         public class AIS_ConnectedInteractive : AIS_InteractiveObject {
           internal AIS_ConnectedInteractive(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
@@ -27,50 +27,50 @@ namespace AIS {
     }
 
     public override AIS_KindOfInteractive Type() {
-      AIS_KindOfInteractive ret = (AIS_KindOfInteractive)BribeNo680PINVOKE.AIS_ConnectedInteractive_Type(f);
+      AIS_KindOfInteractive ret = (AIS_KindOfInteractive)BribeNo680PINVOKE.AIS_ConnectedInteractive_Type(swigCPtr);
       return ret;
     }
 
     public override int Signature() {
-      int ret = BribeNo680PINVOKE.AIS_ConnectedInteractive_Signature(f);
+      int ret = BribeNo680PINVOKE.AIS_ConnectedInteractive_Signature(swigCPtr);
       return ret;
     }
 
     public virtual void Connect(AIS_InteractiveObject anotherIObj) {
       // A pending native exception is rethrown here so a failed connect surfaces as a managed
       // exception instead of being lost.
-      BribeNo680PINVOKE.AIS_ConnectedInteractive_Connect__SWIG_0(f, Standard.Standard_Transient.getCPtr(anotherIObj));
+      BribeNo680PINVOKE.AIS_ConnectedInteractive_Connect__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(anotherIObj));
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public virtual void Connect(AIS_InteractiveObject anotherIobj, gp.gp_Trsf aLocation) {
-      BribeNo680PINVOKE.AIS_ConnectedInteractive_Connect__SWIG_1(f, Standard.Standard_Transient.getCPtr(anotherIobj), gp.gp_Trsf.getCPtr(aLocation));
+      BribeNo680PINVOKE.AIS_ConnectedInteractive_Connect__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(anotherIobj), gp.gp_Trsf.getCPtr(aLocation));
       if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public bool HasConnection() {
-      bool ret = BribeNo680PINVOKE.AIS_ConnectedInteractive_HasConnection(f);
+      bool ret = BribeNo680PINVOKE.AIS_ConnectedInteractive_HasConnection(swigCPtr);
       return ret;
     }
 
     public AIS_InteractiveObject ConnectedTo() {
       // The result is wrapped as owning (true), so the returned wrapper takes a share of the
       // native handle rather than borrowing this object's.
-      AIS_InteractiveObject ret = new AIS_InteractiveObject(BribeNo680PINVOKE.AIS_ConnectedInteractive_ConnectedTo(f), true);
+      AIS_InteractiveObject ret = new AIS_InteractiveObject(BribeNo680PINVOKE.AIS_ConnectedInteractive_ConnectedTo(swigCPtr), true);
       return ret;
     }
 
     public void Disconnect() {
-      BribeNo680PINVOKE.AIS_ConnectedInteractive_Disconnect(f);
+      BribeNo680PINVOKE.AIS_ConnectedInteractive_Disconnect(swigCPtr);
     }
 
     public override bool AcceptShapeDecomposition() {
-      bool ret = BribeNo680PINVOKE.AIS_ConnectedInteractive_AcceptShapeDecomposition(f);
+      bool ret = BribeNo680PINVOKE.AIS_ConnectedInteractive_AcceptShapeDecomposition(swigCPtr);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_ConnectedInteractive_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_ConnectedInteractive_DynamicType(swigCPtr), true);
       return ret;
     }
 

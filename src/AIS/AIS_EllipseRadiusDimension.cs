@@ -7,19 +7,19 @@ namespace AIS { public class AIS_EllipseRadiusDimension : AIS_Relation { interna
   /// enum, so both must keep the same numbering.
   /// </summary>
   public override AIS_KindOfDimension KindOfDimension() {
-	AIS_KindOfDimension ret = (AIS_KindOfDimension)SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_KindOfDimension(f);;
+	AIS_KindOfDimension ret = (AIS_KindOfDimension)SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_KindOfDimension(swigCPtr);;
     return ret;
   }
   public override bool IsMovable() {
-	bool ret = SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_IsMovable(f);;
+	bool ret = SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_IsMovable(swigCPtr);;
     return ret;
   }
   public void ComputeGeometry() {
-    SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_ComputeGeometry(f);
+    SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_ComputeGeometry(swigCPtr);
   }
   public override Standard.Standard_Type DynamicType() {
 	// The returned type handle is owned by the new wrapper, which frees it on disposal.
-	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_DynamicType(f), true);;
+	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_EllipseRadiusDimension_DynamicType(swigCPtr), true);;
     return ret;
   }
   public static AIS_EllipseRadiusDimension DownCast(Standard.Standard_Transient T) {

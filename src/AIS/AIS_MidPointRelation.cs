@@ -11,7 +11,7 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   }
 
   public override bool IsMovable() {
-	bool ret = SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_IsMovable(f);;
+	bool ret = SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_IsMovable(swigCPtr);;
     return ret;
   }
 
@@ -19,14 +19,14 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   /// Replaces the midpoint tool shape; native errors are rethrown as exceptions.
   /// </summary>
   public void SetTool(TopoDS.TopoDS_Shape aMidPointTool) {
-    SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_SetTool(f, TopoDS.TopoDS_Shape.getCPtr(aMidPointTool));
+    SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_SetTool(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(aMidPointTool));
 if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public TopoDS.TopoDS_Shape GetTool() {
 	// The returned shape is a borrowed view of the relation's stored tool and keeps this relation
 	// alive as its parent, so it shows later changes made through SetTool.
-	TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_GetTool(f), false, this);;
+	TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_GetTool(swigCPtr), false, this);;
     return ret;
   }
 
@@ -35,12 +35,12 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   /// becomes a zero pointer.
   /// </summary>
   public virtual void Compute(Prs3d.Prs3d_Projector aProjector, Geom.Geom_Transformation aTrsf, Prs3d.Prs3d_Presentation aPresentation) {
-    SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_Compute(f, Standard.Standard_Transient.getCPtr(aProjector), Standard.Standard_Transient.getCPtr(aTrsf), Standard.Standard_Transient.getCPtr(aPresentation));
+    SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_Compute(swigCPtr, Standard.Standard_Transient.getCPtr(aProjector), Standard.Standard_Transient.getCPtr(aTrsf), Standard.Standard_Transient.getCPtr(aPresentation));
 if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override Standard.Standard_Type DynamicType() {
-	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_DynamicType(f), true);;
+	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_MidPointRelation_DynamicType(swigCPtr), true);;
     return ret;
   }
   public static AIS_MidPointRelation DownCast(Standard.Standard_Transient T) {

@@ -30,12 +30,12 @@ if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PI
   /// objects; a null argument becomes a zero pointer.
   /// </summary>
   public virtual void Compute(Prs3d.Prs3d_Projector aProjector, Geom.Geom_Transformation aTrsf, Prs3d.Prs3d_Presentation aPresentation) {
-    SWIG.BribeNo680PINVOKE.AIS_MinRadiusDimension_Compute(f, Standard.Standard_Transient.getCPtr(aProjector), Standard.Standard_Transient.getCPtr(aTrsf), Standard.Standard_Transient.getCPtr(aPresentation));
+    SWIG.BribeNo680PINVOKE.AIS_MinRadiusDimension_Compute(swigCPtr, Standard.Standard_Transient.getCPtr(aProjector), Standard.Standard_Transient.getCPtr(aTrsf), Standard.Standard_Transient.getCPtr(aPresentation));
 if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override Standard.Standard_Type DynamicType() {
-	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_MinRadiusDimension_DynamicType(f), true);;
+	Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AIS_MinRadiusDimension_DynamicType(swigCPtr), true);;
     return ret;
   }
   public static AIS_MinRadiusDimension DownCast(Standard.Standard_Transient T) {

@@ -26,13 +26,13 @@ public class AIS_TypeFilter : SelectMgr.SelectMgr_Filter
   /// rethrown as managed exceptions.
   /// </summary>
   public override bool IsOk(SelectMgr.SelectMgr_EntityOwner anobj) {
-    bool ret = BribeNo680PINVOKE.AIS_TypeFilter_IsOk(f, Standard.Standard_Transient.getCPtr(anobj));
+    bool ret = BribeNo680PINVOKE.AIS_TypeFilter_IsOk(swigCPtr, Standard.Standard_Transient.getCPtr(anobj));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_TypeFilter_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.AIS_TypeFilter_DynamicType(swigCPtr), true);
     return ret;
   }
 

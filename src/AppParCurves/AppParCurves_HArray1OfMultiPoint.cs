@@ -28,22 +28,22 @@ namespace AppParCurves {
         /// Fills every slot with a copy of V.
         /// </summary>
         public void Init(AppParCurves_MultiPoint V) {
-            SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Init(f, AppParCurves_MultiPoint.getCPtr(V));
+            SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Init(swigCPtr, AppParCurves_MultiPoint.getCPtr(V));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public int Length() {
-            int ret = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Length(f);
+            int ret = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Length(swigCPtr);
             return ret;
         }
 
         public int Lower() {
-            int ret = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Lower(f);
+            int ret = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Lower(swigCPtr);
             return ret;
         }
 
         public int Upper() {
-            int ret = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Upper(f);
+            int ret = SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Upper(swigCPtr);
             return ret;
         }
 
@@ -52,37 +52,37 @@ namespace AppParCurves {
         /// pending native exception.
         /// </summary>
         public void SetValue(int Index, AppParCurves_MultiPoint Value) {
-            SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_SetValue(f, Index, AppParCurves_MultiPoint.getCPtr(Value));
+            SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_SetValue(swigCPtr, Index, AppParCurves_MultiPoint.getCPtr(Value));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public AppParCurves_MultiPoint Value(int Index) {
             // Element wrappers are borrowed and keep this array as parent so the native storage
             // stays reachable.
-            AppParCurves_MultiPoint ret = new AppParCurves_MultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Value(f, Index), false, this);
+            AppParCurves_MultiPoint ret = new AppParCurves_MultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Value(swigCPtr, Index), false, this);
             return ret;
         }
 
         public AppParCurves_MultiPoint ChangeValue(int Index) {
             // Writable access to the stored element; changes through it land in the array itself.
-            AppParCurves_MultiPoint ret = new AppParCurves_MultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_ChangeValue(f, Index), false, this);
+            AppParCurves_MultiPoint ret = new AppParCurves_MultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_ChangeValue(swigCPtr, Index), false, this);
             return ret;
         }
 
         public SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint Array1() {
             // The raw array pointer is borrowed with no parent link, so keep this object alive
             // while using it.
-            SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint ret = new SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Array1(f), false);
+            SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint ret = new SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_Array1(swigCPtr), false);
             return ret;
         }
 
         public SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint ChangeArray1() {
-            SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint ret = new SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_ChangeArray1(f), false);
+            SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint ret = new SWIG.SWIGTYPE_p_AppParCurves_Array1OfMultiPoint(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_ChangeArray1(swigCPtr), false);
             return ret;
         }
 
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.AppParCurves_HArray1OfMultiPoint_DynamicType(swigCPtr), true);
             return ret;
         }
 

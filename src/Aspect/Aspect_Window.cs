@@ -11,7 +11,7 @@ namespace Aspect {
       checkTransientInheritance();
     }
     public void SetBackground(Aspect.Aspect_Background ABack) {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_0(f, Aspect_Background.getCPtr(ABack));
+      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_0(swigCPtr, Aspect_Background.getCPtr(ABack));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -20,83 +20,83 @@ namespace Aspect {
     /// values as the native one.
     /// </summary>
     public void SetBackground(Quantity.Quantity_NameOfColor theNameOfColor) {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_1(f, (int)theNameOfColor);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_1(swigCPtr, (int)theNameOfColor);
     }
 
     public void SetBackground(Quantity.Quantity_Color color) {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_2(f, Quantity.Quantity_Color.getCPtr(color));
+      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_2(swigCPtr, Quantity.Quantity_Color.getCPtr(color));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetBackground(Aspect.Aspect_GradientBackground ABackground) {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_3(f, Aspect_GradientBackground.getCPtr(ABackground));
+      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_3(swigCPtr, Aspect_GradientBackground.getCPtr(ABackground));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetBackground(Quantity.Quantity_Color theFirstColor, Quantity.Quantity_Color theSecondColor, Aspect.Aspect_GradientFillMethod theFillMethod) {
       // The fill method also crosses as an int. A value outside the native enum is not rejected
       // here.
-      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_4(f, Quantity.Quantity_Color.getCPtr(theFirstColor), Quantity.Quantity_Color.getCPtr(theSecondColor), (int)theFillMethod);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_SetBackground__SWIG_4(swigCPtr, Quantity.Quantity_Color.getCPtr(theFirstColor), Quantity.Quantity_Color.getCPtr(theSecondColor), (int)theFillMethod);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public virtual void Map() {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_Map(f);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_Map(swigCPtr);
     }
 
     public virtual void Unmap() {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_Unmap(f);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_Unmap(swigCPtr);
     }
 
     public virtual Aspect.Aspect_TypeOfResize DoResize() {
       // The native integer is cast with no range check, so an unknown value becomes an unnamed
       // Aspect_TypeOfResize rather than an error.
-      Aspect.Aspect_TypeOfResize ret = (Aspect_TypeOfResize)SWIG.BribeNo680PINVOKE.Aspect_Window_DoResize(f);
+      Aspect.Aspect_TypeOfResize ret = (Aspect_TypeOfResize)SWIG.BribeNo680PINVOKE.Aspect_Window_DoResize(swigCPtr);
       return ret;
     }
 
     public virtual bool DoMapping() {
-      bool ret = SWIG.BribeNo680PINVOKE.Aspect_Window_DoMapping(f);
+      bool ret = SWIG.BribeNo680PINVOKE.Aspect_Window_DoMapping(swigCPtr);
       return ret;
     }
 
     public virtual void Destroy() {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_Destroy(f);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_Destroy(swigCPtr);
     }
 
     public Aspect.Aspect_Background Background() {
       // This is an owning wrapper: disposing it frees the native background it wraps,
       // independently of the window wrapper.
-      Aspect.Aspect_Background ret = new Aspect.Aspect_Background(SWIG.BribeNo680PINVOKE.Aspect_Window_Background(f), true);
+      Aspect.Aspect_Background ret = new Aspect.Aspect_Background(SWIG.BribeNo680PINVOKE.Aspect_Window_Background(swigCPtr), true);
       return ret;
     }
 
     public Aspect.Aspect_FillMethod BackgroundFillMethod() {
-      Aspect.Aspect_FillMethod ret = (Aspect_FillMethod)SWIG.BribeNo680PINVOKE.Aspect_Window_BackgroundFillMethod(f);
+      Aspect.Aspect_FillMethod ret = (Aspect_FillMethod)SWIG.BribeNo680PINVOKE.Aspect_Window_BackgroundFillMethod(swigCPtr);
       return ret;
     }
 
     public Aspect.Aspect_GradientBackground GradientBackground() {
-      Aspect.Aspect_GradientBackground ret = new Aspect.Aspect_GradientBackground(SWIG.BribeNo680PINVOKE.Aspect_Window_GradientBackground(f), true);
+      Aspect.Aspect_GradientBackground ret = new Aspect.Aspect_GradientBackground(SWIG.BribeNo680PINVOKE.Aspect_Window_GradientBackground(swigCPtr), true);
       return ret;
     }
 
     public virtual bool IsMapped() {
-      bool ret = SWIG.BribeNo680PINVOKE.Aspect_Window_IsMapped(f);
+      bool ret = SWIG.BribeNo680PINVOKE.Aspect_Window_IsMapped(swigCPtr);
       return ret;
     }
 
     public bool IsVirtual() {
-      bool ret = SWIG.BribeNo680PINVOKE.Aspect_Window_IsVirtual(f);
+      bool ret = SWIG.BribeNo680PINVOKE.Aspect_Window_IsVirtual(swigCPtr);
       return ret;
     }
 
     public void SetVirtual(bool theVirtual) {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_SetVirtual(f, theVirtual);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_SetVirtual(swigCPtr, theVirtual);
     }
 
     public virtual double Ratio() {
-      double ret = SWIG.BribeNo680PINVOKE.Aspect_Window_Ratio(f);
+      double ret = SWIG.BribeNo680PINVOKE.Aspect_Window_Ratio(swigCPtr);
       return ret;
     }
 
@@ -105,7 +105,7 @@ namespace Aspect {
     /// into the four variables.
     /// </summary>
     public virtual void Position(ref int X1, ref int Y1, ref int X2, ref int Y2) {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_Position(f, ref X1, ref Y1, ref X2, ref Y2);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_Position(swigCPtr, ref X1, ref Y1, ref X2, ref Y2);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -113,24 +113,24 @@ namespace Aspect {
     /// Width and Height are overwritten with the values returned by the native call.
     /// </summary>
     public virtual void Size(ref int Width, ref int Height) {
-      SWIG.BribeNo680PINVOKE.Aspect_Window_Size(f, ref Width, ref Height);
+      SWIG.BribeNo680PINVOKE.Aspect_Window_Size(swigCPtr, ref Width, ref Height);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public virtual SWIG.SWIGTYPE_p_Aspect_Drawable NativeHandle() {
       // The drawable wrapper owns its native object and frees it on disposal, separately from the
       // window.
-      SWIG.SWIGTYPE_p_Aspect_Drawable ret = new SWIG.SWIGTYPE_p_Aspect_Drawable(SWIG.BribeNo680PINVOKE.Aspect_Window_NativeHandle(f), true);
+      SWIG.SWIGTYPE_p_Aspect_Drawable ret = new SWIG.SWIGTYPE_p_Aspect_Drawable(SWIG.BribeNo680PINVOKE.Aspect_Window_NativeHandle(swigCPtr), true);
       return ret;
     }
 
     public virtual SWIG.SWIGTYPE_p_Aspect_Drawable NativeParentHandle() {
-      SWIG.SWIGTYPE_p_Aspect_Drawable ret = new SWIG.SWIGTYPE_p_Aspect_Drawable(SWIG.BribeNo680PINVOKE.Aspect_Window_NativeParentHandle(f), true);
+      SWIG.SWIGTYPE_p_Aspect_Drawable ret = new SWIG.SWIGTYPE_p_Aspect_Drawable(SWIG.BribeNo680PINVOKE.Aspect_Window_NativeParentHandle(swigCPtr), true);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Aspect_Window_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Aspect_Window_DynamicType(swigCPtr), true);
       return ret;
     }
 

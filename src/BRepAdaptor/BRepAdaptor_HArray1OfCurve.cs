@@ -28,58 +28,58 @@ public class BRepAdaptor_HArray1OfCurve : MMgt.MMgt_TShared {
   }
 
   public void Init(BRepAdaptor_Curve V) {
-    SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Init(f, BRepAdaptor_Curve.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Init(swigCPtr, BRepAdaptor_Curve.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Length(f);
+    int ret = SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Lower(f);
+    int ret = SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Upper(f);
+    int ret = SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, BRepAdaptor_Curve Value) {
-    SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_SetValue(f, Index, BRepAdaptor_Curve.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_SetValue(swigCPtr, Index, BRepAdaptor_Curve.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public BRepAdaptor_Curve Value(int Index) {
     // The element is borrowed and keeps this array as its parent. It stays valid only while this
     // array holds the element.
-    BRepAdaptor_Curve ret = new BRepAdaptor_Curve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Value(f, Index), false, this);
+    BRepAdaptor_Curve ret = new BRepAdaptor_Curve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public BRepAdaptor_Curve ChangeValue(int Index) {
     // This gives writable access to the stored element, so changes through it alter the array
     // itself.
-    BRepAdaptor_Curve ret = new BRepAdaptor_Curve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_ChangeValue(f, Index), false, this);
+    BRepAdaptor_Curve ret = new BRepAdaptor_Curve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
   public BRepAdaptor_Array1OfCurve Array1() {
     // This is a view of the underlying fixed array, not a copy. It carries the same bounds and the
     // same elements.
-    BRepAdaptor_Array1OfCurve ret = new BRepAdaptor_Array1OfCurve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Array1(f), false, this);
+    BRepAdaptor_Array1OfCurve ret = new BRepAdaptor_Array1OfCurve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public BRepAdaptor_Array1OfCurve ChangeArray1() {
-    BRepAdaptor_Array1OfCurve ret = new BRepAdaptor_Array1OfCurve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_ChangeArray1(f), false, this);
+    BRepAdaptor_Array1OfCurve ret = new BRepAdaptor_Array1OfCurve(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.BRepAdaptor_HArray1OfCurve_DynamicType(swigCPtr), true);
     return ret;
   }
 

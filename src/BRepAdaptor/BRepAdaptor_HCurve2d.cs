@@ -25,25 +25,25 @@ namespace BRepAdaptor {
         }
 
         public void Set(BRepAdaptor_Curve2d C) {
-            SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_Set(f, BRepAdaptor_Curve2d.getCPtr(C));
+            SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_Set(swigCPtr, BRepAdaptor_Curve2d.getCPtr(C));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public override Adaptor2d.Adaptor2d_Curve2d Curve2d() {
             // The returned curve is borrowed and keeps this object as parent to hold the native
             // storage alive.
-            Adaptor2d.Adaptor2d_Curve2d ret = new Adaptor2d.Adaptor2d_Curve2d(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_Curve2d(f), false, this);
+            Adaptor2d.Adaptor2d_Curve2d ret = new Adaptor2d.Adaptor2d_Curve2d(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_Curve2d(swigCPtr), false, this);
             return ret;
         }
 
         public BRepAdaptor_Curve2d ChangeCurve2d() {
             // Gives mutable access to the wrapped curve, so changes through it affect this object.
-            BRepAdaptor_Curve2d ret = new BRepAdaptor_Curve2d(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_ChangeCurve2d(f), false, this);
+            BRepAdaptor_Curve2d ret = new BRepAdaptor_Curve2d(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_ChangeCurve2d(swigCPtr), false, this);
             return ret;
         }
 
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.BRepAdaptor_HCurve2d_DynamicType(swigCPtr), true);
             return ret;
         }
 

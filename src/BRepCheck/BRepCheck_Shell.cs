@@ -3,7 +3,7 @@ using SWIG;
 
 namespace BRepCheck {
 /// <summary>
-/// Managed wrapper over a native shell-check result. Calls go through the base field f, not a
+/// Managed wrapper over a native shell-check result. Calls go through the base field swigCPtr, not a
 /// private handle of its own.
 /// </summary>
 public class BRepCheck_Shell : BRepCheck_Result {
@@ -25,47 +25,47 @@ public class BRepCheck_Shell : BRepCheck_Result {
   }
 
   public override void InContext(TopoDS.TopoDS_Shape ContextShape) {
-    BribeNo680PINVOKE.BRepCheck_Shell_InContext(f, TopoDS.TopoDS_Shape.getCPtr(ContextShape));
+    BribeNo680PINVOKE.BRepCheck_Shell_InContext(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(ContextShape));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override void Minimum() {
-    BribeNo680PINVOKE.BRepCheck_Shell_Minimum(f);
+    BribeNo680PINVOKE.BRepCheck_Shell_Minimum(swigCPtr);
   }
 
   public override void Blind() {
-    BribeNo680PINVOKE.BRepCheck_Shell_Blind(f);
+    BribeNo680PINVOKE.BRepCheck_Shell_Blind(swigCPtr);
   }
 
   /// <summary>
   /// Update is passed through to the native check; the overload without it uses the native default.
   /// </summary>
   public BRepCheck_Status Closed(bool Update) {
-    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Closed__SWIG_0(f, Update);
+    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Closed__SWIG_0(swigCPtr, Update);
     return ret;
   }
 
   public BRepCheck_Status Closed() {
-    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Closed__SWIG_1(f);
+    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Closed__SWIG_1(swigCPtr);
     return ret;
   }
 
   public BRepCheck_Status Orientation(bool Update) {
-    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Orientation__SWIG_0(f, Update);
+    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Orientation__SWIG_0(swigCPtr, Update);
     return ret;
   }
 
   public BRepCheck_Status Orientation() {
-    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Orientation__SWIG_1(f);
+    BRepCheck_Status ret = (BRepCheck_Status)BribeNo680PINVOKE.BRepCheck_Shell_Orientation__SWIG_1(swigCPtr);
     return ret;
   }
 
   public void SetUnorientable() {
-    BribeNo680PINVOKE.BRepCheck_Shell_SetUnorientable(f);
+    BribeNo680PINVOKE.BRepCheck_Shell_SetUnorientable(swigCPtr);
   }
 
   public bool IsUnorientable() {
-    bool ret = BribeNo680PINVOKE.BRepCheck_Shell_IsUnorientable(f);
+    bool ret = BribeNo680PINVOKE.BRepCheck_Shell_IsUnorientable(swigCPtr);
     return ret;
   }
 
@@ -74,13 +74,13 @@ public class BRepCheck_Shell : BRepCheck_Result {
   /// place; the reference itself is never reassigned.
   /// </summary>
   public int NbConnectedSet(ref TopTools.TopTools_ListOfShape theSets) {
-    int ret = BribeNo680PINVOKE.BRepCheck_Shell_NbConnectedSet(f, TopTools.TopTools_ListOfShape.getCPtr(theSets));
+    int ret = BribeNo680PINVOKE.BRepCheck_Shell_NbConnectedSet(swigCPtr, TopTools.TopTools_ListOfShape.getCPtr(theSets));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.BRepCheck_Shell_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.BRepCheck_Shell_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -31,7 +31,7 @@ public class BRepCheck_Vertex : BRepCheck_Result {
   }
 
   public override void InContext(TopoDS.TopoDS_Shape ContextShape) {
-    BribeNo680PINVOKE.BRepCheck_Vertex_InContext(f, TopoDS.TopoDS_Shape.getCPtr(ContextShape));
+    BribeNo680PINVOKE.BRepCheck_Vertex_InContext(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(ContextShape));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -40,20 +40,20 @@ public class BRepCheck_Vertex : BRepCheck_Result {
   /// surfaced here.
   /// </summary>
   public override void Minimum() {
-    BribeNo680PINVOKE.BRepCheck_Vertex_Minimum(f);
+    BribeNo680PINVOKE.BRepCheck_Vertex_Minimum(swigCPtr);
   }
 
   public override void Blind() {
-    BribeNo680PINVOKE.BRepCheck_Vertex_Blind(f);
+    BribeNo680PINVOKE.BRepCheck_Vertex_Blind(swigCPtr);
   }
 
   public double Tolerance() {
-    double ret = BribeNo680PINVOKE.BRepCheck_Vertex_Tolerance(f);
+    double ret = BribeNo680PINVOKE.BRepCheck_Vertex_Tolerance(swigCPtr);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.BRepCheck_Vertex_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.BRepCheck_Vertex_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -2,7 +2,7 @@ namespace BRepTools {
     using System;
 
     /// <summary>
-    /// Handle-managed wrapper: the native pointer is kept in the inherited field f, and lifetime
+    /// Handle-managed wrapper: the native pointer is kept in the inherited field swigCPtr, and lifetime
     /// follows the base class reference counting rather than a Dispose written here.
     /// </summary>
     public class BRepTools_ReShape : MMgt.MMgt_TShared {
@@ -28,31 +28,31 @@ namespace BRepTools {
         }
 
         public void Clear() {
-            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Clear(f);
+            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Clear(swigCPtr);
         }
 
         public void Remove(TopoDS.TopoDS_Shape shape, bool oriented) {
-            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Remove__SWIG_0(f, TopoDS.TopoDS_Shape.getCPtr(shape), oriented);
+            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Remove__SWIG_0(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), oriented);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public void Remove(TopoDS.TopoDS_Shape shape) {
-            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Remove__SWIG_1(f, TopoDS.TopoDS_Shape.getCPtr(shape));
+            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Remove__SWIG_1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public void Replace(TopoDS.TopoDS_Shape shape, TopoDS.TopoDS_Shape newshape, bool oriented) {
-            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Replace__SWIG_0(f, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newshape), oriented);
+            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Replace__SWIG_0(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newshape), oriented);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public void Replace(TopoDS.TopoDS_Shape shape, TopoDS.TopoDS_Shape newshape) {
-            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Replace__SWIG_1(f, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newshape));
+            SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Replace__SWIG_1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newshape));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public bool IsRecorded(TopoDS.TopoDS_Shape shape) {
-            bool ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_IsRecorded(f, TopoDS.TopoDS_Shape.getCPtr(shape));
+            bool ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_IsRecorded(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -60,7 +60,7 @@ namespace BRepTools {
         public TopoDS.TopoDS_Shape Value(TopoDS.TopoDS_Shape shape) {
             // The returned shape owns its native copy, so it stays valid after this object is
             // cleared.
-            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Value(f, TopoDS.TopoDS_Shape.getCPtr(shape)), true);
+            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Value(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -68,13 +68,13 @@ namespace BRepTools {
         public virtual int Status(TopoDS.TopoDS_Shape shape, ref TopoDS.TopoDS_Shape newsh, bool last) {
             // newsh is passed by its native pointer; native code fills the existing shape, and the
             // ref does not change which managed object the caller holds.
-            int ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Status__SWIG_0(f, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newsh), last);
+            int ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Status__SWIG_0(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newsh), last);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public virtual int Status(TopoDS.TopoDS_Shape shape, ref TopoDS.TopoDS_Shape newsh) {
-            int ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Status__SWIG_1(f, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newsh));
+            int ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Status__SWIG_1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), TopoDS.TopoDS_Shape.getCPtr(newsh));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -82,35 +82,35 @@ namespace BRepTools {
         public virtual TopoDS.TopoDS_Shape Apply(TopoDS.TopoDS_Shape shape, TopAbs.TopAbs_ShapeEnum until, int buildmode) {
             // until is sent as the integer value of the shape-type enum, so the managed and native
             // enum orders must match.
-            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Apply__SWIG_0(f, TopoDS.TopoDS_Shape.getCPtr(shape), (int)until, buildmode), true);
+            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Apply__SWIG_0(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), (int)until, buildmode), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public virtual TopoDS.TopoDS_Shape Apply(TopoDS.TopoDS_Shape shape, TopAbs.TopAbs_ShapeEnum until) {
-            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Apply__SWIG_1(f, TopoDS.TopoDS_Shape.getCPtr(shape), (int)until), true);
+            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Apply__SWIG_1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), (int)until), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public virtual TopoDS.TopoDS_Shape Apply(TopoDS.TopoDS_Shape shape) {
-            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Apply__SWIG_2(f, TopoDS.TopoDS_Shape.getCPtr(shape)), true);
+            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_Apply__SWIG_2(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public bool ModeConsiderLocation() {
-            bool ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_ModeConsiderLocation(f);
+            bool ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_ModeConsiderLocation(swigCPtr);
             return ret;
         }
 
         public bool ModeConsiderOrientation() {
-            bool ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_ModeConsiderOrientation(f);
+            bool ret = SWIG.BribeNo680PINVOKE.BRepTools_ReShape_ModeConsiderOrientation(swigCPtr);
             return ret;
         }
 
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.BRepTools_ReShape_DynamicType(swigCPtr), true);
             return ret;
         }
 

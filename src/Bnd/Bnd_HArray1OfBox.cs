@@ -30,34 +30,34 @@ public Bnd_HArray1OfBox(int Low, int Up, Bnd.Bnd_Box V) : this(SWIG.BribeNo680PI
 		      }
 
   public  void Init(Bnd.Bnd_Box V) {
-    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Init(f, Bnd.Bnd_Box.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Init(swigCPtr, Bnd.Bnd_Box.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public  int Length() {
-    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Length(f);
+    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Length(swigCPtr);
     return ret;
   }
 
   public  int Lower() {
-    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Lower(f);
+    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Lower(swigCPtr);
     return ret;
   }
 
   public  int Upper() {
-    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Upper(f);
+    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Upper(swigCPtr);
     return ret;
   }
 
   public  void SetValue(int Index, Bnd.Bnd_Box Value) {
-    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_SetValue(f, Index, Bnd.Bnd_Box.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_SetValue(swigCPtr, Index, Bnd.Bnd_Box.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public  Bnd.Bnd_Box Value(int Index) {
     // The returned box does not own its memory and points into this array, so it must not outlive
     // this object.
-    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Value(f, Index), false, this);
+    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -65,7 +65,7 @@ public Bnd_HArray1OfBox(int Low, int Up, Bnd.Bnd_Box V) : this(SWIG.BribeNo680PI
   /// Same non-owning view as Value, but edits through it change the element held in this array.
   /// </summary>
   public  Bnd.Bnd_Box ChangeValue(int Index) {
-    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeValue(f, Index), false, this);
+    Bnd.Bnd_Box ret = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -74,18 +74,18 @@ public Bnd_HArray1OfBox(int Low, int Up, Bnd.Bnd_Box V) : this(SWIG.BribeNo680PI
   /// disposed.
   /// </summary>
   public  Bnd.Bnd_Array1OfBox Array1() {
-    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Array1(f), false, this);
+    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public  Bnd.Bnd_Array1OfBox ChangeArray1() {
-    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeArray1(f), false, this);
+    Bnd.Bnd_Array1OfBox ret = new Bnd.Bnd_Array1OfBox(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
 	public override Standard.Standard_Type DynamicType() {
     // The type descriptor is owned by the new wrapper and is freed when that wrapper is disposed.
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox_DynamicType(swigCPtr), true);
     return ret;
   }
 

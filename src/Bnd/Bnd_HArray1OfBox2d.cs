@@ -28,54 +28,54 @@ namespace Bnd {
         /// Copies V into every slot of the array.
         /// </summary>
         public void Init(Bnd_Box2d V) {
-            SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Init(f, Bnd_Box2d.getCPtr(V));
+            SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Init(swigCPtr, Bnd_Box2d.getCPtr(V));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public int Length() {
-            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Length(f);
+            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Length(swigCPtr);
             return ret;
         }
 
         public int Lower() {
-            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Lower(f);
+            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Lower(swigCPtr);
             return ret;
         }
 
         public int Upper() {
-            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Upper(f);
+            int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Upper(swigCPtr);
             return ret;
         }
 
         public void SetValue(int Index, Bnd_Box2d Value) {
-            SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_SetValue(f, Index, Bnd_Box2d.getCPtr(Value));
+            SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_SetValue(swigCPtr, Index, Bnd_Box2d.getCPtr(Value));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public Bnd_Box2d Value(int Index) {
             // The result points into this object's storage and keeps this object alive as its parent.
-            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Value(f, Index), false, this);
+            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Value(swigCPtr, Index), false, this);
             return ret;
         }
 
         public Bnd_Box2d ChangeValue(int Index) {
-            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeValue(f, Index), false, this);
+            Bnd_Box2d ret = new Bnd_Box2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeValue(swigCPtr, Index), false, this);
             return ret;
         }
 
         public Bnd_Array1OfBox2d Array1() {
             // The whole-array view is borrowed and keeps this object alive while the view is reachable.
-            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Array1(f), false, this);
+            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_Array1(swigCPtr), false, this);
             return ret;
         }
 
         public Bnd_Array1OfBox2d ChangeArray1() {
-            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeArray1(f), false, this);
+            Bnd_Array1OfBox2d ret = new Bnd_Array1OfBox2d(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_ChangeArray1(swigCPtr), false, this);
             return ret;
         }
 
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfBox2d_DynamicType(swigCPtr), true);
             return ret;
         }
 

@@ -31,27 +31,27 @@ public class Bnd_HArray1OfSphere : MMgt.MMgt_TShared {
   }
 
   public void Init(Bnd_Sphere V) {
-    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Init(f, Bnd_Sphere.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Init(swigCPtr, Bnd_Sphere.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Length(f);
+    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Lower(f);
+    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Upper(f);
+    int ret = SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, Bnd_Sphere Value) {
-    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_SetValue(f, Index, Bnd_Sphere.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_SetValue(swigCPtr, Index, Bnd_Sphere.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -59,12 +59,12 @@ public class Bnd_HArray1OfSphere : MMgt.MMgt_TShared {
   /// The result points into this object's storage and keeps this object alive as its parent.
   /// </summary>
   public Bnd_Sphere Value(int Index) {
-    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Value(f, Index), false, this);
+    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public Bnd_Sphere ChangeValue(int Index) {
-    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_ChangeValue(f, Index), false, this);
+    Bnd_Sphere ret = new Bnd_Sphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -73,18 +73,18 @@ public class Bnd_HArray1OfSphere : MMgt.MMgt_TShared {
   /// collected while a view is in use.
   /// </summary>
   public Bnd_Array1OfSphere Array1() {
-    Bnd_Array1OfSphere ret = new Bnd_Array1OfSphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Array1(f), false, this);
+    Bnd_Array1OfSphere ret = new Bnd_Array1OfSphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public Bnd_Array1OfSphere ChangeArray1() {
-    Bnd_Array1OfSphere ret = new Bnd_Array1OfSphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_ChangeArray1(f), false, this);
+    Bnd_Array1OfSphere ret = new Bnd_Array1OfSphere(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
     // The type descriptor is returned as an owned wrapper (true), unlike the element accessors.
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Bnd_HArray1OfSphere_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -26,17 +26,17 @@ public class GccInt_BHyper : GccInt_Bisec {
   }
 
   public override gp.gp_Hypr2d Hyperbola() {
-    gp.gp_Hypr2d ret = new gp.gp_Hypr2d(BribeNo680PINVOKE.GccInt_BHyper_Hyperbola(f), true);
+    gp.gp_Hypr2d ret = new gp.gp_Hypr2d(BribeNo680PINVOKE.GccInt_BHyper_Hyperbola(swigCPtr), true);
     return ret;
   }
 
   public override GccInt_IType ArcType() {
-    GccInt_IType ret = (GccInt_IType)BribeNo680PINVOKE.GccInt_BHyper_ArcType(f);
+    GccInt_IType ret = (GccInt_IType)BribeNo680PINVOKE.GccInt_BHyper_ArcType(swigCPtr);
     return ret;
   }
 
   public override Standard_Type DynamicType() {
-    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.GccInt_BHyper_DynamicType(f), true);
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.GccInt_BHyper_DynamicType(swigCPtr), true);
     return ret;
   }
 

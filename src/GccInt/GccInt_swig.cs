@@ -20,43 +20,43 @@ namespace GccInt {
     public virtual GccInt_IType ArcType() {
       // A cast to an enum does no range check, so an unknown native value comes through as an
       // unnamed GccInt_IType.
-      GccInt_IType ret = (GccInt_IType)SWIG.BribeNo680PINVOKE.GccInt_Bisec_ArcType(f);
+      GccInt_IType ret = (GccInt_IType)SWIG.BribeNo680PINVOKE.GccInt_Bisec_ArcType(swigCPtr);
       return ret;
     }
 
     public virtual gp.gp_Pnt2d Point() {
       // The result owns its native memory (true), as do the results of the other accessors below.
-      gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Point(f), true);
+      gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Point(swigCPtr), true);
       return ret;
     }
 
     public virtual gp.gp_Lin2d Line() {
-      gp.gp_Lin2d ret = new gp.gp_Lin2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Line(f), true);
+      gp.gp_Lin2d ret = new gp.gp_Lin2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Line(swigCPtr), true);
       return ret;
     }
 
     public virtual gp.gp_Circ2d Circle() {
-      gp.gp_Circ2d ret = new gp.gp_Circ2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Circle(f), true);
+      gp.gp_Circ2d ret = new gp.gp_Circ2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Circle(swigCPtr), true);
       return ret;
     }
 
     public virtual gp.gp_Hypr2d Hyperbola() {
-      gp.gp_Hypr2d ret = new gp.gp_Hypr2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Hyperbola(f), true);
+      gp.gp_Hypr2d ret = new gp.gp_Hypr2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Hyperbola(swigCPtr), true);
       return ret;
     }
 
     public virtual gp.gp_Parab2d Parabola() {
-      gp.gp_Parab2d ret = new gp.gp_Parab2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Parabola(f), true);
+      gp.gp_Parab2d ret = new gp.gp_Parab2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Parabola(swigCPtr), true);
       return ret;
     }
 
     public virtual gp.gp_Elips2d Ellipse() {
-      gp.gp_Elips2d ret = new gp.gp_Elips2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Ellipse(f), true);
+      gp.gp_Elips2d ret = new gp.gp_Elips2d(SWIG.BribeNo680PINVOKE.GccInt_Bisec_Ellipse(swigCPtr), true);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_Bisec_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_Bisec_DynamicType(swigCPtr), true);
       return ret;
     }
 
@@ -96,17 +96,17 @@ namespace GccInt {
     }
 
     public override gp.gp_Pnt2d Point() {
-      gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GccInt_BPoint_Point(f), true);
+      gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GccInt_BPoint_Point(swigCPtr), true);
       return ret;
     }
 
     public override GccInt_IType ArcType() {
-      GccInt_IType ret = (GccInt_IType)SWIG.BribeNo680PINVOKE.GccInt_BPoint_ArcType(f);
+      GccInt_IType ret = (GccInt_IType)SWIG.BribeNo680PINVOKE.GccInt_BPoint_ArcType(swigCPtr);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_BPoint_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GccInt_BPoint_DynamicType(swigCPtr), true);
       return ret;
     }
 

@@ -4,7 +4,7 @@ namespace Geom {
 #line 41 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
 /// <summary>
 /// Managed view of a native B-spline curve. Every member forwards to a native entry point through
-/// the handle f, which is held by the base class. Nothing in this class keeps its own copy of curve
+/// the handle swigCPtr, which is held by the base class. Nothing in this class keeps its own copy of curve
 /// data, so each query reflects the native state at the time of the call.
 /// </summary>
 public class Geom_BSplineCurve : Geom_BoundedCurve {
@@ -66,19 +66,19 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// this method. The same holds for every forwarder below that ends right after its native call.
   /// </summary>
   public unsafe  void IncreaseDegree(int Degree) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseDegree(f, Degree);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseDegree(swigCPtr, Degree);
   }
 #line 498 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void IncreaseMultiplicity(int Index, int M) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseMultiplicity__SWIG_0(f, Index, M);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseMultiplicity__SWIG_0(swigCPtr, Index, M);
   }
 #line 534 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void IncreaseMultiplicity(int I1, int I2, int M) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseMultiplicity__SWIG_1(f, I1, I2, M);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseMultiplicity__SWIG_1(swigCPtr, I1, I2, M);
   }
 #line 548 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void IncrementMultiplicity(int I1, int I2, int M) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncrementMultiplicity(f, I1, I2, M);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncrementMultiplicity(swigCPtr, I1, I2, M);
   }
 #line 589 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
@@ -86,20 +86,20 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// them to native defaults rather than to values chosen here.
   /// </summary>
   public unsafe  void InsertKnot(double U, int M, double ParametricTolerance, bool Add) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_0(f, U, M, ParametricTolerance, Add);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_0(swigCPtr, U, M, ParametricTolerance, Add);
   }
 
 #line 610 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnot(double U, int M, double ParametricTolerance) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_1(f, U, M, ParametricTolerance);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_1(swigCPtr, U, M, ParametricTolerance);
   }
 #line 630 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnot(double U, int M) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_2(f, U, M);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_2(swigCPtr, U, M);
   }
 #line 644 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnot(double U) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_3(f, U);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_3(swigCPtr, U);
   }
 #line 676 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
@@ -107,17 +107,17 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// in their lengths or index ranges can only surface through the pending check that follows.
   /// </summary>
   public unsafe  void InsertKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Mults, double ParametricTolerance, bool Add) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_0(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance, Add);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance, Add);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 706 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Mults, double ParametricTolerance) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_1(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_1(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 735 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Mults) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_2(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_2(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 797 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -126,34 +126,34 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// errors. Callers should use the returned flag to tell whether the removal was made.
   /// </summary>
   public unsafe  bool RemoveKnot(int Index, int M, double Tolerance) {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_RemoveKnot(f, Index, M, Tolerance);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_RemoveKnot(swigCPtr, Index, M, Tolerance);
     return ret;
   }
 #line 841 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void Reverse() {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Reverse(f);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Reverse(swigCPtr);
   }
 #line 874 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  double ReversedParameter(double U) {
-    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_ReversedParameter(f, U);
+    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_ReversedParameter(swigCPtr, U);
     return ret;
   }
 #line 921 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void Segment(double U1, double U2) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Segment(f, U1, U2);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Segment(swigCPtr, U1, U2);
   }
 #line 966 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetKnot(int Index, double K) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnot__SWIG_0(f, Index, K);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnot__SWIG_0(swigCPtr, Index, K);
   }
 #line 1015 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal K) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnots(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnots(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1047 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetKnot(int Index, double K, int M) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnot__SWIG_1(f, Index, K, M);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnot__SWIG_1(swigCPtr, Index, K, M);
   }
 #line 1090 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
@@ -161,38 +161,38 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// adjusted parameter only if no exception is thrown afterwards.
   /// </summary>
   public unsafe  void PeriodicNormalization(ref double U) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_PeriodicNormalization(f, ref U);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_PeriodicNormalization(swigCPtr, ref U);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1126 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetPeriodic() {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPeriodic(f);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPeriodic(swigCPtr);
   }
 #line 1151 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetOrigin(int Index) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetOrigin__SWIG_0(f, Index);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetOrigin__SWIG_0(swigCPtr, Index);
   }
 #line 1176 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetOrigin(double U, double Tol) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetOrigin__SWIG_1(f, U, Tol);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetOrigin__SWIG_1(swigCPtr, U, Tol);
   }
 #line 1214 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetNotPeriodic() {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetNotPeriodic(f);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetNotPeriodic(swigCPtr);
   }
 #line 1325 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetPole(int Index, gp.gp_Pnt P) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPole__SWIG_0(f, Index, gp.gp_Pnt.getCPtr(P));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPole__SWIG_0(swigCPtr, Index, gp.gp_Pnt.getCPtr(P));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1360 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetPole(int Index, gp.gp_Pnt P, double Weight) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPole__SWIG_1(f, Index, gp.gp_Pnt.getCPtr(P), Weight);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPole__SWIG_1(swigCPtr, Index, gp.gp_Pnt.getCPtr(P), Weight);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1394 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetWeight(int Index, double Weight) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetWeight(f, Index, Weight);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetWeight(swigCPtr, Index, Weight);
   }
 #line 1446 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
@@ -200,7 +200,7 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// are meaningful only when the call returns normally, without the pending check throwing.
   /// </summary>
   public unsafe  void MovePoint(double U, gp.gp_Pnt P, int Index1, int Index2, ref int FirstModifiedPole, ref int LastModifiedPole) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_MovePoint(f, U, gp.gp_Pnt.getCPtr(P), Index1, Index2, ref FirstModifiedPole, ref LastModifiedPole);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_MovePoint(swigCPtr, U, gp.gp_Pnt.getCPtr(P), Index1, Index2, ref FirstModifiedPole, ref LastModifiedPole);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -210,27 +210,27 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// pending-exception check, so callers need to inspect both.
   /// </summary>
   public unsafe  void MovePointAndTangent(double U, gp.gp_Pnt P, gp.gp_Vec Tangent, double Tolerance, int StartingCondition, int EndingCondition, ref int ErrorStatus) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_MovePointAndTangent(f, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(Tangent), Tolerance, StartingCondition, EndingCondition, ref ErrorStatus);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_MovePointAndTangent(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(Tangent), Tolerance, StartingCondition, EndingCondition, ref ErrorStatus);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1579 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  bool IsCN(int N) {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsCN(f, N);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsCN(swigCPtr, N);
     return ret;
   }
 #line 1595 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  bool IsClosed() {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsClosed(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsClosed(swigCPtr);
     return ret;
   }
 #line 1614 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  bool IsPeriodic() {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsPeriodic(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsPeriodic(swigCPtr);
     return ret;
   }
 #line 1623 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  bool IsRational() {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsRational(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsRational(swigCPtr);
     return ret;
   }
 #line 1638 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -239,12 +239,12 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// is created with ownership set to true.
   /// </summary>
   public override unsafe SWIG.SWIGTYPE_p_GeomAbs_Shape Continuity() {
-    SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Continuity(f), true);
+    SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Continuity(swigCPtr), true);
     return ret;
   }
 #line 1652 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int Degree() {
-    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Degree(f);
+    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Degree(swigCPtr);
     return ret;
   }
 #line 1693 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -254,22 +254,22 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// place. D1, D2, D3, the Local* variants and Poles follow the same pattern.
   /// </summary>
   public override unsafe  void D0(double U, ref gp.gp_Pnt P) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D0(f, U, gp.gp_Pnt.getCPtr(P));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D0(swigCPtr, U, gp.gp_Pnt.getCPtr(P));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1734 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void D1(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D1(f, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D1(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1789 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void D2(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D2(f, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D2(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1854 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void D3(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2, ref gp.gp_Vec V3) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D3(f, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D3(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 1933 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -278,7 +278,7 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// pending-exception check follows this call.
   /// </summary>
   public override unsafe  gp.gp_Vec DN(double U, int N) {
-    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DN(f, U, N), true);
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DN(swigCPtr, U, N), true);
     return ret;
   }
 #line 1958 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -287,52 +287,52 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// LocalD3, does not re-raise native errors.
   /// </summary>
   public unsafe  gp.gp_Pnt LocalValue(double U, int FromK1, int ToK2) {
-    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalValue(f, U, FromK1, ToK2), true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalValue(swigCPtr, U, FromK1, ToK2), true);
     return ret;
   }
 #line 1992 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD0(double U, int FromK1, int ToK2, ref gp.gp_Pnt P) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD0(f, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD0(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2057 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD1(double U, int FromK1, int ToK2, ref gp.gp_Pnt P, ref gp.gp_Vec V1) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD1(f, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD1(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2132 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD2(double U, int FromK1, int ToK2, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD2(f, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD2(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2218 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD3(double U, int FromK1, int ToK2, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2, ref gp.gp_Vec V3) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD3(f, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD3(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2315 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  gp.gp_Vec LocalDN(double U, int FromK1, int ToK2, int N) {
-    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalDN(f, U, FromK1, ToK2, N), true);
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalDN(swigCPtr, U, FromK1, ToK2, N), true);
     return ret;
   }
 #line 2379 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  gp.gp_Pnt EndPoint() {
-    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_EndPoint(f), true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_EndPoint(swigCPtr), true);
     return ret;
   }
 #line 2420 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int FirstUKnotIndex() {
-    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_FirstUKnotIndex(f);
+    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_FirstUKnotIndex(swigCPtr);
     return ret;
   }
 #line 2442 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  double FirstParameter() {
-    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_FirstParameter(f);
+    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_FirstParameter(swigCPtr);
     return ret;
   }
 #line 2470 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  double Knot(int Index) {
-    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Knot(f, Index);
+    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Knot(swigCPtr, Index);
     return ret;
   }
 #line 2498 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -342,12 +342,12 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// the same way.
   /// </summary>
   public unsafe  void Knots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal K) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Knots(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Knots(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2528 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void KnotSequence(SWIG.SWIGTYPE_p_TColStd_Array1OfReal K) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_KnotSequence(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_KnotSequence(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2560 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -356,17 +356,17 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// still cast without an error.
   /// </summary>
   public unsafe  GeomAbs.GeomAbs_BSplKnotDistribution KnotDistribution() {
-    GeomAbs.GeomAbs_BSplKnotDistribution ret = (GeomAbs.GeomAbs_BSplKnotDistribution)SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_KnotDistribution(f);
+    GeomAbs.GeomAbs_BSplKnotDistribution ret = (GeomAbs.GeomAbs_BSplKnotDistribution)SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_KnotDistribution(swigCPtr);
     return ret;
   }
 #line 2585 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int LastUKnotIndex() {
-    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LastUKnotIndex(f);
+    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LastUKnotIndex(swigCPtr);
     return ret;
   }
 #line 2611 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  double LastParameter() {
-    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LastParameter(f);
+    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LastParameter(swigCPtr);
     return ret;
   }
 #line 2659 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -375,38 +375,38 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// exception is raised afterwards.
   /// </summary>
   public unsafe  void LocateU(double U, double ParametricTolerance, ref int I1, ref int I2, bool WithKnotRepetition) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocateU__SWIG_0(f, U, ParametricTolerance, ref I1, ref I2, WithKnotRepetition);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocateU__SWIG_0(swigCPtr, U, ParametricTolerance, ref I1, ref I2, WithKnotRepetition);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
 #line 2703 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocateU(double U, double ParametricTolerance, ref int I1, ref int I2) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocateU__SWIG_1(f, U, ParametricTolerance, ref I1, ref I2);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocateU__SWIG_1(swigCPtr, U, ParametricTolerance, ref I1, ref I2);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2737 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int Multiplicity(int Index) {
-    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Multiplicity(f, Index);
+    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Multiplicity(swigCPtr, Index);
     return ret;
   }
 #line 2765 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void Multiplicities(SWIG.SWIGTYPE_p_TColStd_Array1OfInteger M) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Multiplicities(f, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(M));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Multiplicities(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(M));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2786 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int NbKnots() {
-    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_NbKnots(f);
+    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_NbKnots(swigCPtr);
     return ret;
   }
 #line 2802 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int NbPoles() {
-    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_NbPoles(f);
+    int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_NbPoles(swigCPtr);
     return ret;
   }
 #line 2827 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  gp.gp_Pnt Pole(int Index) {
-    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Pole(f, Index), true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Pole(swigCPtr, Index), true);
     return ret;
   }
 #line 2857 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -415,27 +415,27 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// written into the existing native array that P already wraps.
   /// </summary>
   public unsafe  void Poles(ref TColgp.TColgp_Array1OfPnt P) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Poles(f, TColgp.TColgp_Array1OfPnt.getCPtr(P));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Poles(swigCPtr, TColgp.TColgp_Array1OfPnt.getCPtr(P));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2878 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  gp.gp_Pnt StartPoint() {
-    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_StartPoint(f), true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_StartPoint(swigCPtr), true);
     return ret;
   }
 #line 2904 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  double Weight(int Index) {
-    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Weight(f, Index);
+    double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Weight(swigCPtr, Index);
     return ret;
   }
 #line 2930 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void Weights(SWIG.SWIGTYPE_p_TColStd_Array1OfReal W) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Weights(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(W));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Weights(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(W));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2963 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void Transform(gp.gp_Trsf T) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Transform(f, gp.gp_Trsf.getCPtr(T));
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Transform(swigCPtr, gp.gp_Trsf.getCPtr(T));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 2993 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -448,7 +448,7 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// UTolerance is an output written through ref, derived natively from Tolerance3D.
   /// </summary>
   public unsafe  void Resolution(double Tolerance3D, ref double UTolerance) {
-    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Resolution(f, Tolerance3D, ref UTolerance);
+    SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Resolution(swigCPtr, Tolerance3D, ref UTolerance);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 #line 3060 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -457,7 +457,7 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// Geom_BSplineCurve view back requires DownCast.
   /// </summary>
   public override unsafe Geom_Geometry Copy() {
-    Geom_Geometry ret = new Geom_Geometry(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Copy(f), true);
+    Geom_Geometry ret = new Geom_Geometry(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Copy(swigCPtr), true);
     return ret;
   }
 #line 3111 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
@@ -466,13 +466,13 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   /// Geom_BSplineCurve accessor. The result is returned only after the pending check has passed.
   /// </summary>
   public unsafe  bool IsEqual(Geom_BSplineCurve theOther, double thePreci) {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsEqual(f, Standard.Standard_Transient.getCPtr(theOther), thePreci);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsEqual(swigCPtr, Standard.Standard_Transient.getCPtr(theOther), thePreci);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 #line 3132 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DynamicType(swigCPtr), true);
     return ret;
   }
 #line 3139 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"

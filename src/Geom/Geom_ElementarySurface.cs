@@ -22,7 +22,7 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// managed exception.
   /// </summary>
   public void SetAxis(gp.gp_Ax1 A1) {
-    BribeNo680PINVOKE.Geom_ElementarySurface_SetAxis(f, gp.gp_Ax1.getCPtr(A1));
+    BribeNo680PINVOKE.Geom_ElementarySurface_SetAxis(swigCPtr, gp.gp_Ax1.getCPtr(A1));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -31,12 +31,12 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// system.
   /// </summary>
   public void SetLocation(gp.gp_Pnt Loc) {
-    BribeNo680PINVOKE.Geom_ElementarySurface_SetLocation(f, gp.gp_Pnt.getCPtr(Loc));
+    BribeNo680PINVOKE.Geom_ElementarySurface_SetLocation(swigCPtr, gp.gp_Pnt.getCPtr(Loc));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetPosition(gp.gp_Ax3 A3) {
-    BribeNo680PINVOKE.Geom_ElementarySurface_SetPosition(f, gp.gp_Ax3.getCPtr(A3));
+    BribeNo680PINVOKE.Geom_ElementarySurface_SetPosition(swigCPtr, gp.gp_Ax3.getCPtr(A3));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -44,12 +44,12 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// Returns an owning wrapper, so the caller can use the axis independently of this surface.
   /// </summary>
   public gp.gp_Ax1 Axis() {
-    gp.gp_Ax1 ret = new gp.gp_Ax1(BribeNo680PINVOKE.Geom_ElementarySurface_Axis(f), true);
+    gp.gp_Ax1 ret = new gp.gp_Ax1(BribeNo680PINVOKE.Geom_ElementarySurface_Axis(swigCPtr), true);
     return ret;
   }
 
   public gp.gp_Pnt Location() {
-    gp.gp_Pnt ret = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_ElementarySurface_Location(f), true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_ElementarySurface_Location(swigCPtr), true);
     return ret;
   }
 
@@ -58,7 +58,7 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// it must not outlive the surface.
   /// </summary>
   public gp.gp_Ax3 Position() {
-    gp.gp_Ax3 ret = new gp.gp_Ax3(BribeNo680PINVOKE.Geom_ElementarySurface_Position(f), false, this);
+    gp.gp_Ax3 ret = new gp.gp_Ax3(BribeNo680PINVOKE.Geom_ElementarySurface_Position(swigCPtr), false, this);
     return ret;
   }
 
@@ -66,7 +66,7 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// Reverses the parametrisation in place without checking for a pending native error.
   /// </summary>
   public override void UReverse() {
-    BribeNo680PINVOKE.Geom_ElementarySurface_UReverse(f);
+    BribeNo680PINVOKE.Geom_ElementarySurface_UReverse(swigCPtr);
   }
 
   /// <summary>
@@ -74,16 +74,16 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// surface itself is not changed.
   /// </summary>
   public override double UReversedParameter(double U) {
-    double ret = BribeNo680PINVOKE.Geom_ElementarySurface_UReversedParameter(f, U);
+    double ret = BribeNo680PINVOKE.Geom_ElementarySurface_UReversedParameter(swigCPtr, U);
     return ret;
   }
 
   public override void VReverse() {
-    BribeNo680PINVOKE.Geom_ElementarySurface_VReverse(f);
+    BribeNo680PINVOKE.Geom_ElementarySurface_VReverse(swigCPtr);
   }
 
   public override double VReversedParameter(double V) {
-    double ret = BribeNo680PINVOKE.Geom_ElementarySurface_VReversedParameter(f, V);
+    double ret = BribeNo680PINVOKE.Geom_ElementarySurface_VReversedParameter(swigCPtr, V);
     return ret;
   }
 
@@ -91,7 +91,7 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// The native continuity value comes back as an opaque owning wrapper and not as a managed enum.
   /// </summary>
   public override SWIGTYPE_p_GeomAbs_Shape Continuity() {
-    SWIGTYPE_p_GeomAbs_Shape ret = new SWIGTYPE_p_GeomAbs_Shape(BribeNo680PINVOKE.Geom_ElementarySurface_Continuity(f), true);
+    SWIGTYPE_p_GeomAbs_Shape ret = new SWIGTYPE_p_GeomAbs_Shape(BribeNo680PINVOKE.Geom_ElementarySurface_Continuity(swigCPtr), true);
     return ret;
   }
 
@@ -99,17 +99,17 @@ public class Geom_ElementarySurface : Geom_Surface {
   /// N is passed straight to native code with no managed range check.
   /// </summary>
   public override bool IsCNu(int N) {
-    bool ret = BribeNo680PINVOKE.Geom_ElementarySurface_IsCNu(f, N);
+    bool ret = BribeNo680PINVOKE.Geom_ElementarySurface_IsCNu(swigCPtr, N);
     return ret;
   }
 
   public override bool IsCNv(int N) {
-    bool ret = BribeNo680PINVOKE.Geom_ElementarySurface_IsCNv(f, N);
+    bool ret = BribeNo680PINVOKE.Geom_ElementarySurface_IsCNv(swigCPtr, N);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_ElementarySurface_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_ElementarySurface_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -2,7 +2,7 @@ namespace Geom {
 using System;
 
 /// <summary>
-/// Managed wrapper over a native plane; every call passes the native handle f, so the native object
+/// Managed wrapper over a native plane; every call passes the native handle swigCPtr, so the native object
 /// must stay alive for the wrapper's whole use.
 /// </summary>
 public class Geom_Plane : Geom_ElementarySurface {
@@ -46,30 +46,30 @@ public Geom_Plane(double A, double B, double C, double D) : this(SWIG.BribeNo680
 }
 
 public void SetPln(gp.gp_Pln Pl) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_SetPln(f, gp.gp_Pln.getCPtr(Pl));
+    SWIG.BribeNo680PINVOKE.Geom_Plane_SetPln(swigCPtr, gp.gp_Pln.getCPtr(Pl));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Pln Pln() {
-    gp.gp_Pln ret = new gp.gp_Pln(SWIG.BribeNo680PINVOKE.Geom_Plane_Pln(f), true);
+    gp.gp_Pln ret = new gp.gp_Pln(SWIG.BribeNo680PINVOKE.Geom_Plane_Pln(swigCPtr), true);
     return ret;
   }
 
 public override void UReverse() {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_UReverse(f);
+    SWIG.BribeNo680PINVOKE.Geom_Plane_UReverse(swigCPtr);
   }
 
   public override double UReversedParameter(double U) {
-    double ret = SWIG.BribeNo680PINVOKE.Geom_Plane_UReversedParameter(f, U);
+    double ret = SWIG.BribeNo680PINVOKE.Geom_Plane_UReversedParameter(swigCPtr, U);
     return ret;
   }
 
   public override void VReverse() {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_VReverse(f);
+    SWIG.BribeNo680PINVOKE.Geom_Plane_VReverse(swigCPtr);
   }
 
   public override double VReversedParameter(double V) {
-    double ret = SWIG.BribeNo680PINVOKE.Geom_Plane_VReversedParameter(f, V);
+    double ret = SWIG.BribeNo680PINVOKE.Geom_Plane_VReversedParameter(swigCPtr, V);
     return ret;
   }
 
@@ -78,12 +78,12 @@ public override void UReverse() {
   /// read the results from the same variables.
   /// </summary>
   public override void TransformParameters(ref double U, ref double V, gp.gp_Trsf T) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_TransformParameters(f, ref U, ref V, gp.gp_Trsf.getCPtr(T));
+    SWIG.BribeNo680PINVOKE.Geom_Plane_TransformParameters(swigCPtr, ref U, ref V, gp.gp_Trsf.getCPtr(T));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override gp.gp_GTrsf2d ParametricTransformation(gp.gp_Trsf T) {
-    gp.gp_GTrsf2d ret = new gp.gp_GTrsf2d(SWIG.BribeNo680PINVOKE.Geom_Plane_ParametricTransformation(f, gp.gp_Trsf.getCPtr(T)), true);
+    gp.gp_GTrsf2d ret = new gp.gp_GTrsf2d(SWIG.BribeNo680PINVOKE.Geom_Plane_ParametricTransformation(swigCPtr, gp.gp_Trsf.getCPtr(T)), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -93,7 +93,7 @@ public override void UReverse() {
 /// held before are meant to be replaced.
 /// </summary>
 public override void Bounds(ref double U1, ref double U2, ref double V1, ref double V2) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_Bounds(f, ref U1, ref U2, ref V1, ref V2);
+    SWIG.BribeNo680PINVOKE.Geom_Plane_Bounds(swigCPtr, ref U1, ref U2, ref V1, ref V2);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -102,59 +102,59 @@ public override void Bounds(ref double U1, ref double U2, ref double V1, ref dou
   /// four-value constructor takes.
   /// </summary>
   public void Coefficients(ref double A, ref double B, ref double C, ref double D) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_Coefficients(f, ref A, ref B, ref C, ref D);
+    SWIG.BribeNo680PINVOKE.Geom_Plane_Coefficients(swigCPtr, ref A, ref B, ref C, ref D);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override bool IsUClosed() {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsUClosed(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsUClosed(swigCPtr);
     return ret;
   }
 
   public override bool IsVClosed() {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsVClosed(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsVClosed(swigCPtr);
     return ret;
   }
 
   public override bool IsUPeriodic() {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsUPeriodic(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsUPeriodic(swigCPtr);
     return ret;
   }
 
   public override bool IsVPeriodic() {
-    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsVPeriodic(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Geom_Plane_IsVPeriodic(swigCPtr);
     return ret;
   }
 
   public override Geom_Curve UIso(double U) {
     // The returned curve is wrapped with ownership true, so the wrapper takes charge of the native
     // result.
-    Geom_Curve ret = new Geom_Curve(SWIG.BribeNo680PINVOKE.Geom_Plane_UIso(f, U), true);
+    Geom_Curve ret = new Geom_Curve(SWIG.BribeNo680PINVOKE.Geom_Plane_UIso(swigCPtr, U), true);
     return ret;
   }
 
   public override Geom_Curve VIso(double V) {
-    Geom_Curve ret = new Geom_Curve(SWIG.BribeNo680PINVOKE.Geom_Plane_VIso(f, V), true);
+    Geom_Curve ret = new Geom_Curve(SWIG.BribeNo680PINVOKE.Geom_Plane_VIso(swigCPtr, V), true);
     return ret;
   }
 
 public override void D0(double U, double V, ref gp.gp_Pnt P) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_D0(f, U, V, gp.gp_Pnt.getCPtr(P));
+    SWIG.BribeNo680PINVOKE.Geom_Plane_D0(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
 public override void D1(double U, double V, ref gp.gp_Pnt P, ref gp.gp_Vec D1U, ref gp.gp_Vec D1V) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_D1(f, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V));
+    SWIG.BribeNo680PINVOKE.Geom_Plane_D1(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
 public override void D2(double U, double V, ref gp.gp_Pnt P, ref gp.gp_Vec D1U, ref gp.gp_Vec D1V, ref gp.gp_Vec D2U, ref gp.gp_Vec D2V, ref gp.gp_Vec D2UV) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_D2(f, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV));
+    SWIG.BribeNo680PINVOKE.Geom_Plane_D2(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
 public override void D3(double U, double V, ref gp.gp_Pnt P, ref gp.gp_Vec D1U, ref gp.gp_Vec D1V, ref gp.gp_Vec D2U, ref gp.gp_Vec D2V, ref gp.gp_Vec D2UV, ref gp.gp_Vec D3U, ref gp.gp_Vec D3V, ref gp.gp_Vec D3UUV, ref gp.gp_Vec D3UVV) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_D3(f, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV), gp.gp_Vec.getCPtr(D3U), gp.gp_Vec.getCPtr(D3V), gp.gp_Vec.getCPtr(D3UUV), gp.gp_Vec.getCPtr(D3UVV));
+    SWIG.BribeNo680PINVOKE.Geom_Plane_D3(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV), gp.gp_Vec.getCPtr(D3U), gp.gp_Vec.getCPtr(D3V), gp.gp_Vec.getCPtr(D3UUV), gp.gp_Vec.getCPtr(D3UVV));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -163,24 +163,24 @@ public override void D3(double U, double V, ref gp.gp_Pnt P, ref gp.gp_Vec D1U, 
   /// native call.
   /// </summary>
   public override gp.gp_Vec DN(double U, double V, int Nu, int Nv) {
-    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_Plane_DN(f, U, V, Nu, Nv), true);
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_Plane_DN(swigCPtr, U, V, Nu, Nv), true);
     return ret;
   }
 
 public override void Transform(gp.gp_Trsf T) {
-    SWIG.BribeNo680PINVOKE.Geom_Plane_Transform(f, gp.gp_Trsf.getCPtr(T));
+    SWIG.BribeNo680PINVOKE.Geom_Plane_Transform(swigCPtr, gp.gp_Trsf.getCPtr(T));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override Geom_Geometry Copy() {
     // The copy comes back typed as Geom_Geometry, not Geom_Plane; use DownCast to get plane
     // members back.
-    Geom_Geometry ret = new Geom_Geometry(SWIG.BribeNo680PINVOKE.Geom_Plane_Copy(f), true);
+    Geom_Geometry ret = new Geom_Geometry(SWIG.BribeNo680PINVOKE.Geom_Plane_Copy(swigCPtr), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Plane_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Plane_DynamicType(swigCPtr), true);
     return ret;
   }
 

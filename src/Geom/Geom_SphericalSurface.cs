@@ -34,14 +34,14 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// is not reported here.
   /// </summary>
   public void SetRadius(double R) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_SetRadius(f, R);
+    BribeNo680PINVOKE.Geom_SphericalSurface_SetRadius(swigCPtr, R);
   }
 
   /// <summary>
   /// Replaces both the position and the radius with those of S.
   /// </summary>
   public void SetSphere(gp.gp_Sphere S) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_SetSphere(f, gp.gp_Sphere.getCPtr(S));
+    BribeNo680PINVOKE.Geom_SphericalSurface_SetSphere(swigCPtr, gp.gp_Sphere.getCPtr(S));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -49,7 +49,7 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// Returns an owning copy, so later edits to the surface are not reflected in it.
   /// </summary>
   public gp.gp_Sphere Sphere() {
-    gp.gp_Sphere ret = new gp.gp_Sphere(BribeNo680PINVOKE.Geom_SphericalSurface_Sphere(f), true);
+    gp.gp_Sphere ret = new gp.gp_Sphere(BribeNo680PINVOKE.Geom_SphericalSurface_Sphere(swigCPtr), true);
     return ret;
   }
 
@@ -58,17 +58,17 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// elementary surface.
   /// </summary>
   public override double UReversedParameter(double U) {
-    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_UReversedParameter(f, U);
+    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_UReversedParameter(swigCPtr, U);
     return ret;
   }
 
   public override double VReversedParameter(double V) {
-    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_VReversedParameter(f, V);
+    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_VReversedParameter(swigCPtr, V);
     return ret;
   }
 
   public double Area() {
-    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_Area(f);
+    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_Area(swigCPtr);
     return ret;
   }
 
@@ -76,7 +76,7 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// The four bounds are written through ref arguments; any values passed in are overwritten.
   /// </summary>
   public override void Bounds(ref double U1, ref double U2, ref double V1, ref double V2) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_Bounds(f, ref U1, ref U2, ref V1, ref V2);
+    BribeNo680PINVOKE.Geom_SphericalSurface_Bounds(swigCPtr, ref U1, ref U2, ref V1, ref V2);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -85,37 +85,37 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// overwritten.
   /// </summary>
   public void Coefficients(ref double A1, ref double A2, ref double A3, ref double B1, ref double B2, ref double B3, ref double C1, ref double C2, ref double C3, ref double D) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_Coefficients(f, ref A1, ref A2, ref A3, ref B1, ref B2, ref B3, ref C1, ref C2, ref C3, ref D);
+    BribeNo680PINVOKE.Geom_SphericalSurface_Coefficients(swigCPtr, ref A1, ref A2, ref A3, ref B1, ref B2, ref B3, ref C1, ref C2, ref C3, ref D);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double Radius() {
-    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_Radius(f);
+    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_Radius(swigCPtr);
     return ret;
   }
 
   public double Volume() {
-    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_Volume(f);
+    double ret = BribeNo680PINVOKE.Geom_SphericalSurface_Volume(swigCPtr);
     return ret;
   }
 
   public override bool IsUClosed() {
-    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsUClosed(f);
+    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsUClosed(swigCPtr);
     return ret;
   }
 
   public override bool IsVClosed() {
-    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsVClosed(f);
+    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsVClosed(swigCPtr);
     return ret;
   }
 
   public override bool IsUPeriodic() {
-    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsUPeriodic(f);
+    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsUPeriodic(swigCPtr);
     return ret;
   }
 
   public override bool IsVPeriodic() {
-    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsVPeriodic(f);
+    bool ret = BribeNo680PINVOKE.Geom_SphericalSurface_IsVPeriodic(swigCPtr);
     return ret;
   }
 
@@ -124,12 +124,12 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// specific curve type.
   /// </summary>
   public override Geom_Curve UIso(double U) {
-    Geom_Curve ret = new Geom_Curve(BribeNo680PINVOKE.Geom_SphericalSurface_UIso(f, U), true);
+    Geom_Curve ret = new Geom_Curve(BribeNo680PINVOKE.Geom_SphericalSurface_UIso(swigCPtr, U), true);
     return ret;
   }
 
   public override Geom_Curve VIso(double V) {
-    Geom_Curve ret = new Geom_Curve(BribeNo680PINVOKE.Geom_SphericalSurface_VIso(f, V), true);
+    Geom_Curve ret = new Geom_Curve(BribeNo680PINVOKE.Geom_SphericalSurface_VIso(swigCPtr, V), true);
     return ret;
   }
 
@@ -138,7 +138,7 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// existing object and the reference is never reassigned, so P must already be constructed.
   /// </summary>
   public override void D0(double U, double V, ref gp.gp_Pnt P) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_D0(f, U, V, gp.gp_Pnt.getCPtr(P));
+    BribeNo680PINVOKE.Geom_SphericalSurface_D0(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -147,12 +147,12 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// place.
   /// </summary>
   public override void D1(double U, double V, ref gp.gp_Pnt P, ref gp.gp_Vec D1U, ref gp.gp_Vec D1V) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_D1(f, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V));
+    BribeNo680PINVOKE.Geom_SphericalSurface_D1(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override void D2(double U, double V, ref gp.gp_Pnt P, ref gp.gp_Vec D1U, ref gp.gp_Vec D1V, ref gp.gp_Vec D2U, ref gp.gp_Vec D2V, ref gp.gp_Vec D2UV) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_D2(f, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV));
+    BribeNo680PINVOKE.Geom_SphericalSurface_D2(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -161,7 +161,7 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// null one reaches native code as a zero pointer.
   /// </summary>
   public override void D3(double U, double V, ref gp.gp_Pnt P, ref gp.gp_Vec D1U, ref gp.gp_Vec D1V, ref gp.gp_Vec D2U, ref gp.gp_Vec D2V, ref gp.gp_Vec D2UV, ref gp.gp_Vec D3U, ref gp.gp_Vec D3V, ref gp.gp_Vec D3UUV, ref gp.gp_Vec D3UVV) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_D3(f, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV), gp.gp_Vec.getCPtr(D3U), gp.gp_Vec.getCPtr(D3V), gp.gp_Vec.getCPtr(D3UUV), gp.gp_Vec.getCPtr(D3UVV));
+    BribeNo680PINVOKE.Geom_SphericalSurface_D3(swigCPtr, U, V, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(D1U), gp.gp_Vec.getCPtr(D1V), gp.gp_Vec.getCPtr(D2U), gp.gp_Vec.getCPtr(D2V), gp.gp_Vec.getCPtr(D2UV), gp.gp_Vec.getCPtr(D3U), gp.gp_Vec.getCPtr(D3V), gp.gp_Vec.getCPtr(D3UUV), gp.gp_Vec.getCPtr(D3UVV));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -169,7 +169,7 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// Nu and Nv are derivative orders forwarded unchecked; no pending native error is rethrown here.
   /// </summary>
   public override gp.gp_Vec DN(double U, double V, int Nu, int Nv) {
-    gp.gp_Vec ret = new gp.gp_Vec(BribeNo680PINVOKE.Geom_SphericalSurface_DN(f, U, V, Nu, Nv), true);
+    gp.gp_Vec ret = new gp.gp_Vec(BribeNo680PINVOKE.Geom_SphericalSurface_DN(swigCPtr, U, V, Nu, Nv), true);
     return ret;
   }
 
@@ -178,7 +178,7 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// call.
   /// </summary>
   public override void Transform(gp.gp_Trsf T) {
-    BribeNo680PINVOKE.Geom_SphericalSurface_Transform(f, gp.gp_Trsf.getCPtr(T));
+    BribeNo680PINVOKE.Geom_SphericalSurface_Transform(swigCPtr, gp.gp_Trsf.getCPtr(T));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -187,12 +187,12 @@ public class Geom_SphericalSurface : Geom_ElementarySurface {
   /// Geom_SphericalSurface.
   /// </summary>
   public override Geom_Geometry Copy() {
-    Geom_Geometry ret = new Geom_Geometry(BribeNo680PINVOKE.Geom_SphericalSurface_Copy(f), true);
+    Geom_Geometry ret = new Geom_Geometry(BribeNo680PINVOKE.Geom_SphericalSurface_Copy(swigCPtr), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_SphericalSurface_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_SphericalSurface_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -12,7 +12,7 @@ public class Geom_SweptSurface : Geom_Surface {
   private void ensureTransientInheritance() { checkTransientInheritance(); }
 
   public override SWIG.SWIGTYPE_p_GeomAbs_Shape Continuity() {
-    SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_Continuity(f), true);
+    SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_Continuity(swigCPtr), true);
     return ret;
   }
 
@@ -21,18 +21,18 @@ public class Geom_SweptSurface : Geom_Surface {
   /// not freed separately. Keeping this surface alive keeps it valid.
   /// </summary>
   public gp.gp_Dir Direction() {
-    gp.gp_Dir ret = new gp.gp_Dir(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_Direction(f), false, this);
+    gp.gp_Dir ret = new gp.gp_Dir(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_Direction(swigCPtr), false, this);
     return ret;
   }
 
   public Geom_Curve BasisCurve() {
     // Unlike Direction, the curve comes back as a new owned wrapper.
-    Geom_Curve ret = new Geom_Curve(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_BasisCurve(f), true);
+    Geom_Curve ret = new Geom_Curve(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_BasisCurve(swigCPtr), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_SweptSurface_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -35,12 +35,12 @@ namespace Geom {
         }
         
         public void SetMirror(gp.gp_Pnt P) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetMirror__SWIG_0(f, gp.gp_Pnt.getCPtr(P));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetMirror__SWIG_0(swigCPtr, gp.gp_Pnt.getCPtr(P));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public void SetMirror(gp.gp_Ax1 A1) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetMirror__SWIG_1(f, gp.gp_Ax1.getCPtr(A1));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetMirror__SWIG_1(swigCPtr, gp.gp_Ax1.getCPtr(A1));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -48,7 +48,7 @@ namespace Geom {
         /// The Ax2 overload mirrors through a plane, unlike the point and axis overloads above.
         /// </summary>
         public void SetMirror(gp.gp_Ax2 A2) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetMirror__SWIG_2(f, gp.gp_Ax2.getCPtr(A2));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetMirror__SWIG_2(swigCPtr, gp.gp_Ax2.getCPtr(A2));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -56,12 +56,12 @@ namespace Geom {
         /// Ang is in radians, as everywhere in the gp package.
         /// </summary>
         public void SetRotation(gp.gp_Ax1 A1, double Ang) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetRotation(f, gp.gp_Ax1.getCPtr(A1), Ang);
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetRotation(swigCPtr, gp.gp_Ax1.getCPtr(A1), Ang);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public void SetScale(gp.gp_Pnt P, double S) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetScale(f, gp.gp_Pnt.getCPtr(P), S);
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetScale(swigCPtr, gp.gp_Pnt.getCPtr(P), S);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -70,22 +70,22 @@ namespace Geom {
         /// absolute coordinate system as the source.
         /// </summary>
         public void SetTransformation(gp.gp_Ax3 FromSystem1, gp.gp_Ax3 ToSystem2) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTransformation__SWIG_0(f, gp.gp_Ax3.getCPtr(FromSystem1), gp.gp_Ax3.getCPtr(ToSystem2));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTransformation__SWIG_0(swigCPtr, gp.gp_Ax3.getCPtr(FromSystem1), gp.gp_Ax3.getCPtr(ToSystem2));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public void SetTransformation(gp.gp_Ax3 ToSystem) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTransformation__SWIG_1(f, gp.gp_Ax3.getCPtr(ToSystem));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTransformation__SWIG_1(swigCPtr, gp.gp_Ax3.getCPtr(ToSystem));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public void SetTranslation(gp.gp_Vec V) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTranslation__SWIG_0(f, gp.gp_Vec.getCPtr(V));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTranslation__SWIG_0(swigCPtr, gp.gp_Vec.getCPtr(V));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public void SetTranslation(gp.gp_Pnt P1, gp.gp_Pnt P2) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTranslation__SWIG_1(f, gp.gp_Pnt.getCPtr(P1), gp.gp_Pnt.getCPtr(P2));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTranslation__SWIG_1(swigCPtr, gp.gp_Pnt.getCPtr(P1), gp.gp_Pnt.getCPtr(P2));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -93,12 +93,12 @@ namespace Geom {
         /// Every Set* method replaces the stored transformation rather than composing with it.
         /// </summary>
         public void SetTrsf(gp.gp_Trsf T) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTrsf(f, gp.gp_Trsf.getCPtr(T));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_SetTrsf(swigCPtr, gp.gp_Trsf.getCPtr(T));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public bool IsNegative() {
-            bool tmpBool = SWIG.BribeNo680PINVOKE.Geom_Transformation_IsNegative(f);
+            bool tmpBool = SWIG.BribeNo680PINVOKE.Geom_Transformation_IsNegative(swigCPtr);
 			return tmpBool;
         }
         
@@ -106,19 +106,19 @@ namespace Geom {
         /// The cast relies on gp_TrsfForm numbering its values the same way as the native enum.
         /// </summary>
         public gp.gp_TrsfForm Form() {
-            gp.gp_TrsfForm tmpForm = (gp.gp_TrsfForm)SWIG.BribeNo680PINVOKE.Geom_Transformation_Form(f);
+            gp.gp_TrsfForm tmpForm = (gp.gp_TrsfForm)SWIG.BribeNo680PINVOKE.Geom_Transformation_Form(swigCPtr);
 			return tmpForm;
         }
         
         public double ScaleFactor() {
-            double tmpDouble = SWIG.BribeNo680PINVOKE.Geom_Transformation_ScaleFactor(f);
+            double tmpDouble = SWIG.BribeNo680PINVOKE.Geom_Transformation_ScaleFactor(swigCPtr);
 			return tmpDouble;
         }
         
         public gp.gp_Trsf Trsf() {
             // The result does not free its native object and gets this instance as parent, so it
             // is tied to this transformation's native data.
-            gp.gp_Trsf tmpgp_Trsf = new gp.gp_Trsf(SWIG.BribeNo680PINVOKE.Geom_Transformation_Trsf(f), false, this);
+            gp.gp_Trsf tmpgp_Trsf = new gp.gp_Trsf(SWIG.BribeNo680PINVOKE.Geom_Transformation_Trsf(swigCPtr), false, this);
 			return tmpgp_Trsf;
         }
         
@@ -126,7 +126,7 @@ namespace Geom {
         /// Row and Col go to the native side without any range check here.
         /// </summary>
         public double Value(int Row, int Col) {
-            double tmpDouble = SWIG.BribeNo680PINVOKE.Geom_Transformation_Value(f, Row, Col);
+            double tmpDouble = SWIG.BribeNo680PINVOKE.Geom_Transformation_Value(swigCPtr, Row, Col);
 			return tmpDouble;
         }
         
@@ -135,16 +135,16 @@ namespace Geom {
         /// one unchanged.
         /// </summary>
         public void Invert() {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_Invert(f);
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_Invert(swigCPtr);
         }
         
         public Geom_Transformation Inverted() {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Inverted(f), true);
+            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Inverted(swigCPtr), true);
 			return tmpGeom_Transformation;
         }
         
         public Geom_Transformation Multiplied(Geom_Transformation Other) {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Multiplied(f, Standard.Standard_Transient.getCPtr(Other)), true);
+            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Multiplied(swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
 			return tmpGeom_Transformation;
         }
@@ -154,7 +154,7 @@ namespace Geom {
         /// generally not commutative, so swapping them changes the result.
         /// </summary>
         public void Multiply(Geom_Transformation Other) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_Multiply(f, Standard.Standard_Transient.getCPtr(Other));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_Multiply(swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -162,16 +162,16 @@ namespace Geom {
         /// Power changes this object in place; Powered returns a new, owned result.
         /// </summary>
         public void Power(int N) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_Power(f, N);
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_Power(swigCPtr, N);
         }
         
         public Geom_Transformation Powered(int N) {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Powered(f, N), true);
+            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Powered(swigCPtr, N), true);
 			return tmpGeom_Transformation;
         }
         
         public void PreMultiply(Geom_Transformation Other) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_PreMultiply(f, Standard.Standard_Transient.getCPtr(Other));
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_PreMultiply(swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -180,7 +180,7 @@ namespace Geom {
         /// 3) the point 0, 0, 0 becomes 1, 2, 3.
         /// </summary>
         public void Transforms(ref double X, ref double Y, ref double Z) {
-            SWIG.BribeNo680PINVOKE.Geom_Transformation_Transforms(f, ref X, ref Y, ref Z);
+            SWIG.BribeNo680PINVOKE.Geom_Transformation_Transforms(swigCPtr, ref X, ref Y, ref Z);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -188,12 +188,12 @@ namespace Geom {
         /// The copy owns its own native object, so changing it does not affect this one.
         /// </summary>
         public Geom_Transformation Copy() {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Copy(f), true);
+            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Copy(swigCPtr), true);
 			return tmpGeom_Transformation;
         }
         
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type tmpStandard_Type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Transformation_DynamicType(f), true);
+            Standard.Standard_Type tmpStandard_Type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Transformation_DynamicType(swigCPtr), true);
 			return tmpStandard_Type;
         }
         

@@ -26,14 +26,14 @@ public class Geom_Vector : Geom_Geometry {
   /// failure here is not rethrown.
   /// </summary>
   public void Reverse() {
-    BribeNo680PINVOKE.Geom_Vector_Reverse(f);
+    BribeNo680PINVOKE.Geom_Vector_Reverse(swigCPtr);
   }
 
   /// <summary>
   /// Returns a new owning wrapper and leaves this vector unchanged, unlike Reverse.
   /// </summary>
   public Geom_Vector Reversed() {
-    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_Reversed(f), true);
+    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_Reversed(swigCPtr), true);
     return ret;
   }
 
@@ -42,13 +42,13 @@ public class Geom_Vector : Geom_Geometry {
   /// after the call returns, and the value read before the check is then discarded.
   /// </summary>
   public double Angle(Geom_Vector Other) {
-    double ret = BribeNo680PINVOKE.Geom_Vector_Angle(f, Standard.Standard_Transient.getCPtr(Other));
+    double ret = BribeNo680PINVOKE.Geom_Vector_Angle(swigCPtr, Standard.Standard_Transient.getCPtr(Other));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double AngleWithRef(Geom_Vector Other, Geom_Vector VRef) {
-    double ret = BribeNo680PINVOKE.Geom_Vector_AngleWithRef(f, Standard.Standard_Transient.getCPtr(Other), Standard.Standard_Transient.getCPtr(VRef));
+    double ret = BribeNo680PINVOKE.Geom_Vector_AngleWithRef(swigCPtr, Standard.Standard_Transient.getCPtr(Other), Standard.Standard_Transient.getCPtr(VRef));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -58,32 +58,32 @@ public class Geom_Vector : Geom_Geometry {
   /// variables; their incoming values are overwritten.
   /// </summary>
   public void Coord(ref double X, ref double Y, ref double Z) {
-    BribeNo680PINVOKE.Geom_Vector_Coord(f, ref X, ref Y, ref Z);
+    BribeNo680PINVOKE.Geom_Vector_Coord(swigCPtr, ref X, ref Y, ref Z);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual double Magnitude() {
-    double ret = BribeNo680PINVOKE.Geom_Vector_Magnitude(f);
+    double ret = BribeNo680PINVOKE.Geom_Vector_Magnitude(swigCPtr);
     return ret;
   }
 
   public virtual double SquareMagnitude() {
-    double ret = BribeNo680PINVOKE.Geom_Vector_SquareMagnitude(f);
+    double ret = BribeNo680PINVOKE.Geom_Vector_SquareMagnitude(swigCPtr);
     return ret;
   }
 
   public double X() {
-    double ret = BribeNo680PINVOKE.Geom_Vector_X(f);
+    double ret = BribeNo680PINVOKE.Geom_Vector_X(swigCPtr);
     return ret;
   }
 
   public double Y() {
-    double ret = BribeNo680PINVOKE.Geom_Vector_Y(f);
+    double ret = BribeNo680PINVOKE.Geom_Vector_Y(swigCPtr);
     return ret;
   }
 
   public double Z() {
-    double ret = BribeNo680PINVOKE.Geom_Vector_Z(f);
+    double ret = BribeNo680PINVOKE.Geom_Vector_Z(swigCPtr);
     return ret;
   }
 
@@ -92,12 +92,12 @@ public class Geom_Vector : Geom_Geometry {
   /// wrapper.
   /// </summary>
   public virtual void Cross(Geom_Vector Other) {
-    BribeNo680PINVOKE.Geom_Vector_Cross(f, Standard.Standard_Transient.getCPtr(Other));
+    BribeNo680PINVOKE.Geom_Vector_Cross(swigCPtr, Standard.Standard_Transient.getCPtr(Other));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual Geom_Vector Crossed(Geom_Vector Other) {
-    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_Crossed(f, Standard.Standard_Transient.getCPtr(Other)), true);
+    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_Crossed(swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -107,18 +107,18 @@ public class Geom_Vector : Geom_Geometry {
   /// unchanged.
   /// </summary>
   public virtual void CrossCross(Geom_Vector V1, Geom_Vector V2) {
-    BribeNo680PINVOKE.Geom_Vector_CrossCross(f, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2));
+    BribeNo680PINVOKE.Geom_Vector_CrossCross(swigCPtr, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual Geom_Vector CrossCrossed(Geom_Vector V1, Geom_Vector V2) {
-    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_CrossCrossed(f, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2)), true);
+    Geom_Vector ret = new Geom_Vector(BribeNo680PINVOKE.Geom_Vector_CrossCrossed(swigCPtr, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2)), true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double Dot(Geom_Vector Other) {
-    double ret = BribeNo680PINVOKE.Geom_Vector_Dot(f, Standard.Standard_Transient.getCPtr(Other));
+    double ret = BribeNo680PINVOKE.Geom_Vector_Dot(swigCPtr, Standard.Standard_Transient.getCPtr(Other));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -127,7 +127,7 @@ public class Geom_Vector : Geom_Geometry {
   /// Takes two vectors and returns a scalar, so neither this vector nor V1 or V2 is modified.
   /// </summary>
   public double DotCross(Geom_Vector V1, Geom_Vector V2) {
-    double ret = BribeNo680PINVOKE.Geom_Vector_DotCross(f, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2));
+    double ret = BribeNo680PINVOKE.Geom_Vector_DotCross(swigCPtr, Standard.Standard_Transient.getCPtr(V1), Standard.Standard_Transient.getCPtr(V2));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -137,12 +137,12 @@ public class Geom_Vector : Geom_Geometry {
   /// parent, so it stays valid only while this vector is not freed.
   /// </summary>
   public gp.gp_Vec Vec() {
-    gp.gp_Vec ret = new gp.gp_Vec(BribeNo680PINVOKE.Geom_Vector_Vec(f), false, this);
+    gp.gp_Vec ret = new gp.gp_Vec(BribeNo680PINVOKE.Geom_Vector_Vec(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Vector_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Vector_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -27,7 +27,7 @@ namespace Geom2d
         /// </summary>
         public virtual void Reverse()
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Curve_Reverse(this.f);
+            SWIG.BribeNo680PINVOKE.Geom2d_Curve_Reverse(this.swigCPtr);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Geom2d
         /// </summary>
         public virtual double ReversedParameter(double U)
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_ReversedParameter(this.f, U);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_ReversedParameter(this.swigCPtr, U);
             return num;
         }
 
@@ -44,7 +44,7 @@ namespace Geom2d
         /// </summary>
         public virtual double TransformedParameter(double U, gp.gp_Trsf2d T)
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_TransformedParameter(this.f, U, gp.gp_Trsf2d.getCPtr(T));
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_TransformedParameter(this.swigCPtr, U, gp.gp_Trsf2d.getCPtr(T));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -57,7 +57,7 @@ namespace Geom2d
         /// </summary>
         public virtual double ParametricTransformation(gp.gp_Trsf2d T)
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_ParametricTransformation(this.f, gp.gp_Trsf2d.getCPtr(T));
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_ParametricTransformation(this.swigCPtr, gp.gp_Trsf2d.getCPtr(T));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -67,31 +67,31 @@ namespace Geom2d
 
         public Geom2d_Curve Reversed()
         {
-            Geom2d_Curve curve = new Geom2d_Curve(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Reversed(this.f), true);
+            Geom2d_Curve curve = new Geom2d_Curve(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Reversed(this.swigCPtr), true);
             return curve;
         }
 
         public virtual double FirstParameter()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_FirstParameter(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_FirstParameter(this.swigCPtr);
             return num;
         }
 
         public virtual double LastParameter()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_LastParameter(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_LastParameter(this.swigCPtr);
             return num;
         }
 
         public virtual bool IsClosed()
         {
-            bool flag = SWIG.BribeNo680PINVOKE.Geom2d_Curve_IsClosed(this.f);
+            bool flag = SWIG.BribeNo680PINVOKE.Geom2d_Curve_IsClosed(this.swigCPtr);
             return flag;
         }
 
         public virtual bool IsPeriodic()
         {
-            bool flag = SWIG.BribeNo680PINVOKE.Geom2d_Curve_IsPeriodic(this.f);
+            bool flag = SWIG.BribeNo680PINVOKE.Geom2d_Curve_IsPeriodic(this.swigCPtr);
             return flag;
         }
 
@@ -100,7 +100,7 @@ namespace Geom2d
         /// </summary>
         public virtual double Period()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_Period(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Curve_Period(this.swigCPtr);
             return num;
         }
 
@@ -110,13 +110,13 @@ namespace Geom2d
         /// </summary>
         public virtual SWIG.SWIGTYPE_p_GeomAbs_Shape Continuity()
         {
-            SWIG.SWIGTYPE_p_GeomAbs_Shape shape = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Continuity(this.f), true);
+            SWIG.SWIGTYPE_p_GeomAbs_Shape shape = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Continuity(this.swigCPtr), true);
             return shape;
         }
 
         public virtual bool IsCN(int N)
         {
-            bool flag = SWIG.BribeNo680PINVOKE.Geom2d_Curve_IsCN(this.f, N);
+            bool flag = SWIG.BribeNo680PINVOKE.Geom2d_Curve_IsCN(this.swigCPtr, N);
             return flag;
         }
 
@@ -126,7 +126,7 @@ namespace Geom2d
         /// </summary>
         public virtual void D0(double U, ref gp.gp_Pnt2d P)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D0(this.f, U, gp.gp_Pnt2d.getCPtr(P));
+            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D0(this.swigCPtr, U, gp.gp_Pnt2d.getCPtr(P));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -138,7 +138,7 @@ namespace Geom2d
         /// </summary>
         public virtual void D1(double U, ref gp.gp_Pnt2d P, ref gp.gp_Vec2d V1)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D1(this.f, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1));
+            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D1(this.swigCPtr, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -150,7 +150,7 @@ namespace Geom2d
         /// </summary>
         public virtual void D2(double U, ref gp.gp_Pnt2d P, ref gp.gp_Vec2d V1, ref gp.gp_Vec2d V2)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D2(this.f, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1), gp.gp_Vec2d.getCPtr(V2));
+            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D2(this.swigCPtr, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1), gp.gp_Vec2d.getCPtr(V2));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -162,7 +162,7 @@ namespace Geom2d
         /// </summary>
         public virtual void D3(double U, ref gp.gp_Pnt2d P, ref gp.gp_Vec2d V1, ref gp.gp_Vec2d V2, ref gp.gp_Vec2d V3)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D3(this.f, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1), gp.gp_Vec2d.getCPtr(V2), gp.gp_Vec2d.getCPtr(V3));
+            SWIG.BribeNo680PINVOKE.Geom2d_Curve_D3(this.swigCPtr, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1), gp.gp_Vec2d.getCPtr(V2), gp.gp_Vec2d.getCPtr(V3));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -174,7 +174,7 @@ namespace Geom2d
         /// </summary>
         public virtual gp.gp_Vec2d DN(double U, int N)
         {
-            gp.gp_Vec2d td = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_DN(this.f, U, N), true);
+            gp.gp_Vec2d td = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_DN(this.swigCPtr, U, N), true);
             return td;
         }
 
@@ -184,13 +184,13 @@ namespace Geom2d
         /// </summary>
         public gp.gp_Pnt2d Value(double U)
         {
-            gp.gp_Pnt2d td = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Value(this.f, U), true);
+            gp.gp_Pnt2d td = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Value(this.swigCPtr, U), true);
             return td;
         }
 
         public override Standard.Standard_Type DynamicType()
         {
-            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_Curve_DynamicType(this.f), true);
+            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_Curve_DynamicType(this.swigCPtr), true);
             return type;
         }
 

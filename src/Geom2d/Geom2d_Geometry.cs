@@ -30,7 +30,7 @@ namespace Geom2d
         /// </summary>
         public void Mirror(gp.gp_Pnt2d P)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirror__SWIG_0(this.f, gp.gp_Pnt2d.getCPtr(P));
+            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirror__SWIG_0(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -43,7 +43,7 @@ namespace Geom2d
         /// </summary>
         public void Mirror(gp.gp_Ax2d A)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirror__SWIG_1(this.f, gp.gp_Ax2d.getCPtr(A));
+            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirror__SWIG_1(this.swigCPtr, gp.gp_Ax2d.getCPtr(A));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -56,7 +56,7 @@ namespace Geom2d
         /// </summary>
         public void Rotate(gp.gp_Pnt2d P, double Ang)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Rotate(this.f, gp.gp_Pnt2d.getCPtr(P), Ang);
+            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Rotate(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P), Ang);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -69,7 +69,7 @@ namespace Geom2d
         /// </summary>
         public void Scale(gp.gp_Pnt2d P, double S)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Scale(this.f, gp.gp_Pnt2d.getCPtr(P), S);
+            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Scale(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P), S);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -82,7 +82,7 @@ namespace Geom2d
         /// </summary>
         public void Translate(gp.gp_Vec2d V)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translate__SWIG_0(this.f, gp.gp_Vec2d.getCPtr(V));
+            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translate__SWIG_0(this.swigCPtr, gp.gp_Vec2d.getCPtr(V));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -95,7 +95,7 @@ namespace Geom2d
         /// </summary>
         public void Translate(gp.gp_Pnt2d P1, gp.gp_Pnt2d P2)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translate__SWIG_1(this.f, gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2));
+            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translate__SWIG_1(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -108,7 +108,7 @@ namespace Geom2d
         /// </summary>
         public virtual void Transform(gp.gp_Trsf2d T)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Transform(this.f, gp.gp_Trsf2d.getCPtr(T));
+            SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Transform(this.swigCPtr, gp.gp_Trsf2d.getCPtr(T));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -121,7 +121,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d_Geometry Mirrored(gp.gp_Pnt2d P)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirrored__SWIG_0(this.f, gp.gp_Pnt2d.getCPtr(P)), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirrored__SWIG_0(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -135,7 +135,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d_Geometry Mirrored(gp.gp_Ax2d A)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirrored__SWIG_1(this.f, gp.gp_Ax2d.getCPtr(A)), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Mirrored__SWIG_1(this.swigCPtr, gp.gp_Ax2d.getCPtr(A)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -149,7 +149,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d_Geometry Rotated(gp.gp_Pnt2d P, double Ang)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Rotated(this.f, gp.gp_Pnt2d.getCPtr(P), Ang), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Rotated(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P), Ang), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -162,7 +162,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d_Geometry Scaled(gp.gp_Pnt2d P, double S)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Scaled(this.f, gp.gp_Pnt2d.getCPtr(P), S), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Scaled(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P), S), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -176,7 +176,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d_Geometry Transformed(gp.gp_Trsf2d T)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Transformed(this.f, gp.gp_Trsf2d.getCPtr(T)), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Transformed(this.swigCPtr, gp.gp_Trsf2d.getCPtr(T)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -189,7 +189,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d_Geometry Translated(gp.gp_Vec2d V)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translated__SWIG_0(this.f, gp.gp_Vec2d.getCPtr(V)), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translated__SWIG_0(this.swigCPtr, gp.gp_Vec2d.getCPtr(V)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -202,7 +202,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d_Geometry Translated(gp.gp_Pnt2d P1, gp.gp_Pnt2d P2)
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translated__SWIG_1(this.f, gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2)), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Translated__SWIG_1(this.swigCPtr, gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -216,13 +216,13 @@ namespace Geom2d
         /// </summary>
         public virtual Geom2d_Geometry Copy()
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Copy(this.f), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_Copy(this.swigCPtr), true);
             return geometry;
         }
 
         public override Standard.Standard_Type DynamicType()
         {
-            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_DynamicType(this.f), true);
+            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_Geometry_DynamicType(this.swigCPtr), true);
             return type;
         }
 

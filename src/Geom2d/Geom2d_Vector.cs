@@ -27,12 +27,12 @@ namespace Geom2d
         /// </summary>
         public void Reverse()
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Vector_Reverse(this.f);
+            SWIG.BribeNo680PINVOKE.Geom2d_Vector_Reverse(this.swigCPtr);
         }
 
         public Geom2d_Vector Reversed()
         {
-            Geom2d_Vector vector = new Geom2d_Vector(SWIG.BribeNo680PINVOKE.Geom2d_Vector_Reversed(this.f), true);
+            Geom2d_Vector vector = new Geom2d_Vector(SWIG.BribeNo680PINVOKE.Geom2d_Vector_Reversed(this.swigCPtr), true);
             return vector;
         }
 
@@ -41,7 +41,7 @@ namespace Geom2d
         /// </summary>
         public double Angle(Geom2d_Vector Other)
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Angle(this.f, Standard.Standard_Transient.getCPtr(Other));
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Angle(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -54,7 +54,7 @@ namespace Geom2d
         /// </summary>
         public void Coord(ref double X, ref double Y)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_Vector_Coord(this.f, ref X, ref Y);
+            SWIG.BribeNo680PINVOKE.Geom2d_Vector_Coord(this.swigCPtr, ref X, ref Y);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -63,25 +63,25 @@ namespace Geom2d
 
         public virtual double Magnitude()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Magnitude(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Magnitude(this.swigCPtr);
             return num;
         }
 
         public virtual double SquareMagnitude()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_SquareMagnitude(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_SquareMagnitude(this.swigCPtr);
             return num;
         }
 
         public double X()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_X(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_X(this.swigCPtr);
             return num;
         }
 
         public double Y()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Y(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Y(this.swigCPtr);
             return num;
         }
 
@@ -91,7 +91,7 @@ namespace Geom2d
         /// </summary>
         public virtual double Crossed(Geom2d_Vector Other)
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Crossed(this.f, Standard.Standard_Transient.getCPtr(Other));
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Crossed(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -104,7 +104,7 @@ namespace Geom2d
         /// </summary>
         public double Dot(Geom2d_Vector Other)
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Dot(this.f, Standard.Standard_Transient.getCPtr(Other));
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_Vector_Dot(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -118,13 +118,13 @@ namespace Geom2d
         /// </summary>
         public gp.gp_Vec2d Vec2d()
         {
-            gp.gp_Vec2d td = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Vector_Vec2d(this.f), true);
+            gp.gp_Vec2d td = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Vector_Vec2d(this.swigCPtr), true);
             return td;
         }
 
         public override Standard.Standard_Type DynamicType()
         {
-            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_Vector_DynamicType(this.f), true);
+            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_Vector_DynamicType(this.swigCPtr), true);
             return type;
         }
 

@@ -53,12 +53,12 @@ namespace Geom2d
         /// </summary>
         public void SetCoord(double X, double Y)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetCoord(this.f, X, Y);
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetCoord(this.swigCPtr, X, Y);
         }
 
         public void SetVec2d(gp.gp_Vec2d V)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetVec2d(this.f, gp.gp_Vec2d.getCPtr(V));
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetVec2d(this.swigCPtr, gp.gp_Vec2d.getCPtr(V));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -67,12 +67,12 @@ namespace Geom2d
 
         public void SetX(double X)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetX(this.f, X);
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetX(this.swigCPtr, X);
         }
 
         public void SetY(double Y)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetY(this.f, Y);
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SetY(this.swigCPtr, Y);
         }
 
         /// <summary>
@@ -80,13 +80,13 @@ namespace Geom2d
         /// </summary>
         public override double Magnitude()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Magnitude(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Magnitude(this.swigCPtr);
             return num;
         }
 
         public override double SquareMagnitude()
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SquareMagnitude(this.f);
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_SquareMagnitude(this.swigCPtr);
             return num;
         }
 
@@ -96,7 +96,7 @@ namespace Geom2d
         /// </summary>
         public void Add(Geom2d_Vector Other)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Add(this.f, Standard.Standard_Transient.getCPtr(Other));
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Add(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -105,7 +105,7 @@ namespace Geom2d
 
         public Geom2d_VectorWithMagnitude Added(Geom2d_Vector Other)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Added(this.f, Standard.Standard_Transient.getCPtr(Other)), true);
+            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Added(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -115,7 +115,7 @@ namespace Geom2d
 
         public override double Crossed(Geom2d_Vector Other)
         {
-            double num = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Crossed(this.f, Standard.Standard_Transient.getCPtr(Other));
+            double num = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Crossed(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -129,7 +129,7 @@ namespace Geom2d
         /// </summary>
         public void Divide(double Scalar)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Divide(this.f, Scalar);
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Divide(this.swigCPtr, Scalar);
         }
 
         /// <summary>
@@ -137,19 +137,19 @@ namespace Geom2d
         /// </summary>
         public Geom2d_VectorWithMagnitude Divided(double Scalar)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Divided(this.f, Scalar), true);
+            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Divided(this.swigCPtr, Scalar), true);
             return magnitude;
         }
 
         public Geom2d_VectorWithMagnitude Multiplied(double Scalar)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Multiplied(this.f, Scalar), true);
+            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Multiplied(this.swigCPtr, Scalar), true);
             return magnitude;
         }
 
         public void Multiply(double Scalar)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Multiply(this.f, Scalar);
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Multiply(this.swigCPtr, Scalar);
         }
 
         /// <summary>
@@ -157,12 +157,12 @@ namespace Geom2d
         /// </summary>
         public void Normalize()
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Normalize(this.f);
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Normalize(this.swigCPtr);
         }
 
         public Geom2d_VectorWithMagnitude Normalized()
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Normalized(this.f), true);
+            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Normalized(this.swigCPtr), true);
             return magnitude;
         }
 
@@ -171,7 +171,7 @@ namespace Geom2d
         /// </summary>
         public void Subtract(Geom2d_Vector Other)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Subtract(this.f, Standard.Standard_Transient.getCPtr(Other));
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Subtract(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -180,7 +180,7 @@ namespace Geom2d
 
         public Geom2d_VectorWithMagnitude Subtracted(Geom2d_Vector Other)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Subtracted(this.f, Standard.Standard_Transient.getCPtr(Other)), true);
+            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Subtracted(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -193,7 +193,7 @@ namespace Geom2d
         /// </summary>
         public override void Transform(gp.gp_Trsf2d T)
         {
-            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Transform(this.f, gp.gp_Trsf2d.getCPtr(T));
+            SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Transform(this.swigCPtr, gp.gp_Trsf2d.getCPtr(T));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -206,13 +206,13 @@ namespace Geom2d
         /// </summary>
         public override Geom2d_Geometry Copy()
         {
-            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Copy(this.f), true);
+            Geom2d_Geometry geometry = new Geom2d_Geometry(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Copy(this.swigCPtr), true);
             return geometry;
         }
 
         public override Standard.Standard_Type DynamicType()
         {
-            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_DynamicType(this.f), true);
+            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_DynamicType(this.swigCPtr), true);
             return type;
         }
 

@@ -24,26 +24,26 @@ public class GeomAdaptor_GHSurface : Adaptor3d.Adaptor3d_HSurface {
   }
 
   public void Set(GeomAdaptor_Surface S) {
-    SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_Set(f, GeomAdaptor_Surface.getCPtr(S));
+    SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_Set(swigCPtr, GeomAdaptor_Surface.getCPtr(S));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override Adaptor3d.Adaptor3d_Surface Surface() {
     // The returned surface borrows memory inside this handle (not owned, parent this), so it stays
     // valid only while this object is alive.
-    Adaptor3d.Adaptor3d_Surface ret = new Adaptor3d.Adaptor3d_Surface(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_Surface(f), false, this);
+    Adaptor3d.Adaptor3d_Surface ret = new Adaptor3d.Adaptor3d_Surface(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_Surface(swigCPtr), false, this);
     return ret;
   }
 
   public GeomAdaptor_Surface ChangeSurface() {
     // Like Surface, the result is a borrowed view that keeps this object alive, but edits through
     // it change the stored surface.
-    GeomAdaptor_Surface ret = new GeomAdaptor_Surface(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_ChangeSurface(f), false, this);
+    GeomAdaptor_Surface ret = new GeomAdaptor_Surface(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_ChangeSurface(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomAdaptor_GHSurface_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -43,7 +43,7 @@ namespace GeomFill
         {
             // The returned point is a new native object owned by this wrapper (true), so it is
             // released with the gp_Pnt wrapper.
-            gp.gp_Pnt pnt = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Value(this.f, U), true);
+            gp.gp_Pnt pnt = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Value(this.swigCPtr, U), true);
             return pnt;
         }
 
@@ -56,7 +56,7 @@ namespace GeomFill
         {
             // Argument order matters: point first, then the first derivative. The native side
             // fills both at parameter U.
-            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_D1(this.f, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V));
+            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_D1(this.swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -69,13 +69,13 @@ namespace GeomFill
         /// </summary>
         public override bool HasNormals()
         {
-            bool flag = SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_HasNormals(this.f);
+            bool flag = SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_HasNormals(this.swigCPtr);
             return flag;
         }
 
         public override gp.gp_Vec Norm(double U)
         {
-            gp.gp_Vec vec = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Norm(this.f, U), true);
+            gp.gp_Vec vec = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Norm(this.swigCPtr, U), true);
             return vec;
         }
 
@@ -85,7 +85,7 @@ namespace GeomFill
         /// </summary>
         public override void D1Norm(double U, ref gp.gp_Vec N, ref gp.gp_Vec DN)
         {
-            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_D1Norm(this.f, U, gp.gp_Vec.getCPtr(N), gp.gp_Vec.getCPtr(DN));
+            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_D1Norm(this.swigCPtr, U, gp.gp_Vec.getCPtr(N), gp.gp_Vec.getCPtr(DN));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -98,7 +98,7 @@ namespace GeomFill
         /// </summary>
         public override void Reparametrize(double First, double Last, bool HasDF, bool HasDL, double DF, double DL, bool Rev)
         {
-            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Reparametrize(this.f, First, Last, HasDF, HasDL, DF, DL, Rev);
+            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Reparametrize(this.swigCPtr, First, Last, HasDF, HasDL, DF, DL, Rev);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace GeomFill
         /// </summary>
         public override void Bounds(ref double First, ref double Last)
         {
-            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Bounds(this.f, ref First, ref Last);
+            SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_Bounds(this.swigCPtr, ref First, ref Last);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -116,13 +116,13 @@ namespace GeomFill
 
         public override bool IsDegenerated()
         {
-            bool flag = SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_IsDegenerated(this.f);
+            bool flag = SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_IsDegenerated(this.swigCPtr);
             return flag;
         }
 
         public override Standard.Standard_Type DynamicType()
         {
-            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_DynamicType(this.f), true);
+            Standard.Standard_Type type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_DynamicType(this.swigCPtr), true);
             return type;
         }
 

@@ -30,35 +30,35 @@ namespace GeomFill {
         /// A stop surface bounds the sweep; it is passed by its transient base pointer.
         /// </summary>
         public void SetStopSurf(Adaptor3d.Adaptor3d_HSurface Surf) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetStopSurf(f, Standard.Standard_Transient.getCPtr(Surf));
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetStopSurf(swigCPtr, Standard.Standard_Transient.getCPtr(Surf));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public void SetAngle(double Angle) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetAngle(f, Angle);
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetAngle(swigCPtr, Angle);
         }
 
         public override void SetCurve(Adaptor3d.Adaptor3d_HCurve C) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetCurve(f, Standard.Standard_Transient.getCPtr(C));
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetCurve(swigCPtr, Standard.Standard_Transient.getCPtr(C));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public override Adaptor3d.Adaptor3d_HCurve GetCurve() {
             // The curve wrapper is marked as owning, so each call returns a separate wrapper
             // around the native handle.
-            Adaptor3d.Adaptor3d_HCurve ret = new Adaptor3d.Adaptor3d_HCurve(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetCurve(f), true);
+            Adaptor3d.Adaptor3d_HCurve ret = new Adaptor3d.Adaptor3d_HCurve(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetCurve(swigCPtr), true);
             return ret;
         }
 
         public override void SetTrsf(gp.gp_Mat Transfo) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetTrsf(f, gp.gp_Mat.getCPtr(Transfo));
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetTrsf(swigCPtr, gp.gp_Mat.getCPtr(Transfo));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public override GeomFill_LocationLaw Copy() {
             // The copy is wrapped as the base law type, not as a draft; use DownCast to recover
             // the draft-specific members.
-            GeomFill_LocationLaw ret = new GeomFill_LocationLaw(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Copy(f), true);
+            GeomFill_LocationLaw ret = new GeomFill_LocationLaw(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Copy(swigCPtr), true);
             return ret;
         }
 
@@ -67,7 +67,7 @@ namespace GeomFill {
         /// the bool reports whether evaluation succeeded.
         /// </summary>
         public override bool D0(double Param, ref gp.gp_Mat M, ref gp.gp_Vec V) {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D0__SWIG_0(f, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V));
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D0__SWIG_0(swigCPtr, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -76,35 +76,35 @@ namespace GeomFill {
         /// Poles2d must be sized by the caller, since native code writes into it without resizing.
         /// </summary>
         public override bool D0(double Param, ref gp.gp_Mat M, ref gp.gp_Vec V, ref TColgp.TColgp_Array1OfPnt2d Poles2d) {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D0__SWIG_1(f, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V), TColgp.TColgp_Array1OfPnt2d.getCPtr(Poles2d));
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D0__SWIG_1(swigCPtr, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V), TColgp.TColgp_Array1OfPnt2d.getCPtr(Poles2d));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public override bool D1(double Param, ref gp.gp_Mat M, ref gp.gp_Vec V, ref gp.gp_Mat DM, ref gp.gp_Vec DV, ref TColgp.TColgp_Array1OfPnt2d Poles2d, ref TColgp.TColgp_Array1OfVec2d DPoles2d) {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D1(f, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V), gp.gp_Mat.getCPtr(DM), gp.gp_Vec.getCPtr(DV), TColgp.TColgp_Array1OfPnt2d.getCPtr(Poles2d), TColgp.TColgp_Array1OfVec2d.getCPtr(DPoles2d));
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D1(swigCPtr, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V), gp.gp_Mat.getCPtr(DM), gp.gp_Vec.getCPtr(DV), TColgp.TColgp_Array1OfPnt2d.getCPtr(Poles2d), TColgp.TColgp_Array1OfVec2d.getCPtr(DPoles2d));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public override bool D2(double Param, ref gp.gp_Mat M, ref gp.gp_Vec V, ref gp.gp_Mat DM, ref gp.gp_Vec DV, ref gp.gp_Mat D2M, ref gp.gp_Vec D2V, ref TColgp.TColgp_Array1OfPnt2d Poles2d, ref TColgp.TColgp_Array1OfVec2d DPoles2d, ref TColgp.TColgp_Array1OfVec2d D2Poles2d) {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D2(f, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V), gp.gp_Mat.getCPtr(DM), gp.gp_Vec.getCPtr(DV), gp.gp_Mat.getCPtr(D2M), gp.gp_Vec.getCPtr(D2V), TColgp.TColgp_Array1OfPnt2d.getCPtr(Poles2d), TColgp.TColgp_Array1OfVec2d.getCPtr(DPoles2d), TColgp.TColgp_Array1OfVec2d.getCPtr(D2Poles2d));
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_D2(swigCPtr, Param, gp.gp_Mat.getCPtr(M), gp.gp_Vec.getCPtr(V), gp.gp_Mat.getCPtr(DM), gp.gp_Vec.getCPtr(DV), gp.gp_Mat.getCPtr(D2M), gp.gp_Vec.getCPtr(D2V), TColgp.TColgp_Array1OfPnt2d.getCPtr(Poles2d), TColgp.TColgp_Array1OfVec2d.getCPtr(DPoles2d), TColgp.TColgp_Array1OfVec2d.getCPtr(D2Poles2d));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public override bool HasFirstRestriction() {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_HasFirstRestriction(f);
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_HasFirstRestriction(swigCPtr);
             return ret;
         }
 
         public override bool HasLastRestriction() {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_HasLastRestriction(f);
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_HasLastRestriction(swigCPtr);
             return ret;
         }
 
         public override int TraceNumber() {
-            int ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_TraceNumber(f);
+            int ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_TraceNumber(swigCPtr);
             return ret;
         }
 
@@ -112,13 +112,13 @@ namespace GeomFill {
         /// Call NbIntervals first and size T to hold that many bounds before calling Intervals.
         /// </summary>
         public override int NbIntervals(SWIG.SWIGTYPE_p_GeomAbs_Shape S) {
-            int ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_NbIntervals(f, SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+            int ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_NbIntervals(swigCPtr, SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public override void Intervals(SWIG.SWIGTYPE_p_TColStd_Array1OfReal T, SWIG.SWIGTYPE_p_GeomAbs_Shape S) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Intervals(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(T), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Intervals(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(T), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
@@ -127,31 +127,31 @@ namespace GeomFill {
         /// current restriction.
         /// </summary>
         public override void SetInterval(double First, double Last) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetInterval(f, First, Last);
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_SetInterval(swigCPtr, First, Last);
         }
 
         public override void GetInterval(ref double First, ref double Last) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetInterval(f, ref First, ref Last);
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetInterval(swigCPtr, ref First, ref Last);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public override void GetDomain(ref double First, ref double Last) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetDomain(f, ref First, ref Last);
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetDomain(swigCPtr, ref First, ref Last);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public override void Resolution(int Index, double Tol, ref double TolU, ref double TolV) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Resolution(f, Index, Tol, ref TolU, ref TolV);
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Resolution(swigCPtr, Index, Tol, ref TolU, ref TolV);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public override double GetMaximalNorm() {
-            double ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetMaximalNorm(f);
+            double ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetMaximalNorm(swigCPtr);
             return ret;
         }
 
         public override void GetAverageLaw(ref gp.gp_Mat AM, ref gp.gp_Vec AV) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetAverageLaw(f, gp.gp_Mat.getCPtr(AM), gp.gp_Vec.getCPtr(AV));
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_GetAverageLaw(swigCPtr, gp.gp_Mat.getCPtr(AM), gp.gp_Vec.getCPtr(AV));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
@@ -159,34 +159,34 @@ namespace GeomFill {
         /// Error receives the deviation measured by the test, whatever the result.
         /// </summary>
         public override bool IsTranslation(ref double Error) {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_IsTranslation(f, ref Error);
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_IsTranslation(swigCPtr, ref Error);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public override bool IsRotation(ref double Error) {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_IsRotation(f, ref Error);
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_IsRotation(swigCPtr, ref Error);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public override void Rotation(ref gp.gp_Pnt Center) {
-            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Rotation(f, gp.gp_Pnt.getCPtr(Center));
+            SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Rotation(swigCPtr, gp.gp_Pnt.getCPtr(Center));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public bool IsIntersec() {
-            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_IsIntersec(f);
+            bool ret = SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_IsIntersec(swigCPtr);
             return ret;
         }
 
         public gp.gp_Dir Direction() {
-            gp.gp_Dir ret = new gp.gp_Dir(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Direction(f), true);
+            gp.gp_Dir ret = new gp.gp_Dir(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_Direction(swigCPtr), true);
             return ret;
         }
 
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomFill_LocationDraft_DynamicType(swigCPtr), true);
             return ret;
         }
 

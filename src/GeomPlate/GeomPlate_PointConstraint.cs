@@ -10,8 +10,6 @@ public class GeomPlate_PointConstraint : MMgt.MMgt_TShared {
   internal GeomPlate_PointConstraint(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
-  System.Runtime.InteropServices.HandleRef fCPtr { get { return swigCPtr; } }
-
   /// <summary>
   /// Left empty, so this class adds no cleanup beyond what the base class does.
   /// </summary>
@@ -55,39 +53,39 @@ public class GeomPlate_PointConstraint : MMgt.MMgt_TShared {
   }
 
   public void SetOrder(int Order) {
-    // Setters and getters use fCPtr (the base's swigCPtr) and skip the pending-exception check.
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetOrder(fCPtr, Order);
+    // Setters and getters skip the pending-exception check.
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetOrder(swigCPtr, Order);
   }
 
   public int Order() {
-    int ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_Order(fCPtr);
+    int ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_Order(swigCPtr);
     return ret;
   }
 
   public void SetG0Criterion(double TolDist) {
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetG0Criterion(fCPtr, TolDist);
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetG0Criterion(swigCPtr, TolDist);
   }
 
   public void SetG1Criterion(double TolAng) {
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetG1Criterion(fCPtr, TolAng);
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetG1Criterion(swigCPtr, TolAng);
   }
 
   public void SetG2Criterion(double TolCurv) {
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetG2Criterion(fCPtr, TolCurv);
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetG2Criterion(swigCPtr, TolCurv);
   }
 
   public double G0Criterion() {
-    double ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_G0Criterion(fCPtr);
+    double ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_G0Criterion(swigCPtr);
     return ret;
   }
 
   public double G1Criterion() {
-    double ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_G1Criterion(fCPtr);
+    double ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_G1Criterion(swigCPtr);
     return ret;
   }
 
   public double G2Criterion() {
-    double ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_G2Criterion(fCPtr);
+    double ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_G2Criterion(swigCPtr);
     return ret;
   }
 
@@ -96,46 +94,46 @@ public class GeomPlate_PointConstraint : MMgt.MMgt_TShared {
   /// does not swap which wrapper the caller holds.
   /// </summary>
   public void D0(ref gp.gp_Pnt P) {
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_D0(fCPtr, gp.gp_Pnt.getCPtr(P));
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_D0(swigCPtr, gp.gp_Pnt.getCPtr(P));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void D1(ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2) {
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_D1(fCPtr, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_D1(swigCPtr, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void D2(ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2, ref gp.gp_Vec V3, ref gp.gp_Vec V4, ref gp.gp_Vec V5) {
     // D2 fills one point and five vectors, in the order the native call defines.
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_D2(fCPtr, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3), gp.gp_Vec.getCPtr(V4), gp.gp_Vec.getCPtr(V5));
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_D2(swigCPtr, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3), gp.gp_Vec.getCPtr(V4), gp.gp_Vec.getCPtr(V5));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool HasPnt2dOnSurf() {
-    bool ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_HasPnt2dOnSurf(fCPtr);
+    bool ret = SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_HasPnt2dOnSurf(swigCPtr);
     return ret;
   }
 
   public void SetPnt2dOnSurf(gp.gp_Pnt2d Pnt) {
-    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetPnt2dOnSurf(fCPtr, gp.gp_Pnt2d.getCPtr(Pnt));
+    SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_SetPnt2dOnSurf(swigCPtr, gp.gp_Pnt2d.getCPtr(Pnt));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Pnt2d Pnt2dOnSurf() {
     // The 2D point is returned as an owning wrapper around the native result.
-    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_Pnt2dOnSurf(fCPtr), true);
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_Pnt2dOnSurf(swigCPtr), true);
     return ret;
   }
 
   public GeomLProp.GeomLProp_SLProps LPropSurf() {
     // The surface properties wrapper does not own its memory and holds this constraint as parent,
     // so it must not be used after this constraint is disposed.
-    GeomLProp.GeomLProp_SLProps ret = new GeomLProp.GeomLProp_SLProps(SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_LPropSurf(fCPtr), false, this);
+    GeomLProp.GeomLProp_SLProps ret = new GeomLProp.GeomLProp_SLProps(SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_LPropSurf(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_DynamicType(fCPtr), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.GeomPlate_PointConstraint_DynamicType(swigCPtr), true);
     return ret;
   }
 

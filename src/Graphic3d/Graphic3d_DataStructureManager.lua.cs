@@ -17,11 +17,11 @@ class Graphic3d_DataStructureManager : MMgt.MMgt_TShared {
     }
 
     public virtual void Destroy() {
-      SWIG.BribeNo680PINVOKE.Graphic3d_DataStructureManager_Destroy(f);
+      SWIG.BribeNo680PINVOKE.Graphic3d_DataStructureManager_Destroy(swigCPtr);
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_DataStructureManager_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_DataStructureManager_DynamicType(swigCPtr), true);
       return ret;
     }
 

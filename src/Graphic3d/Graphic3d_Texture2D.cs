@@ -19,7 +19,7 @@ public class Graphic3d_Texture2D : Graphic3d_TextureMap {
   public Graphic3d_NameOfTexture2D Name() {
     // The native value is cast straight to the enum, so the two sides must keep the same
     // numbering.
-    Graphic3d_NameOfTexture2D ret = (Graphic3d_NameOfTexture2D)SWIG.BribeNo680PINVOKE.Graphic3d_Texture2D_Name(f);
+    Graphic3d_NameOfTexture2D ret = (Graphic3d_NameOfTexture2D)SWIG.BribeNo680PINVOKE.Graphic3d_Texture2D_Name(swigCPtr);
     return ret;
   }
 
@@ -39,7 +39,7 @@ public class Graphic3d_Texture2D : Graphic3d_TextureMap {
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_Texture2D_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_Texture2D_DynamicType(swigCPtr), true);
     return ret;
   }
 

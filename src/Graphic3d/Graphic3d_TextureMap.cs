@@ -20,58 +20,58 @@ public class Graphic3d_TextureMap : Graphic3d_TextureRoot {
   }
 
   public void EnableSmooth() {
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_EnableSmooth(f);
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_EnableSmooth(swigCPtr);
   }
 
   public bool IsSmoothed() {
-    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_IsSmoothed(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_IsSmoothed(swigCPtr);
     return ret;
   }
 
   public void DisableSmooth() {
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DisableSmooth(f);
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DisableSmooth(swigCPtr);
   }
 
   public void EnableModulate() {
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_EnableModulate(f);
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_EnableModulate(swigCPtr);
   }
 
   public void DisableModulate() {
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DisableModulate(f);
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DisableModulate(swigCPtr);
   }
 
   public bool IsModulate() {
-    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_IsModulate(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_IsModulate(swigCPtr);
     return ret;
   }
 
   public void EnableRepeat() {
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_EnableRepeat(f);
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_EnableRepeat(swigCPtr);
   }
 
   public void DisableRepeat() {
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DisableRepeat(f);
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DisableRepeat(swigCPtr);
   }
 
   public bool IsRepeat() {
-    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_IsRepeat(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_IsRepeat(swigCPtr);
     return ret;
   }
 
   public SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy AnisoFilter() {
     // Owned result (true); dispose it independently of this map.
-    SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy ret = new SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy(SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_AnisoFilter(f), true);
+    SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy ret = new SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy(SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_AnisoFilter(swigCPtr), true);
     return ret;
   }
 
   public void SetAnisoFilter(SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy theLevel) {
     // The level is passed by pointer. A native error from the call is rethrown here.
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_SetAnisoFilter(f, SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy.getCPtr(theLevel));
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_SetAnisoFilter(swigCPtr, SWIG.SWIGTYPE_p_Graphic3d_LevelOfTextureAnisotropy.getCPtr(theLevel));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_TextureMap_DynamicType(swigCPtr), true);
     return ret;
   }
 

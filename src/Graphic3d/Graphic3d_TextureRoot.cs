@@ -20,41 +20,41 @@ public class Graphic3d_TextureRoot : MMgt.MMgt_TShared {
   }
 
   public void Destroy() {
-    SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_Destroy(f);
+    SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_Destroy(swigCPtr);
   }
 
   public virtual bool IsDone() {
-    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_IsDone(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_IsDone(swigCPtr);
     return ret;
   }
 
   public SWIG.SWIGTYPE_p_OSD_Path Path() {
     // Not owned (false): disposing the returned path frees nothing, because it refers into this
     // texture.
-    SWIG.SWIGTYPE_p_OSD_Path ret = new SWIG.SWIGTYPE_p_OSD_Path(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_Path(f), false);
+    SWIG.SWIGTYPE_p_OSD_Path ret = new SWIG.SWIGTYPE_p_OSD_Path(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_Path(swigCPtr), false);
     return ret;
   }
 
   public Graphic3d_TypeOfTexture Type() {
-    Graphic3d_TypeOfTexture ret = (Graphic3d_TypeOfTexture)SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_Type(f);
+    Graphic3d_TypeOfTexture ret = (Graphic3d_TypeOfTexture)SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_Type(swigCPtr);
     return ret;
   }
 
   public TCollection.TCollection_AsciiString GetId() {
     // Not owned, and this texture is passed as parent, which keeps the texture reachable while the
     // id wrapper is in use.
-    TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_GetId(f), false, this);
+    TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_GetId(swigCPtr), false, this);
     return ret;
   }
 
   public virtual SWIG.SWIGTYPE_p_Image_PixMap_Handle GetImage() {
     // Owned copy of the handle, freed when the result is disposed.
-    SWIG.SWIGTYPE_p_Image_PixMap_Handle ret = new SWIG.SWIGTYPE_p_Image_PixMap_Handle(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_GetImage(f), true);
+    SWIG.SWIGTYPE_p_Image_PixMap_Handle ret = new SWIG.SWIGTYPE_p_Image_PixMap_Handle(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_GetImage(swigCPtr), true);
     return ret;
   }
 
   public SWIG.SWIGTYPE_p_Handle_Graphic3d_TextureParams GetParams() {
-    SWIG.SWIGTYPE_p_Handle_Graphic3d_TextureParams ret = new SWIG.SWIGTYPE_p_Handle_Graphic3d_TextureParams(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_GetParams(f), false);
+    SWIG.SWIGTYPE_p_Handle_Graphic3d_TextureParams ret = new SWIG.SWIGTYPE_p_Handle_Graphic3d_TextureParams(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_GetParams(swigCPtr), false);
     return ret;
   }
 
@@ -64,7 +64,7 @@ public class Graphic3d_TextureRoot : MMgt.MMgt_TShared {
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Graphic3d_TextureRoot_DynamicType(swigCPtr), true);
     return ret;
   }
 

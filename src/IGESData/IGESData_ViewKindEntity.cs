@@ -17,12 +17,12 @@ public class IGESData_ViewKindEntity : IGESData_IGESEntity {
   }
 
   public virtual bool IsSingle() {
-    bool ret = SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_IsSingle(f);
+    bool ret = SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_IsSingle(swigCPtr);
     return ret;
   }
 
   public virtual int NbViews() {
-    int ret = SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_NbViews(f);
+    int ret = SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_NbViews(swigCPtr);
     return ret;
   }
 
@@ -30,12 +30,12 @@ public class IGESData_ViewKindEntity : IGESData_IGESEntity {
   /// num is passed to native code without any check here. Each call returns a new owning wrapper.
   /// </summary>
   public virtual IGESData_ViewKindEntity ViewItem(int num) {
-    IGESData_ViewKindEntity ret = new IGESData_ViewKindEntity(SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_ViewItem(f, num), true);
+    IGESData_ViewKindEntity ret = new IGESData_ViewKindEntity(SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_ViewItem(swigCPtr, num), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.IGESData_ViewKindEntity_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -31,7 +31,7 @@ public class IntPatch_WLine : IntPatch_Line {
   }
 
   public void AddVertex(SWIG.SWIGTYPE_p_IntPatch_Point Pnt) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_AddVertex(f, SWIG.SWIGTYPE_p_IntPatch_Point.getCPtr(Pnt));
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_AddVertex(swigCPtr, SWIG.SWIGTYPE_p_IntPatch_Point.getCPtr(Pnt));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -40,12 +40,12 @@ public class IntPatch_WLine : IntPatch_Line {
   /// below.
   /// </summary>
   public void SetPoint(int Index, SWIG.SWIGTYPE_p_IntPatch_Point Pnt) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetPoint(f, Index, SWIG.SWIGTYPE_p_IntPatch_Point.getCPtr(Pnt));
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetPoint(swigCPtr, Index, SWIG.SWIGTYPE_p_IntPatch_Point.getCPtr(Pnt));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Replace(int Index, SWIG.SWIGTYPE_p_IntPatch_Point Pnt) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_Replace(f, Index, SWIG.SWIGTYPE_p_IntPatch_Point.getCPtr(Pnt));
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_Replace(swigCPtr, Index, SWIG.SWIGTYPE_p_IntPatch_Point.getCPtr(Pnt));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -53,15 +53,15 @@ public class IntPatch_WLine : IntPatch_Line {
   /// No pending check follows, so a native error here is not surfaced at this point.
   /// </summary>
   public void SetFirstPoint(int IndFirst) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetFirstPoint(f, IndFirst);
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetFirstPoint(swigCPtr, IndFirst);
   }
 
   public void SetLastPoint(int IndLast) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetLastPoint(f, IndLast);
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetLastPoint(swigCPtr, IndLast);
   }
 
   public int NbPnts() {
-    int ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_NbPnts(f);
+    int ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_NbPnts(swigCPtr);
     return ret;
   }
 
@@ -69,17 +69,17 @@ public class IntPatch_WLine : IntPatch_Line {
   /// The returned point borrows native memory owned by the line and must not outlive it.
   /// </summary>
   public IntSurf.IntSurf_PntOn2S Point(int Index) {
-    IntSurf.IntSurf_PntOn2S ret = new IntSurf.IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Point(f, Index), false, this);
+    IntSurf.IntSurf_PntOn2S ret = new IntSurf.IntSurf_PntOn2S(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Point(swigCPtr, Index), false, this);
     return ret;
   }
 
   public bool HasFirstPoint() {
-    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasFirstPoint(f);
+    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasFirstPoint(swigCPtr);
     return ret;
   }
 
   public bool HasLastPoint() {
-    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasLastPoint(f);
+    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasLastPoint(swigCPtr);
     return ret;
   }
 
@@ -87,12 +87,12 @@ public class IntPatch_WLine : IntPatch_Line {
   /// Borrowed, not owned; it stays valid only while this line is alive and unchanged.
   /// </summary>
   public SWIG.SWIGTYPE_p_IntPatch_Point FirstPoint() {
-    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_FirstPoint__SWIG_0(f), false);
+    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_FirstPoint__SWIG_0(swigCPtr), false);
     return ret;
   }
 
   public SWIG.SWIGTYPE_p_IntPatch_Point LastPoint() {
-    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_LastPoint__SWIG_0(f), false);
+    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_LastPoint__SWIG_0(swigCPtr), false);
     return ret;
   }
 
@@ -100,19 +100,19 @@ public class IntPatch_WLine : IntPatch_Line {
   /// Indfirst receives the index of the first point through ref.
   /// </summary>
   public SWIG.SWIGTYPE_p_IntPatch_Point FirstPoint(ref int Indfirst) {
-    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_FirstPoint__SWIG_1(f, ref Indfirst), false);
+    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_FirstPoint__SWIG_1(swigCPtr, ref Indfirst), false);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public SWIG.SWIGTYPE_p_IntPatch_Point LastPoint(ref int Indlast) {
-    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_LastPoint__SWIG_1(f, ref Indlast), false);
+    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_LastPoint__SWIG_1(swigCPtr, ref Indlast), false);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public int NbVertex() {
-    int ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_NbVertex(f);
+    int ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_NbVertex(swigCPtr);
     return ret;
   }
 
@@ -120,7 +120,7 @@ public class IntPatch_WLine : IntPatch_Line {
   /// Borrowed vertex; adding or replacing vertices can make an earlier result refer to stale data.
   /// </summary>
   public SWIG.SWIGTYPE_p_IntPatch_Point Vertex(int Index) {
-    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Vertex(f, Index), false);
+    SWIG.SWIGTYPE_p_IntPatch_Point ret = new SWIG.SWIGTYPE_p_IntPatch_Point(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Vertex(swigCPtr, Index), false);
     return ret;
   }
 
@@ -128,35 +128,35 @@ public class IntPatch_WLine : IntPatch_Line {
   /// The Tol overload without hasBeenAdded uses the native default for that flag.
   /// </summary>
   public void ComputeVertexParameters(double Tol, bool hasBeenAdded) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_ComputeVertexParameters__SWIG_0(f, Tol, hasBeenAdded);
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_ComputeVertexParameters__SWIG_0(swigCPtr, Tol, hasBeenAdded);
   }
 
   public void ComputeVertexParameters(double Tol) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_ComputeVertexParameters__SWIG_1(f, Tol);
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_ComputeVertexParameters__SWIG_1(swigCPtr, Tol);
   }
 
   /// <summary>
   /// The returned curve wrapper owns its handle.
   /// </summary>
   public IntSurf.IntSurf_LineOn2S Curve() {
-    IntSurf.IntSurf_LineOn2S ret = new IntSurf.IntSurf_LineOn2S(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Curve(f), true);
+    IntSurf.IntSurf_LineOn2S ret = new IntSurf.IntSurf_LineOn2S(SWIG.BribeNo680PINVOKE.IntPatch_WLine_Curve(swigCPtr), true);
     return ret;
   }
 
   public bool IsOutSurf1Box(gp.gp_Pnt2d P1) {
-    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_IsOutSurf1Box(f, gp.gp_Pnt2d.getCPtr(P1));
+    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_IsOutSurf1Box(swigCPtr, gp.gp_Pnt2d.getCPtr(P1));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsOutSurf2Box(gp.gp_Pnt2d P1) {
-    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_IsOutSurf2Box(f, gp.gp_Pnt2d.getCPtr(P1));
+    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_IsOutSurf2Box(swigCPtr, gp.gp_Pnt2d.getCPtr(P1));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsOutBox(gp.gp_Pnt P) {
-    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_IsOutBox(f, gp.gp_Pnt.getCPtr(P));
+    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_IsOutBox(swigCPtr, gp.gp_Pnt.getCPtr(P));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -165,36 +165,36 @@ public class IntPatch_WLine : IntPatch_Line {
   /// Sets the periods in U and V for both surfaces, read back by U1Period through V2Period.
   /// </summary>
   public void SetPeriod(double pu1, double pv1, double pu2, double pv2) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetPeriod(f, pu1, pv1, pu2, pv2);
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetPeriod(swigCPtr, pu1, pv1, pu2, pv2);
   }
 
   public double U1Period() {
-    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_U1Period(f);
+    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_U1Period(swigCPtr);
     return ret;
   }
 
   public double V1Period() {
-    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_V1Period(f);
+    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_V1Period(swigCPtr);
     return ret;
   }
 
   public double U2Period() {
-    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_U2Period(f);
+    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_U2Period(swigCPtr);
     return ret;
   }
 
   public double V2Period() {
-    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_V2Period(f);
+    double ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_V2Period(swigCPtr);
     return ret;
   }
 
   public void SetArcOnS1(Adaptor2d.Adaptor2d_HCurve2d A) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetArcOnS1(f, Standard.Standard_Transient.getCPtr(A));
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetArcOnS1(swigCPtr, Standard.Standard_Transient.getCPtr(A));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool HasArcOnS1() {
-    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasArcOnS1(f);
+    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasArcOnS1(swigCPtr);
     return ret;
   }
 
@@ -202,31 +202,31 @@ public class IntPatch_WLine : IntPatch_Line {
   /// The returned wrapper owns a handle to the arc.
   /// </summary>
   public Adaptor2d.Adaptor2d_HCurve2d GetArcOnS1() {
-    Adaptor2d.Adaptor2d_HCurve2d ret = new Adaptor2d.Adaptor2d_HCurve2d(SWIG.BribeNo680PINVOKE.IntPatch_WLine_GetArcOnS1(f), true);
+    Adaptor2d.Adaptor2d_HCurve2d ret = new Adaptor2d.Adaptor2d_HCurve2d(SWIG.BribeNo680PINVOKE.IntPatch_WLine_GetArcOnS1(swigCPtr), true);
     return ret;
   }
 
   public void SetArcOnS2(Adaptor2d.Adaptor2d_HCurve2d A) {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetArcOnS2(f, Standard.Standard_Transient.getCPtr(A));
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_SetArcOnS2(swigCPtr, Standard.Standard_Transient.getCPtr(A));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool HasArcOnS2() {
-    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasArcOnS2(f);
+    bool ret = SWIG.BribeNo680PINVOKE.IntPatch_WLine_HasArcOnS2(swigCPtr);
     return ret;
   }
 
   public Adaptor2d.Adaptor2d_HCurve2d GetArcOnS2() {
-    Adaptor2d.Adaptor2d_HCurve2d ret = new Adaptor2d.Adaptor2d_HCurve2d(SWIG.BribeNo680PINVOKE.IntPatch_WLine_GetArcOnS2(f), true);
+    Adaptor2d.Adaptor2d_HCurve2d ret = new Adaptor2d.Adaptor2d_HCurve2d(SWIG.BribeNo680PINVOKE.IntPatch_WLine_GetArcOnS2(swigCPtr), true);
     return ret;
   }
 
   public void Dump() {
-    SWIG.BribeNo680PINVOKE.IntPatch_WLine_Dump(f);
+    SWIG.BribeNo680PINVOKE.IntPatch_WLine_Dump(swigCPtr);
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.IntPatch_WLine_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.IntPatch_WLine_DynamicType(swigCPtr), true);
     return ret;
   }
 

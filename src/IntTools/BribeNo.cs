@@ -384,7 +384,7 @@ namespace Interface {
 
     public Interface_ParamType Type() {
       // The native int is cast back to the enum without range checking.
-      Interface_ParamType ret = (Interface_ParamType)SWIG.BribeNo680PINVOKE.Interface_TypedValue_Type(f);
+      Interface_ParamType ret = (Interface_ParamType)SWIG.BribeNo680PINVOKE.Interface_TypedValue_Type(swigCPtr);
       return ret;
     }
 
@@ -399,7 +399,7 @@ namespace Interface {
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Interface_TypedValue_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Interface_TypedValue_DynamicType(swigCPtr), true);
       return ret;
     }
 
@@ -447,33 +447,33 @@ namespace Interface {
     }
 
     public void PrintStatic(SWIG.SWIGTYPE_p_Handle_Message_Messenger S) {
-      SWIG.BribeNo680PINVOKE.Interface_Static_PrintStatic(f, SWIG.SWIGTYPE_p_Handle_Message_Messenger.getCPtr(S));
+      SWIG.BribeNo680PINVOKE.Interface_Static_PrintStatic(swigCPtr, SWIG.SWIGTYPE_p_Handle_Message_Messenger.getCPtr(S));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public string Family() {
-      string ret = SWIG.BribeNo680PINVOKE.Interface_Static_Family(f);
+      string ret = SWIG.BribeNo680PINVOKE.Interface_Static_Family(swigCPtr);
       return ret;
     }
 
     public void SetWild(Interface_Static wildcard) {
-      SWIG.BribeNo680PINVOKE.Interface_Static_SetWild(f, Standard.Standard_Transient.getCPtr(wildcard));
+      SWIG.BribeNo680PINVOKE.Interface_Static_SetWild(swigCPtr, Standard.Standard_Transient.getCPtr(wildcard));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public Interface_Static Wild() {
       // The wildcard comes back as a new owning wrapper, separate from the object given to
       // SetWild.
-      Interface_Static ret = new Interface_Static(SWIG.BribeNo680PINVOKE.Interface_Static_Wild(f), true);
+      Interface_Static ret = new Interface_Static(SWIG.BribeNo680PINVOKE.Interface_Static_Wild(swigCPtr), true);
       return ret;
     }
 
     public void SetUptodate() {
-      SWIG.BribeNo680PINVOKE.Interface_Static_SetUptodate(f);
+      SWIG.BribeNo680PINVOKE.Interface_Static_SetUptodate(swigCPtr);
     }
 
     public bool UpdatedStatus() {
-      bool ret = SWIG.BribeNo680PINVOKE.Interface_Static_UpdatedStatus(f);
+      bool ret = SWIG.BribeNo680PINVOKE.Interface_Static_UpdatedStatus(swigCPtr);
       return ret;
     }
 
@@ -585,7 +585,7 @@ namespace Interface {
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Interface_Static_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Interface_Static_DynamicType(swigCPtr), true);
       return ret;
     }
 

@@ -33,54 +33,54 @@ public class Interface_ReportEntity : MMgt.MMgt_TShared {
   }
 
   public void SetContent(Standard.Standard_Transient content) {
-    SWIG.BribeNo680PINVOKE.Interface_ReportEntity_SetContent(f, Standard.Standard_Transient.getCPtr(content));
+    SWIG.BribeNo680PINVOKE.Interface_ReportEntity_SetContent(swigCPtr, Standard.Standard_Transient.getCPtr(content));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Interface_Check Check() {
     // Each of these results is a new owning wrapper (owner flag true), so it must be disposed
     // separately from this entry.
-    Interface_Check ret = new Interface_Check(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_Check(f), true);
+    Interface_Check ret = new Interface_Check(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_Check(swigCPtr), true);
     return ret;
   }
 
   public Interface_Check CCheck() {
-    Interface_Check ret = new Interface_Check(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_CCheck(f), true);
+    Interface_Check ret = new Interface_Check(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_CCheck(swigCPtr), true);
     return ret;
   }
 
   public Standard.Standard_Transient Concerned() {
-    Standard.Standard_Transient ret = new Standard.Standard_Transient(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_Concerned(f), true);
+    Standard.Standard_Transient ret = new Standard.Standard_Transient(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_Concerned(swigCPtr), true);
     return ret;
   }
 
   public bool HasContent() {
-    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_HasContent(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_HasContent(swigCPtr);
     return ret;
   }
 
   public bool HasNewContent() {
-    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_HasNewContent(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_HasNewContent(swigCPtr);
     return ret;
   }
 
   public Standard.Standard_Transient Content() {
-    Standard.Standard_Transient ret = new Standard.Standard_Transient(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_Content(f), true);
+    Standard.Standard_Transient ret = new Standard.Standard_Transient(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_Content(swigCPtr), true);
     return ret;
   }
 
   public bool IsError() {
-    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_IsError(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_IsError(swigCPtr);
     return ret;
   }
 
   public bool IsUnknown() {
-    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_IsUnknown(f);
+    bool ret = SWIG.BribeNo680PINVOKE.Interface_ReportEntity_IsUnknown(swigCPtr);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Interface_ReportEntity_DynamicType(swigCPtr), true);
     return ret;
   }
 

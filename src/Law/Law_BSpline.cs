@@ -61,19 +61,19 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   }
 
   public void IncreaseDegree(int Degree) {
-    BribeNo680PINVOKE.Law_BSpline_IncreaseDegree(f, Degree);
+    BribeNo680PINVOKE.Law_BSpline_IncreaseDegree(swigCPtr, Degree);
   }
 
   public void IncreaseMultiplicity(int Index, int M) {
-    BribeNo680PINVOKE.Law_BSpline_IncreaseMultiplicity__SWIG_0(f, Index, M);
+    BribeNo680PINVOKE.Law_BSpline_IncreaseMultiplicity__SWIG_0(swigCPtr, Index, M);
   }
 
   public void IncreaseMultiplicity(int I1, int I2, int M) {
-    BribeNo680PINVOKE.Law_BSpline_IncreaseMultiplicity__SWIG_1(f, I1, I2, M);
+    BribeNo680PINVOKE.Law_BSpline_IncreaseMultiplicity__SWIG_1(swigCPtr, I1, I2, M);
   }
 
   public void IncrementMultiplicity(int I1, int I2, int M) {
-    BribeNo680PINVOKE.Law_BSpline_IncrementMultiplicity(f, I1, I2, M);
+    BribeNo680PINVOKE.Law_BSpline_IncrementMultiplicity(swigCPtr, I1, I2, M);
   }
 
   /// <summary>
@@ -81,19 +81,19 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// arguments is applied on the native side, not here.
   /// </summary>
   public void InsertKnot(double U, int M, double ParametricTolerance, bool Add) {
-    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_0(f, U, M, ParametricTolerance, Add);
+    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_0(swigCPtr, U, M, ParametricTolerance, Add);
   }
 
   public void InsertKnot(double U, int M, double ParametricTolerance) {
-    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_1(f, U, M, ParametricTolerance);
+    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_1(swigCPtr, U, M, ParametricTolerance);
   }
 
   public void InsertKnot(double U, int M) {
-    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_2(f, U, M);
+    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_2(swigCPtr, U, M);
   }
 
   public void InsertKnot(double U) {
-    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_3(f, U);
+    BribeNo680PINVOKE.Law_BSpline_InsertKnot__SWIG_3(swigCPtr, U);
   }
 
   /// <summary>
@@ -101,17 +101,17 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// here.
   /// </summary>
   public void InsertKnots(SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIGTYPE_p_TColStd_Array1OfInteger Mults, double ParametricTolerance, bool Add) {
-    BribeNo680PINVOKE.Law_BSpline_InsertKnots__SWIG_0(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance, Add);
+    BribeNo680PINVOKE.Law_BSpline_InsertKnots__SWIG_0(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance, Add);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertKnots(SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIGTYPE_p_TColStd_Array1OfInteger Mults, double ParametricTolerance) {
-    BribeNo680PINVOKE.Law_BSpline_InsertKnots__SWIG_1(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance);
+    BribeNo680PINVOKE.Law_BSpline_InsertKnots__SWIG_1(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertKnots(SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIGTYPE_p_TColStd_Array1OfInteger Mults) {
-    BribeNo680PINVOKE.Law_BSpline_InsertKnots__SWIG_2(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults));
+    BribeNo680PINVOKE.Law_BSpline_InsertKnots__SWIG_2(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -120,37 +120,37 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// succeeded.
   /// </summary>
   public bool RemoveKnot(int Index, int M, double Tolerance) {
-    bool ret = BribeNo680PINVOKE.Law_BSpline_RemoveKnot(f, Index, M, Tolerance);
+    bool ret = BribeNo680PINVOKE.Law_BSpline_RemoveKnot(swigCPtr, Index, M, Tolerance);
     return ret;
   }
 
   public void Reverse() {
-    BribeNo680PINVOKE.Law_BSpline_Reverse(f);
+    BribeNo680PINVOKE.Law_BSpline_Reverse(swigCPtr);
   }
 
   public double ReversedParameter(double U) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_ReversedParameter(f, U);
+    double ret = BribeNo680PINVOKE.Law_BSpline_ReversedParameter(swigCPtr, U);
     return ret;
   }
 
   public void Segment(double U1, double U2) {
-    BribeNo680PINVOKE.Law_BSpline_Segment(f, U1, U2);
+    BribeNo680PINVOKE.Law_BSpline_Segment(swigCPtr, U1, U2);
   }
 
   public void SetKnot(int Index, double K) {
-    BribeNo680PINVOKE.Law_BSpline_SetKnot__SWIG_0(f, Index, K);
+    BribeNo680PINVOKE.Law_BSpline_SetKnot__SWIG_0(swigCPtr, Index, K);
   }
 
   /// <summary>
   /// A native error from replacing all knots is rethrown after the call.
   /// </summary>
   public void SetKnots(SWIGTYPE_p_TColStd_Array1OfReal K) {
-    BribeNo680PINVOKE.Law_BSpline_SetKnots(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
+    BribeNo680PINVOKE.Law_BSpline_SetKnots(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetKnot(int Index, double K, int M) {
-    BribeNo680PINVOKE.Law_BSpline_SetKnot__SWIG_1(f, Index, K, M);
+    BribeNo680PINVOKE.Law_BSpline_SetKnot__SWIG_1(swigCPtr, Index, K, M);
   }
 
   /// <summary>
@@ -158,54 +158,54 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// value afterwards.
   /// </summary>
   public void PeriodicNormalization(ref double U) {
-    BribeNo680PINVOKE.Law_BSpline_PeriodicNormalization(f, ref U);
+    BribeNo680PINVOKE.Law_BSpline_PeriodicNormalization(swigCPtr, ref U);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetPeriodic() {
-    BribeNo680PINVOKE.Law_BSpline_SetPeriodic(f);
+    BribeNo680PINVOKE.Law_BSpline_SetPeriodic(swigCPtr);
   }
 
   public void SetOrigin(int Index) {
-    BribeNo680PINVOKE.Law_BSpline_SetOrigin(f, Index);
+    BribeNo680PINVOKE.Law_BSpline_SetOrigin(swigCPtr, Index);
   }
 
   public void SetNotPeriodic() {
-    BribeNo680PINVOKE.Law_BSpline_SetNotPeriodic(f);
+    BribeNo680PINVOKE.Law_BSpline_SetNotPeriodic(swigCPtr);
   }
 
   public void SetPole(int Index, double P) {
-    BribeNo680PINVOKE.Law_BSpline_SetPole__SWIG_0(f, Index, P);
+    BribeNo680PINVOKE.Law_BSpline_SetPole__SWIG_0(swigCPtr, Index, P);
   }
 
   public void SetPole(int Index, double P, double Weight) {
-    BribeNo680PINVOKE.Law_BSpline_SetPole__SWIG_1(f, Index, P, Weight);
+    BribeNo680PINVOKE.Law_BSpline_SetPole__SWIG_1(swigCPtr, Index, P, Weight);
   }
 
   public void SetWeight(int Index, double Weight) {
-    BribeNo680PINVOKE.Law_BSpline_SetWeight(f, Index, Weight);
+    BribeNo680PINVOKE.Law_BSpline_SetWeight(swigCPtr, Index, Weight);
   }
 
   /// <summary>
   /// Each query below only forwards to the native side; no values are cached in this wrapper.
   /// </summary>
   public bool IsCN(int N) {
-    bool ret = BribeNo680PINVOKE.Law_BSpline_IsCN(f, N);
+    bool ret = BribeNo680PINVOKE.Law_BSpline_IsCN(swigCPtr, N);
     return ret;
   }
 
   public bool IsClosed() {
-    bool ret = BribeNo680PINVOKE.Law_BSpline_IsClosed(f);
+    bool ret = BribeNo680PINVOKE.Law_BSpline_IsClosed(swigCPtr);
     return ret;
   }
 
   public bool IsPeriodic() {
-    bool ret = BribeNo680PINVOKE.Law_BSpline_IsPeriodic(f);
+    bool ret = BribeNo680PINVOKE.Law_BSpline_IsPeriodic(swigCPtr);
     return ret;
   }
 
   public bool IsRational() {
-    bool ret = BribeNo680PINVOKE.Law_BSpline_IsRational(f);
+    bool ret = BribeNo680PINVOKE.Law_BSpline_IsRational(swigCPtr);
     return ret;
   }
 
@@ -213,17 +213,17 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// The result wraps an opaque native pointer that this new wrapper owns.
   /// </summary>
   public SWIGTYPE_p_GeomAbs_Shape Continuity() {
-    SWIGTYPE_p_GeomAbs_Shape ret = new SWIGTYPE_p_GeomAbs_Shape(BribeNo680PINVOKE.Law_BSpline_Continuity(f), true);
+    SWIGTYPE_p_GeomAbs_Shape ret = new SWIGTYPE_p_GeomAbs_Shape(BribeNo680PINVOKE.Law_BSpline_Continuity(swigCPtr), true);
     return ret;
   }
 
   public int Degree() {
-    int ret = BribeNo680PINVOKE.Law_BSpline_Degree(f);
+    int ret = BribeNo680PINVOKE.Law_BSpline_Degree(swigCPtr);
     return ret;
   }
 
   public double Value(double U) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_Value(f, U);
+    double ret = BribeNo680PINVOKE.Law_BSpline_Value(swigCPtr, U);
     return ret;
   }
 
@@ -232,22 +232,22 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// those variables is overwritten. A native error is rethrown before the caller reads them.
   /// </summary>
   public void D0(double U, ref double P) {
-    BribeNo680PINVOKE.Law_BSpline_D0(f, U, ref P);
+    BribeNo680PINVOKE.Law_BSpline_D0(swigCPtr, U, ref P);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void D1(double U, ref double P, ref double V1) {
-    BribeNo680PINVOKE.Law_BSpline_D1(f, U, ref P, ref V1);
+    BribeNo680PINVOKE.Law_BSpline_D1(swigCPtr, U, ref P, ref V1);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void D2(double U, ref double P, ref double V1, ref double V2) {
-    BribeNo680PINVOKE.Law_BSpline_D2(f, U, ref P, ref V1, ref V2);
+    BribeNo680PINVOKE.Law_BSpline_D2(swigCPtr, U, ref P, ref V1, ref V2);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void D3(double U, ref double P, ref double V1, ref double V2, ref double V3) {
-    BribeNo680PINVOKE.Law_BSpline_D3(f, U, ref P, ref V1, ref V2, ref V3);
+    BribeNo680PINVOKE.Law_BSpline_D3(swigCPtr, U, ref P, ref V1, ref V2, ref V3);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -256,7 +256,7 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// pending error here.
   /// </summary>
   public double DN(double U, int N) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_DN(f, U, N);
+    double ret = BribeNo680PINVOKE.Law_BSpline_DN(swigCPtr, U, N);
     return ret;
   }
 
@@ -264,52 +264,52 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// The Local variants evaluate using the span bounded by the knot indices FromK1 and ToK2.
   /// </summary>
   public double LocalValue(double U, int FromK1, int ToK2) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_LocalValue(f, U, FromK1, ToK2);
+    double ret = BribeNo680PINVOKE.Law_BSpline_LocalValue(swigCPtr, U, FromK1, ToK2);
     return ret;
   }
 
   public void LocalD0(double U, int FromK1, int ToK2, ref double P) {
-    BribeNo680PINVOKE.Law_BSpline_LocalD0(f, U, FromK1, ToK2, ref P);
+    BribeNo680PINVOKE.Law_BSpline_LocalD0(swigCPtr, U, FromK1, ToK2, ref P);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void LocalD1(double U, int FromK1, int ToK2, ref double P, ref double V1) {
-    BribeNo680PINVOKE.Law_BSpline_LocalD1(f, U, FromK1, ToK2, ref P, ref V1);
+    BribeNo680PINVOKE.Law_BSpline_LocalD1(swigCPtr, U, FromK1, ToK2, ref P, ref V1);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void LocalD2(double U, int FromK1, int ToK2, ref double P, ref double V1, ref double V2) {
-    BribeNo680PINVOKE.Law_BSpline_LocalD2(f, U, FromK1, ToK2, ref P, ref V1, ref V2);
+    BribeNo680PINVOKE.Law_BSpline_LocalD2(swigCPtr, U, FromK1, ToK2, ref P, ref V1, ref V2);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void LocalD3(double U, int FromK1, int ToK2, ref double P, ref double V1, ref double V2, ref double V3) {
-    BribeNo680PINVOKE.Law_BSpline_LocalD3(f, U, FromK1, ToK2, ref P, ref V1, ref V2, ref V3);
+    BribeNo680PINVOKE.Law_BSpline_LocalD3(swigCPtr, U, FromK1, ToK2, ref P, ref V1, ref V2, ref V3);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double LocalDN(double U, int FromK1, int ToK2, int N) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_LocalDN(f, U, FromK1, ToK2, N);
+    double ret = BribeNo680PINVOKE.Law_BSpline_LocalDN(swigCPtr, U, FromK1, ToK2, N);
     return ret;
   }
 
   public double EndPoint() {
-    double ret = BribeNo680PINVOKE.Law_BSpline_EndPoint(f);
+    double ret = BribeNo680PINVOKE.Law_BSpline_EndPoint(swigCPtr);
     return ret;
   }
 
   public int FirstUKnotIndex() {
-    int ret = BribeNo680PINVOKE.Law_BSpline_FirstUKnotIndex(f);
+    int ret = BribeNo680PINVOKE.Law_BSpline_FirstUKnotIndex(swigCPtr);
     return ret;
   }
 
   public double FirstParameter() {
-    double ret = BribeNo680PINVOKE.Law_BSpline_FirstParameter(f);
+    double ret = BribeNo680PINVOKE.Law_BSpline_FirstParameter(swigCPtr);
     return ret;
   }
 
   public double Knot(int Index) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_Knot(f, Index);
+    double ret = BribeNo680PINVOKE.Law_BSpline_Knot(swigCPtr, Index);
     return ret;
   }
 
@@ -318,12 +318,12 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// native side works on that array, and errors it raises are rethrown here.
   /// </summary>
   public void Knots(SWIGTYPE_p_TColStd_Array1OfReal K) {
-    BribeNo680PINVOKE.Law_BSpline_Knots(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
+    BribeNo680PINVOKE.Law_BSpline_Knots(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void KnotSequence(SWIGTYPE_p_TColStd_Array1OfReal K) {
-    BribeNo680PINVOKE.Law_BSpline_KnotSequence(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
+    BribeNo680PINVOKE.Law_BSpline_KnotSequence(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -331,17 +331,17 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// The native integer is cast directly to the managed enum, so the two enum orders must match.
   /// </summary>
   public GeomAbs.GeomAbs_BSplKnotDistribution KnotDistribution() {
-    GeomAbs.GeomAbs_BSplKnotDistribution ret = (GeomAbs.GeomAbs_BSplKnotDistribution)BribeNo680PINVOKE.Law_BSpline_KnotDistribution(f);
+    GeomAbs.GeomAbs_BSplKnotDistribution ret = (GeomAbs.GeomAbs_BSplKnotDistribution)BribeNo680PINVOKE.Law_BSpline_KnotDistribution(swigCPtr);
     return ret;
   }
 
   public int LastUKnotIndex() {
-    int ret = BribeNo680PINVOKE.Law_BSpline_LastUKnotIndex(f);
+    int ret = BribeNo680PINVOKE.Law_BSpline_LastUKnotIndex(swigCPtr);
     return ret;
   }
 
   public double LastParameter() {
-    double ret = BribeNo680PINVOKE.Law_BSpline_LastParameter(f);
+    double ret = BribeNo680PINVOKE.Law_BSpline_LastParameter(swigCPtr);
     return ret;
   }
 
@@ -350,57 +350,57 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// unchanged, and the shorter overload omits it.
   /// </summary>
   public void LocateU(double U, double ParametricTolerance, ref int I1, ref int I2, bool WithKnotRepetition) {
-    BribeNo680PINVOKE.Law_BSpline_LocateU__SWIG_0(f, U, ParametricTolerance, ref I1, ref I2, WithKnotRepetition);
+    BribeNo680PINVOKE.Law_BSpline_LocateU__SWIG_0(swigCPtr, U, ParametricTolerance, ref I1, ref I2, WithKnotRepetition);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void LocateU(double U, double ParametricTolerance, ref int I1, ref int I2) {
-    BribeNo680PINVOKE.Law_BSpline_LocateU__SWIG_1(f, U, ParametricTolerance, ref I1, ref I2);
+    BribeNo680PINVOKE.Law_BSpline_LocateU__SWIG_1(swigCPtr, U, ParametricTolerance, ref I1, ref I2);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Multiplicity(int Index) {
-    int ret = BribeNo680PINVOKE.Law_BSpline_Multiplicity(f, Index);
+    int ret = BribeNo680PINVOKE.Law_BSpline_Multiplicity(swigCPtr, Index);
     return ret;
   }
 
   public void Multiplicities(SWIGTYPE_p_TColStd_Array1OfInteger M) {
-    BribeNo680PINVOKE.Law_BSpline_Multiplicities(f, SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(M));
+    BribeNo680PINVOKE.Law_BSpline_Multiplicities(swigCPtr, SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(M));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int NbKnots() {
-    int ret = BribeNo680PINVOKE.Law_BSpline_NbKnots(f);
+    int ret = BribeNo680PINVOKE.Law_BSpline_NbKnots(swigCPtr);
     return ret;
   }
 
   public int NbPoles() {
-    int ret = BribeNo680PINVOKE.Law_BSpline_NbPoles(f);
+    int ret = BribeNo680PINVOKE.Law_BSpline_NbPoles(swigCPtr);
     return ret;
   }
 
   public double Pole(int Index) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_Pole(f, Index);
+    double ret = BribeNo680PINVOKE.Law_BSpline_Pole(swigCPtr, Index);
     return ret;
   }
 
   public void Poles(SWIGTYPE_p_TColStd_Array1OfReal P) {
-    BribeNo680PINVOKE.Law_BSpline_Poles(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(P));
+    BribeNo680PINVOKE.Law_BSpline_Poles(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(P));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double StartPoint() {
-    double ret = BribeNo680PINVOKE.Law_BSpline_StartPoint(f);
+    double ret = BribeNo680PINVOKE.Law_BSpline_StartPoint(swigCPtr);
     return ret;
   }
 
   public double Weight(int Index) {
-    double ret = BribeNo680PINVOKE.Law_BSpline_Weight(f, Index);
+    double ret = BribeNo680PINVOKE.Law_BSpline_Weight(swigCPtr, Index);
     return ret;
   }
 
   public void Weights(SWIGTYPE_p_TColStd_Array1OfReal W) {
-    BribeNo680PINVOKE.Law_BSpline_Weights(f, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(W));
+    BribeNo680PINVOKE.Law_BSpline_Weights(swigCPtr, SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(W));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -414,7 +414,7 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// whether the move succeeded.
   /// </summary>
   public void MovePointAndTangent(double U, double NewValue, double Derivative, double Tolerance, int StartingCondition, int EndingCondition, ref int ErrorStatus) {
-    BribeNo680PINVOKE.Law_BSpline_MovePointAndTangent(f, U, NewValue, Derivative, Tolerance, StartingCondition, EndingCondition, ref ErrorStatus);
+    BribeNo680PINVOKE.Law_BSpline_MovePointAndTangent(swigCPtr, U, NewValue, Derivative, Tolerance, StartingCondition, EndingCondition, ref ErrorStatus);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -422,7 +422,7 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// UTolerance is an output holding the parametric tolerance derived from Tolerance3D.
   /// </summary>
   public void Resolution(double Tolerance3D, ref double UTolerance) {
-    BribeNo680PINVOKE.Law_BSpline_Resolution(f, Tolerance3D, ref UTolerance);
+    BribeNo680PINVOKE.Law_BSpline_Resolution(swigCPtr, Tolerance3D, ref UTolerance);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -430,7 +430,7 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// The copy gets its own owning wrapper. Disposing it does not affect this instance.
   /// </summary>
   public Law_BSpline Copy() {
-    Law_BSpline ret = new Law_BSpline(BribeNo680PINVOKE.Law_BSpline_Copy(f), true);
+    Law_BSpline ret = new Law_BSpline(BribeNo680PINVOKE.Law_BSpline_Copy(swigCPtr), true);
     return ret;
   }
 
@@ -438,7 +438,7 @@ public class Law_BSpline : MMgt.MMgt_TShared {
   /// The result is a new owning wrapper around the native type descriptor.
   /// </summary>
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Law_BSpline_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Law_BSpline_DynamicType(swigCPtr), true);
     return ret;
   }
 

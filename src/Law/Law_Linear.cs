@@ -26,19 +26,19 @@ public class Law_Linear : Law_Function {
   /// and (2, 5) give Value(1) = 3.
   /// </summary>
   public void Set(double Pdeb, double Valdeb, double Pfin, double Valfin) {
-    SWIG.BribeNo680PINVOKE.Law_Linear_Set(f, Pdeb, Valdeb, Pfin, Valfin);
+    SWIG.BribeNo680PINVOKE.Law_Linear_Set(swigCPtr, Pdeb, Valdeb, Pfin, Valfin);
   }
 
   /// <summary>
   /// The returned shape wrapper owns its native copy.
   /// </summary>
   public override SWIG.SWIGTYPE_p_GeomAbs_Shape Continuity() {
-    SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Law_Linear_Continuity(f), true);
+    SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Law_Linear_Continuity(swigCPtr), true);
     return ret;
   }
 
   public override int NbIntervals(SWIG.SWIGTYPE_p_GeomAbs_Shape S) {
-    int ret = SWIG.BribeNo680PINVOKE.Law_Linear_NbIntervals(f, SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+    int ret = SWIG.BribeNo680PINVOKE.Law_Linear_NbIntervals(swigCPtr, SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
     // A native error is parked as a pending exception and rethrown here, so checking Pending must
     // come right after the call.
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -46,12 +46,12 @@ public class Law_Linear : Law_Function {
   }
 
   public override void Intervals(SWIG.SWIGTYPE_p_TColStd_Array1OfReal T, SWIG.SWIGTYPE_p_GeomAbs_Shape S) {
-    SWIG.BribeNo680PINVOKE.Law_Linear_Intervals(f, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(T), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+    SWIG.BribeNo680PINVOKE.Law_Linear_Intervals(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(T), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override double Value(double X) {
-    double ret = SWIG.BribeNo680PINVOKE.Law_Linear_Value(f, X);
+    double ret = SWIG.BribeNo680PINVOKE.Law_Linear_Value(swigCPtr, X);
     return ret;
   }
 
@@ -59,12 +59,12 @@ public class Law_Linear : Law_Function {
   /// F and D are written back through ref, so the caller's values are overwritten.
   /// </summary>
   public override void D1(double X, ref double F, ref double D) {
-    SWIG.BribeNo680PINVOKE.Law_Linear_D1(f, X, ref F, ref D);
+    SWIG.BribeNo680PINVOKE.Law_Linear_D1(swigCPtr, X, ref F, ref D);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override void D2(double X, ref double F, ref double D, ref double D2) {
-    SWIG.BribeNo680PINVOKE.Law_Linear_D2(f, X, ref F, ref D, ref D2);
+    SWIG.BribeNo680PINVOKE.Law_Linear_D2(swigCPtr, X, ref F, ref D, ref D2);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -73,17 +73,17 @@ public class Law_Linear : Law_Function {
   /// a Law_Linear.
   /// </summary>
   public override Law_Function Trim(double PFirst, double PLast, double Tol) {
-    Law_Function ret = new Law_Function(SWIG.BribeNo680PINVOKE.Law_Linear_Trim(f, PFirst, PLast, Tol), true);
+    Law_Function ret = new Law_Function(SWIG.BribeNo680PINVOKE.Law_Linear_Trim(swigCPtr, PFirst, PLast, Tol), true);
     return ret;
   }
 
   public override void Bounds(ref double PFirst, ref double PLast) {
-    SWIG.BribeNo680PINVOKE.Law_Linear_Bounds(f, ref PFirst, ref PLast);
+    SWIG.BribeNo680PINVOKE.Law_Linear_Bounds(swigCPtr, ref PFirst, ref PLast);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Law_Linear_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Law_Linear_DynamicType(swigCPtr), true);
     return ret;
   }
 

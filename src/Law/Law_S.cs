@@ -22,18 +22,18 @@ public class Law_S : Law_BSpFunc {
   }
   
   public void Set(double Pdeb, double Valdeb, double Pfin, double Valfin) {
-    BribeNo680PINVOKE.Law_S_Set__SWIG_0(f, Pdeb, Valdeb, Pfin, Valfin);
+    BribeNo680PINVOKE.Law_S_Set__SWIG_0(swigCPtr, Pdeb, Valdeb, Pfin, Valfin);
   }
 
   /// <summary>
   /// This overload also passes Ddeb and Dfin; the four-argument form omits them.
   /// </summary>
   public void Set(double Pdeb, double Valdeb, double Ddeb, double Pfin, double Valfin, double Dfin) {
-    BribeNo680PINVOKE.Law_S_Set__SWIG_1(f, Pdeb, Valdeb, Ddeb, Pfin, Valfin, Dfin);
+    BribeNo680PINVOKE.Law_S_Set__SWIG_1(swigCPtr, Pdeb, Valdeb, Ddeb, Pfin, Valfin, Dfin);
   }
 
   public override Standard_Type DynamicType() {
-    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.Law_S_DynamicType(f), true);
+    Standard_Type ret = new Standard_Type(BribeNo680PINVOKE.Law_S_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -25,52 +25,52 @@ public class NLPlate_HPG1Constraint : NLPlate_HGPPConstraint {
   }
 
   public override void SetIncrementalLoadAllowed(bool ILA) {
-    BribeNo680PINVOKE.NLPlate_HPG1Constraint_SetIncrementalLoadAllowed(this.f, ILA);
+    BribeNo680PINVOKE.NLPlate_HPG1Constraint_SetIncrementalLoadAllowed(this.swigCPtr, ILA);
   }
 
   /// <summary>
   /// Plain integer code for the orientation; the valid values are not checked here.
   /// </summary>
   public override void SetOrientation(int Orient) {
-    BribeNo680PINVOKE.NLPlate_HPG1Constraint_SetOrientation__SWIG_0(this.f, Orient);
+    BribeNo680PINVOKE.NLPlate_HPG1Constraint_SetOrientation__SWIG_0(this.swigCPtr, Orient);
   }
 
   /// <summary>
   /// With no argument, the native default orientation is restored.
   /// </summary>
   public override void SetOrientation() {
-    BribeNo680PINVOKE.NLPlate_HPG1Constraint_SetOrientation__SWIG_1(this.f);
+    BribeNo680PINVOKE.NLPlate_HPG1Constraint_SetOrientation__SWIG_1(this.swigCPtr);
   }
 
   public override bool IncrementalLoadAllowed() {
-    bool ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_IncrementalLoadAllowed(this.f);
+    bool ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_IncrementalLoadAllowed(this.swigCPtr);
     return ret;
   }
 
   public override int ActiveOrder() {
-    int ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_ActiveOrder(this.f);
+    int ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_ActiveOrder(this.swigCPtr);
     return ret;
   }
 
   public override bool IsG0() {
-    bool ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_IsG0(this.f);
+    bool ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_IsG0(this.swigCPtr);
     return ret;
   }
 
   public override int Orientation() {
-    int ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_Orientation(this.f);
+    int ret = BribeNo680PINVOKE.NLPlate_HPG1Constraint_Orientation(this.swigCPtr);
     return ret;
   }
 
   public override Plate.Plate_D1 G1Target() {
     // The wrapper does not own this object, because the target belongs to the constraint; it must
     // not be used after the constraint is disposed.
-    Plate.Plate_D1 ret = new Plate.Plate_D1(BribeNo680PINVOKE.NLPlate_HPG1Constraint_G1Target(this.f), false, this);
+    Plate.Plate_D1 ret = new Plate.Plate_D1(BribeNo680PINVOKE.NLPlate_HPG1Constraint_G1Target(this.swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.NLPlate_HPG1Constraint_DynamicType(this.f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.NLPlate_HPG1Constraint_DynamicType(this.swigCPtr), true);
     return ret;
   }
 

@@ -28,18 +28,18 @@ public class NLPlate_HPG2Constraint : NLPlate_HPG1Constraint {
   /// Overrides the G1 order so that solvers treat this constraint as second order.
   /// </summary>
   public override int ActiveOrder() {
-    int ret = BribeNo680PINVOKE.NLPlate_HPG2Constraint_ActiveOrder(this.f);
+    int ret = BribeNo680PINVOKE.NLPlate_HPG2Constraint_ActiveOrder(this.swigCPtr);
     return ret;
   }
 
   public override Plate.Plate_D2 G2Target() {
     // Borrowed, like G1Target: it stays valid only while this constraint is alive.
-    Plate.Plate_D2 ret = new Plate.Plate_D2(BribeNo680PINVOKE.NLPlate_HPG2Constraint_G2Target(this.f), false, this);
+    Plate.Plate_D2 ret = new Plate.Plate_D2(BribeNo680PINVOKE.NLPlate_HPG2Constraint_G2Target(this.swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.NLPlate_HPG2Constraint_DynamicType(this.f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.NLPlate_HPG2Constraint_DynamicType(this.swigCPtr), true);
     return ret;
   }
 

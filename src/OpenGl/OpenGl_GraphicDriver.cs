@@ -29,7 +29,7 @@ using System;
     public void ReleaseContext() {
       // The native context must be released while its window still exists, so call this before the
       // window is destroyed.
-      SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_ReleaseContext(f);
+      SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_ReleaseContext(swigCPtr);
     }
 
     /// <summary>
@@ -38,7 +38,7 @@ using System;
     public bool InitContext() {
       // False means the native side could not create the context, and the driver should not be
       // used for drawing.
-      bool ret = SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_InitContext(f);
+      bool ret = SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_InitContext(swigCPtr);
       return ret;
     }
 
@@ -46,7 +46,7 @@ using System;
     ///  Inquire for the light sources limit on this driver.
     /// </summary>
     public override int InquireLightLimit() {
-      int ret = SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_InquireLightLimit(f);
+      int ret = SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_InquireLightLimit(swigCPtr);
       return ret;
     }
 
@@ -54,12 +54,12 @@ using System;
     ///  Query for the views limit on this driver.
     /// </summary>
     public override int InquireViewLimit() {
-      int ret = SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_InquireViewLimit(f);
+      int ret = SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_InquireViewLimit(swigCPtr);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.OpenGl_GraphicDriver_DynamicType(swigCPtr), true);
       return ret;
     }
 

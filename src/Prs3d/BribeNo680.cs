@@ -25,25 +25,25 @@ namespace Prs3d {
     }
 
     public void SetAngle(double anAngle) {
-      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetAngle(f, anAngle);
+      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetAngle(swigCPtr, anAngle);
     }
 
     public double Angle() {
-      double ret = SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_Angle(f);
+      double ret = SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_Angle(swigCPtr);
       return ret;
     }
 
     public void SetLength(double aLength) {
-      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetLength(f, aLength);
+      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetLength(swigCPtr, aLength);
     }
 
     public double Length() {
-      double ret = SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_Length(f);
+      double ret = SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_Length(swigCPtr);
       return ret;
     }
 
     public void SetColor(Quantity.Quantity_Color aColor) {
-      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetColor__SWIG_0(f, Quantity.Quantity_Color.getCPtr(aColor));
+      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetColor__SWIG_0(swigCPtr, Quantity.Quantity_Color.getCPtr(aColor));
       // Native exceptions are recorded instead of crossing the boundary, and this check rethrows
       // them as managed exceptions right after the call. Calls that take only numbers or enums,
       // such as the other SetColor overload, skip this check.
@@ -52,18 +52,18 @@ namespace Prs3d {
 
     public void SetColor(Quantity.Quantity_NameOfColor aColor) {
       // The enum crosses the boundary as its underlying int value.
-      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetColor__SWIG_1(f, (int)aColor);
+      SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_SetColor__SWIG_1(swigCPtr, (int)aColor);
     }
 
     public Graphic3d.Graphic3d_AspectLine3d Aspect() {
       // The returned line aspect wrapper is created as owning its native object.
-      Graphic3d.Graphic3d_AspectLine3d ret = new Graphic3d.Graphic3d_AspectLine3d(SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_Aspect(f), true);
+      Graphic3d.Graphic3d_AspectLine3d ret = new Graphic3d.Graphic3d_AspectLine3d(SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_Aspect(swigCPtr), true);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
       // Each call creates a new owning Standard_Type wrapper that needs its own disposal.
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_ArrowAspect_DynamicType(swigCPtr), true);
       return ret;
     }
 
@@ -107,16 +107,16 @@ namespace Poly {
     }
 
     public double Deflection() {
-      double ret = SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Deflection__SWIG_0(f);
+      double ret = SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Deflection__SWIG_0(swigCPtr);
       return ret;
     }
 
     public void Deflection(double D) {
-      SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Deflection__SWIG_1(f, D);
+      SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Deflection__SWIG_1(swigCPtr, D);
     }
 
     public int NbNodes() {
-      int ret = SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_NbNodes(f);
+      int ret = SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_NbNodes(swigCPtr);
       return ret;
     }
 
@@ -124,24 +124,24 @@ namespace Poly {
       // This is a borrowed view with no ownership and no parent reference. It points into this
       // polygon's native storage but does not keep the polygon alive, so keep the polygon wrapper
       // reachable and undisposed while using it.
-      SWIG.SWIGTYPE_p_TColStd_Array1OfInteger ret = new SWIG.SWIGTYPE_p_TColStd_Array1OfInteger(SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Nodes(f), false);
+      SWIG.SWIGTYPE_p_TColStd_Array1OfInteger ret = new SWIG.SWIGTYPE_p_TColStd_Array1OfInteger(SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Nodes(swigCPtr), false);
       return ret;
     }
 
     public bool HasParameters() {
-      bool ret = SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_HasParameters(f);
+      bool ret = SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_HasParameters(swigCPtr);
       return ret;
     }
 
     public SWIG.SWIGTYPE_p_Handle_TColStd_HArray1OfReal Parameters() {
       // Unlike Nodes, the returned handle wrapper owns its native object and frees it when
       // disposed.
-      SWIG.SWIGTYPE_p_Handle_TColStd_HArray1OfReal ret = new SWIG.SWIGTYPE_p_Handle_TColStd_HArray1OfReal(SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Parameters(f), true);
+      SWIG.SWIGTYPE_p_Handle_TColStd_HArray1OfReal ret = new SWIG.SWIGTYPE_p_Handle_TColStd_HArray1OfReal(SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_Parameters(swigCPtr), true);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Poly_PolygonOnTriangulation_DynamicType(swigCPtr), true);
       return ret;
     }
 

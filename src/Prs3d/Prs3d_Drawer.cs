@@ -44,69 +44,69 @@ namespace Prs3d
         {
             // The enum goes across as its int value, so the managed and native enum numbering must
             // stay aligned or the wrong deflection type is stored.
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetTypeOfDeflection(f, (int)aTypeOfDeflection);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetTypeOfDeflection(swigCPtr, (int)aTypeOfDeflection);
         }
 
         public virtual Aspect.Aspect_TypeOfDeflection TypeOfDeflection()
         {
             // The returned int is cast back without any range check; a native value with no
             // matching managed member still comes back as an unnamed enum value.
-            Aspect.Aspect_TypeOfDeflection ret = (Aspect.Aspect_TypeOfDeflection)SWIG.BribeNo680PINVOKE.Prs3d_Drawer_TypeOfDeflection(f);
+            Aspect.Aspect_TypeOfDeflection ret = (Aspect.Aspect_TypeOfDeflection)SWIG.BribeNo680PINVOKE.Prs3d_Drawer_TypeOfDeflection(swigCPtr);
             return ret;
         }
 
         public virtual void SetMaximalChordialDeviation(double aChordialDeviation)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetMaximalChordialDeviation(f, aChordialDeviation);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetMaximalChordialDeviation(swigCPtr, aChordialDeviation);
         }
 
         public virtual double MaximalChordialDeviation()
         {
-            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_MaximalChordialDeviation(f);
+            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_MaximalChordialDeviation(swigCPtr);
             return ret;
         }
 
         public virtual void SetDeviationCoefficient(double aCoefficient)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDeviationCoefficient(f, aCoefficient);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDeviationCoefficient(swigCPtr, aCoefficient);
         }
 
         public virtual double DeviationCoefficient()
         {
-            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DeviationCoefficient(f);
+            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DeviationCoefficient(swigCPtr);
             return ret;
         }
 
         public virtual void SetHLRDeviationCoefficient(double aCoefficient)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetHLRDeviationCoefficient(f, aCoefficient);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetHLRDeviationCoefficient(swigCPtr, aCoefficient);
         }
 
         public virtual double HLRDeviationCoefficient()
         {
-            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_HLRDeviationCoefficient(f);
+            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_HLRDeviationCoefficient(swigCPtr);
             return ret;
         }
 
         public virtual void SetHLRAngle(double anAngle)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetHLRAngle(f, anAngle);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetHLRAngle(swigCPtr, anAngle);
         }
 
         public virtual double HLRAngle()
         {
-            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_HLRAngle(f);
+            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_HLRAngle(swigCPtr);
             return ret;
         }
 
         public virtual void SetDeviationAngle(double anAngle)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDeviationAngle(f, anAngle);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDeviationAngle(swigCPtr, anAngle);
         }
 
         public virtual double DeviationAngle()
         {
-            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DeviationAngle(f);
+            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DeviationAngle(swigCPtr);
             return ret;
         }
 
@@ -116,34 +116,34 @@ namespace Prs3d
         /// </summary>
         public virtual void SetDiscretisation(int d)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDiscretisation(f, d);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDiscretisation(swigCPtr, d);
         }
 
         public virtual int Discretisation()
         {
-            int ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_Discretisation(f);
+            int ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_Discretisation(swigCPtr);
             return ret;
         }
 
         public virtual void SetMaximalParameterValue(double Value)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetMaximalParameterValue(f, Value);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetMaximalParameterValue(swigCPtr, Value);
         }
 
         public virtual double MaximalParameterValue()
         {
-            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_MaximalParameterValue(f);
+            double ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_MaximalParameterValue(swigCPtr);
             return ret;
         }
 
         public virtual void SetIsoOnPlane(bool OnOff)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetIsoOnPlane(f, OnOff);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetIsoOnPlane(swigCPtr, OnOff);
         }
 
         public virtual bool IsoOnPlane()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_IsoOnPlane(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_IsoOnPlane(swigCPtr);
             return ret;
         }
 
@@ -151,7 +151,7 @@ namespace Prs3d
         {
             // The handle argument is a raw native pointer; a null wrapper converts to a zero
             // pointer through getCPtr.
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetTypeOfHLR(f, SWIG.SWIGTYPE_p_Prs3d_TypeOfHLR.getCPtr(theTypeOfHLR));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetTypeOfHLR(swigCPtr, SWIG.SWIGTYPE_p_Prs3d_TypeOfHLR.getCPtr(theTypeOfHLR));
             // Native errors are queued during the call and rethrown here, so this check must
             // follow the call directly or the error surfaces at some later unrelated call.
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -161,7 +161,7 @@ namespace Prs3d
         {
             // The result wraps an owned native copy, so it must be disposed on its own and
             // changing it does not change the drawer.
-            SWIG.SWIGTYPE_p_Prs3d_TypeOfHLR ret = new SWIG.SWIGTYPE_p_Prs3d_TypeOfHLR(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_TypeOfHLR(f), true);
+            SWIG.SWIGTYPE_p_Prs3d_TypeOfHLR ret = new SWIG.SWIGTYPE_p_Prs3d_TypeOfHLR(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_TypeOfHLR(swigCPtr), true);
             return ret;
         }
 
@@ -169,7 +169,7 @@ namespace Prs3d
         {
             // Every call builds a new owning wrapper around the returned pointer, so two calls
             // give two managed objects even when both point at the same native aspect.
-            Prs3d_IsoAspect ret = new Prs3d_IsoAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_UIsoAspect(f), true);
+            Prs3d_IsoAspect ret = new Prs3d_IsoAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_UIsoAspect(swigCPtr), true);
             return ret;
         }
 
@@ -177,258 +177,258 @@ namespace Prs3d
         {
             // Aspects are passed through the Standard_Transient pointer, so any subclass instance
             // is accepted and type checking is left to the native side.
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetUIsoAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetUIsoAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_IsoAspect VIsoAspect()
         {
-            Prs3d_IsoAspect ret = new Prs3d_IsoAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_VIsoAspect(f), true);
+            Prs3d_IsoAspect ret = new Prs3d_IsoAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_VIsoAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetVIsoAspect(Prs3d_IsoAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetVIsoAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetVIsoAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_LineAspect FreeBoundaryAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_FreeBoundaryAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_FreeBoundaryAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetFreeBoundaryAspect(Prs3d_LineAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFreeBoundaryAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFreeBoundaryAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetFreeBoundaryDraw(bool OnOff)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFreeBoundaryDraw(f, OnOff);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFreeBoundaryDraw(swigCPtr, OnOff);
         }
 
         public virtual bool FreeBoundaryDraw()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_FreeBoundaryDraw(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_FreeBoundaryDraw(swigCPtr);
             return ret;
         }
 
         public virtual Prs3d_LineAspect WireAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_WireAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_WireAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetWireAspect(Prs3d_LineAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetWireAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetWireAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetWireDraw(bool OnOff)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetWireDraw(f, OnOff);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetWireDraw(swigCPtr, OnOff);
         }
 
         public virtual bool WireDraw()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_WireDraw(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_WireDraw(swigCPtr);
             return ret;
         }
 
         public virtual Prs3d_LineAspect UnFreeBoundaryAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_UnFreeBoundaryAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_UnFreeBoundaryAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetUnFreeBoundaryAspect(Prs3d_LineAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetUnFreeBoundaryAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetUnFreeBoundaryAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetUnFreeBoundaryDraw(bool OnOff)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetUnFreeBoundaryDraw(f, OnOff);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetUnFreeBoundaryDraw(swigCPtr, OnOff);
         }
 
         public virtual bool UnFreeBoundaryDraw()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_UnFreeBoundaryDraw(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_UnFreeBoundaryDraw(swigCPtr);
             return ret;
         }
 
         public virtual Prs3d_LineAspect LineAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_LineAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_LineAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetLineAspect(Prs3d_LineAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetLineAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetLineAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_TextAspect TextAspect()
         {
-            Prs3d_TextAspect ret = new Prs3d_TextAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_TextAspect(f), true);
+            Prs3d_TextAspect ret = new Prs3d_TextAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_TextAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetTextAspect(Prs3d_TextAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetTextAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetTextAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetLineArrowDraw(bool OnOff)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetLineArrowDraw(f, OnOff);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetLineArrowDraw(swigCPtr, OnOff);
         }
 
         public virtual bool LineArrowDraw()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_LineArrowDraw(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_LineArrowDraw(swigCPtr);
             return ret;
         }
 
         public virtual Prs3d_ArrowAspect ArrowAspect()
         {
-            Prs3d_ArrowAspect ret = new Prs3d_ArrowAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_ArrowAspect(f), true);
+            Prs3d_ArrowAspect ret = new Prs3d_ArrowAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_ArrowAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetArrowAspect(Prs3d_ArrowAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetArrowAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetArrowAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_PointAspect PointAspect()
         {
-            Prs3d_PointAspect ret = new Prs3d_PointAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_PointAspect(f), true);
+            Prs3d_PointAspect ret = new Prs3d_PointAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_PointAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetPointAspect(Prs3d_PointAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetPointAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetPointAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetVertexDrawMode(SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode theMode)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetVertexDrawMode(f, SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode.getCPtr(theMode));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetVertexDrawMode(swigCPtr, SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode.getCPtr(theMode));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode VertexDrawMode()
         {
-            SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode ret = new SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_VertexDrawMode(f), true);
+            SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode ret = new SWIG.SWIGTYPE_p_Prs3d_VertexDrawMode(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_VertexDrawMode(swigCPtr), true);
             return ret;
         }
 
         public virtual Prs3d_ShadingAspect ShadingAspect()
         {
-            Prs3d_ShadingAspect ret = new Prs3d_ShadingAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_ShadingAspect(f), true);
+            Prs3d_ShadingAspect ret = new Prs3d_ShadingAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_ShadingAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetShadingAspect(Prs3d_ShadingAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetShadingAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetShadingAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetShadingAspectGlobal(bool aValue)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetShadingAspectGlobal(f, aValue);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetShadingAspectGlobal(swigCPtr, aValue);
         }
 
         public virtual bool ShadingAspectGlobal()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_ShadingAspectGlobal(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_ShadingAspectGlobal(swigCPtr);
             return ret;
         }
 
         public virtual bool DrawHiddenLine()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DrawHiddenLine(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DrawHiddenLine(swigCPtr);
             return ret;
         }
 
         public virtual void EnableDrawHiddenLine()
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_EnableDrawHiddenLine(f);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_EnableDrawHiddenLine(swigCPtr);
         }
 
         public virtual void DisableDrawHiddenLine()
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DisableDrawHiddenLine(f);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DisableDrawHiddenLine(swigCPtr);
         }
 
         public virtual Prs3d_LineAspect HiddenLineAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_HiddenLineAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_HiddenLineAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetHiddenLineAspect(Prs3d_LineAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetHiddenLineAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetHiddenLineAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_LineAspect SeenLineAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SeenLineAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SeenLineAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetSeenLineAspect(Prs3d_LineAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetSeenLineAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetSeenLineAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_PlaneAspect PlaneAspect()
         {
-            Prs3d_PlaneAspect ret = new Prs3d_PlaneAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_PlaneAspect(f), true);
+            Prs3d_PlaneAspect ret = new Prs3d_PlaneAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_PlaneAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetPlaneAspect(Prs3d_PlaneAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetPlaneAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetPlaneAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_LineAspect VectorAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_VectorAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_VectorAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetVectorAspect(Prs3d_LineAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetVectorAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetVectorAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_DatumAspect DatumAspect()
         {
-            Prs3d_DatumAspect ret = new Prs3d_DatumAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DatumAspect(f), true);
+            Prs3d_DatumAspect ret = new Prs3d_DatumAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DatumAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetDatumAspect(Prs3d_DatumAspect anAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDatumAspect(f, Standard.Standard_Transient.getCPtr(anAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDatumAspect(swigCPtr, Standard.Standard_Transient.getCPtr(anAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
@@ -436,25 +436,25 @@ namespace Prs3d
         {
             // Dimension aspect handles are passed as opaque handle pointers, not as a typed aspect
             // wrapper, so callers cannot read their fields from here.
-            SWIG.SWIGTYPE_p_Handle_Prs3d_DimensionAspect ret = new SWIG.SWIGTYPE_p_Handle_Prs3d_DimensionAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimensionAspect(f), true);
+            SWIG.SWIGTYPE_p_Handle_Prs3d_DimensionAspect ret = new SWIG.SWIGTYPE_p_Handle_Prs3d_DimensionAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimensionAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetDimensionAspect(SWIG.SWIGTYPE_p_Handle_Prs3d_DimensionAspect theAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimensionAspect(f, SWIG.SWIGTYPE_p_Handle_Prs3d_DimensionAspect.getCPtr(theAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimensionAspect(swigCPtr, SWIG.SWIGTYPE_p_Handle_Prs3d_DimensionAspect.getCPtr(theAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetDimLengthModelUnits(TCollection.TCollection_AsciiString theUnits)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimLengthModelUnits(f, TCollection.TCollection_AsciiString.getCPtr(theUnits));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimLengthModelUnits(swigCPtr, TCollection.TCollection_AsciiString.getCPtr(theUnits));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetDimAngleModelUnits(TCollection.TCollection_AsciiString theUnits)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimAngleModelUnits(f, TCollection.TCollection_AsciiString.getCPtr(theUnits));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimAngleModelUnits(swigCPtr, TCollection.TCollection_AsciiString.getCPtr(theUnits));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
@@ -463,7 +463,7 @@ namespace Prs3d
             // The unit string is borrowed: not owned, and the drawer is kept as its parent. It
             // must not be disposed on its own, and it reflects the drawer's storage rather than a
             // separate copy.
-            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimLengthModelUnits(f), false, this);
+            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimLengthModelUnits(swigCPtr), false, this);
             return ret;
         }
 
@@ -471,19 +471,19 @@ namespace Prs3d
         {
             // Same borrowed-string rule as the length units; the drawer outlives the returned
             // string through the parent reference.
-            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimAngleModelUnits(f), false, this);
+            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimAngleModelUnits(swigCPtr), false, this);
             return ret;
         }
 
         public virtual void SetDimLengthDisplayUnits(TCollection.TCollection_AsciiString theUnits)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimLengthDisplayUnits(f, TCollection.TCollection_AsciiString.getCPtr(theUnits));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimLengthDisplayUnits(swigCPtr, TCollection.TCollection_AsciiString.getCPtr(theUnits));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetDimAngleDisplayUnits(TCollection.TCollection_AsciiString theUnits)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimAngleDisplayUnits(f, TCollection.TCollection_AsciiString.getCPtr(theUnits));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetDimAngleDisplayUnits(swigCPtr, TCollection.TCollection_AsciiString.getCPtr(theUnits));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
@@ -491,48 +491,48 @@ namespace Prs3d
         {
             // Borrowed from the drawer like the model-unit getters; a later
             // SetDimLengthDisplayUnits may change what this wrapper reads.
-            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimLengthDisplayUnits(f), false, this);
+            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimLengthDisplayUnits(swigCPtr), false, this);
             return ret;
         }
 
         public virtual TCollection.TCollection_AsciiString DimAngleDisplayUnits()
         {
-            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimAngleDisplayUnits(f), false, this);
+            TCollection.TCollection_AsciiString ret = new TCollection.TCollection_AsciiString(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DimAngleDisplayUnits(swigCPtr), false, this);
             return ret;
         }
 
         public virtual Prs3d_LineAspect SectionAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SectionAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SectionAspect(swigCPtr), true);
             return ret;
         }
 
         public virtual void SetSectionAspect(Prs3d_LineAspect theAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetSectionAspect(f, Standard.Standard_Transient.getCPtr(theAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetSectionAspect(swigCPtr, Standard.Standard_Transient.getCPtr(theAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual void SetFaceBoundaryDraw(bool theIsEnabled)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFaceBoundaryDraw(f, theIsEnabled);
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFaceBoundaryDraw(swigCPtr, theIsEnabled);
         }
 
         public virtual bool IsFaceBoundaryDraw()
         {
-            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_IsFaceBoundaryDraw(f);
+            bool ret = SWIG.BribeNo680PINVOKE.Prs3d_Drawer_IsFaceBoundaryDraw(swigCPtr);
             return ret;
         }
 
         public virtual void SetFaceBoundaryAspect(Prs3d_LineAspect theAspect)
         {
-            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFaceBoundaryAspect(f, Standard.Standard_Transient.getCPtr(theAspect));
+            SWIG.BribeNo680PINVOKE.Prs3d_Drawer_SetFaceBoundaryAspect(swigCPtr, Standard.Standard_Transient.getCPtr(theAspect));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual Prs3d_LineAspect FaceBoundaryAspect()
         {
-            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_FaceBoundaryAspect(f), true);
+            Prs3d_LineAspect ret = new Prs3d_LineAspect(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_FaceBoundaryAspect(swigCPtr), true);
             return ret;
         }
 
@@ -543,7 +543,7 @@ namespace Prs3d
         /// </summary>
         public override Standard.Standard_Type DynamicType()
         {
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_Drawer_DynamicType(swigCPtr), true);
             return ret;
         }
 

@@ -33,25 +33,25 @@ namespace Prs3d {
             }
         }
         public void SetColor(Quantity.Quantity_Color aColor) {
-            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetColor__SWIG_0(f, Quantity.Quantity_Color.getCPtr(aColor));
+            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetColor__SWIG_0(swigCPtr, Quantity.Quantity_Color.getCPtr(aColor));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
         }
         public void SetColor(Quantity.Quantity_NameOfColor aColor) {
-            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetColor__SWIG_1(f, (int)aColor);
+            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetColor__SWIG_1(swigCPtr, (int)aColor);
         }
         public void SetTypeOfMarker(Aspect.Aspect_TypeOfMarker aType) {
-            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetTypeOfMarker(f, (int)aType);
+            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetTypeOfMarker(swigCPtr, (int)aType);
         }
         public void SetScale(double aScale) {
-            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetScale(f, aScale);
+            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_SetScale(swigCPtr, aScale);
         }
         /// <summary>
         /// The returned aspect wrapper owns its handle (true).
         /// </summary>
         public Graphic3d.Graphic3d_AspectMarker3d Aspect() {
-            Graphic3d.Graphic3d_AspectMarker3d a = new Graphic3d.Graphic3d_AspectMarker3d(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_Aspect(f), true);
+            Graphic3d.Graphic3d_AspectMarker3d a = new Graphic3d.Graphic3d_AspectMarker3d(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_Aspect(swigCPtr), true);
             return a;
         }
         /// <summary>
@@ -59,7 +59,7 @@ namespace Prs3d {
         /// after the call.
         /// </summary>
         public void GetTextureSize(ref int AWidth, ref int AHeight) {
-            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_GetTextureSize(f, ref AWidth, ref AHeight);
+            SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_GetTextureSize(swigCPtr, ref AWidth, ref AHeight);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
@@ -69,11 +69,11 @@ namespace Prs3d {
         /// texture in place.
         /// </summary>
         public SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle GetTexture() {
-            SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle a = new SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_GetTexture(f), false);
+            SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle a = new SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_GetTexture(swigCPtr), false);
             return a;
         }
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_DynamicType(f), true);
+            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_DynamicType(swigCPtr), true);
             return a;
         }
         public static Prs3d_PointAspect DownCast(Standard.Standard_Transient T) {

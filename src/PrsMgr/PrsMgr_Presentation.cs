@@ -16,29 +16,29 @@ namespace PrsMgr {
             checkTransientInheritance();
         }
         public virtual void Destroy() {
-            SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_Destroy(f);
+            SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_Destroy(swigCPtr);
         }
         /// <summary>
         /// The returned wrapper owns its own native reference (ownership flag true), so it stays
         /// usable after this presentation is disposed.
         /// </summary>
         public Prs3d.Prs3d_Presentation Presentation() {
-            Prs3d.Prs3d_Presentation ret = new Prs3d.Prs3d_Presentation(SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_Presentation(f), true);
+            Prs3d.Prs3d_Presentation ret = new Prs3d.Prs3d_Presentation(SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_Presentation(swigCPtr), true);
             return ret;
         }
         public PrsMgr_PresentationManager PresentationManager() {
-            PrsMgr_PresentationManager ret = new PrsMgr_PresentationManager(SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_PresentationManager(f), true);
+            PrsMgr_PresentationManager ret = new PrsMgr_PresentationManager(SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_PresentationManager(swigCPtr), true);
             return ret;
         }
         public void SetUpdateStatus(bool theStat) {
-            SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_SetUpdateStatus(f, theStat);
+            SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_SetUpdateStatus(swigCPtr, theStat);
         }
         public bool MustBeUpdated() {
-            bool ret = SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_MustBeUpdated(f);
+            bool ret = SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_MustBeUpdated(swigCPtr);
             return ret;
         }
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.PrsMgr_Presentation_DynamicType(swigCPtr), true);
             return ret;
         }
         /// <summary>

@@ -16,24 +16,24 @@ namespace SelectMgr {
         }
         
         public void Add(SelectMgr_Filter afilter) {
-            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Add(f, Standard.Standard_Transient.getCPtr(afilter));
+            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Add(swigCPtr, Standard.Standard_Transient.getCPtr(afilter));
             // A native error recorded during the call is rethrown here as a managed exception,
             // before any result is used.
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public void Remove(SelectMgr_Filter aFilter) {
-            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Remove(f, Standard.Standard_Transient.getCPtr(aFilter));
+            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Remove(swigCPtr, Standard.Standard_Transient.getCPtr(aFilter));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public bool IsEmpty() {
-            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_IsEmpty(f);
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_IsEmpty(swigCPtr);
             return ret;
         }
         
         public bool IsIn(SelectMgr_Filter aFilter) {
-            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_IsIn(f, Standard.Standard_Transient.getCPtr(aFilter));
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_IsIn(swigCPtr, Standard.Standard_Transient.getCPtr(aFilter));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -42,25 +42,25 @@ namespace SelectMgr {
             // The list is borrowed. False means the wrapper never deletes it, and passing this
             // keeps the filter reachable while the list wrapper exists. The list reflects later
             // calls to Add, Remove and Clear.
-            SelectMgr_ListOfFilter ret = new SelectMgr_ListOfFilter(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_StoredFilters(f), false, this);
+            SelectMgr_ListOfFilter ret = new SelectMgr_ListOfFilter(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_StoredFilters(swigCPtr), false, this);
             return ret;
         }
         
         public void Clear() {
-            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Clear(f);
+            SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_Clear(swigCPtr);
         }
         
         public override bool ActsOn(TopAbs.TopAbs_ShapeEnum aStandardMode) {
             // The enum is passed as its integer value, so its numbering must match the native
             // enumeration.
-            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_ActsOn(f, (int) aStandardMode);
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_ActsOn(swigCPtr, (int) aStandardMode);
             return ret;
         }
         
         public override Standard.Standard_Type DynamicType() {
             // The returned type wrapper owns its handle and releases it on Dispose or
             // finalization.
-            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_DynamicType(f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_CompositionFilter_DynamicType(swigCPtr), true);
             return ret;
         }
         

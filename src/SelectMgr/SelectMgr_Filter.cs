@@ -21,7 +21,7 @@ public class SelectMgr_Filter : MMgt.MMgt_TShared
   private void ensureTransientInheritance() { checkTransientInheritance(); }
   
   public virtual bool IsOk(SelectMgr_EntityOwner anObj) {
-    bool ret = BribeNo680PINVOKE.SelectMgr_Filter_IsOk(f, Standard.Standard_Transient.getCPtr(anObj));
+    bool ret = BribeNo680PINVOKE.SelectMgr_Filter_IsOk(swigCPtr, Standard.Standard_Transient.getCPtr(anObj));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -30,12 +30,12 @@ public class SelectMgr_Filter : MMgt.MMgt_TShared
   /// The enum is passed as its integer value, so its order must match the native TopAbs_ShapeEnum.
   /// </summary>
   public virtual bool ActsOn(TopAbs.TopAbs_ShapeEnum aStandardMode) {
-    bool ret = BribeNo680PINVOKE.SelectMgr_Filter_ActsOn(f, (int)aStandardMode);
+    bool ret = BribeNo680PINVOKE.SelectMgr_Filter_ActsOn(swigCPtr, (int)aStandardMode);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.SelectMgr_Filter_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.SelectMgr_Filter_DynamicType(swigCPtr), true);
     return ret;
   }
 

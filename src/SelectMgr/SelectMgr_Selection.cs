@@ -19,26 +19,26 @@ namespace SelectMgr {
         public SelectMgr_Selection() : this(SWIG.BribeNo680PINVOKE.new_SelectMgr_Selection__SWIG_1(), true) {
         }
         public void Destroy() {
-            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Destroy(f);
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Destroy(swigCPtr);
         }
         /// <summary>
         /// Only this call can raise a native exception, so only it checks for one afterwards.
         /// </summary>
         public void Add(SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity aprimitive) {
-            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Add(f, SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity.getCPtr(aprimitive));
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Add(swigCPtr, SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity.getCPtr(aprimitive));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
         }
         public void Clear() {
-            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Clear(f);
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Clear(swigCPtr);
         }
         public bool IsEmpty() {
-            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_IsEmpty(f);
+            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_IsEmpty(swigCPtr);
             return a;
         }
         public int Mode() {
-            int a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Mode(f);
+            int a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Mode(swigCPtr);
             return a;
         }
         /// <summary>
@@ -46,34 +46,34 @@ namespace SelectMgr {
         /// again.
         /// </summary>
         public void Init() {
-            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Init(f);
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Init(swigCPtr);
         }
         public bool More() {
-            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_More(f);
+            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_More(swigCPtr);
             return a;
         }
         public void Next() {
-            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Next(f);
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Next(swigCPtr);
         }
         /// <summary>
         /// The wrapper does not own the handle (false), so disposing it never frees the entity held
         /// by the selection.
         /// </summary>
         public SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity Sensitive() {
-            SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity a = new SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Sensitive(f), false);
+            SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity a = new SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Sensitive(swigCPtr), false);
             return a;
         }
         public SelectMgr_TypeOfUpdate UpdateStatus() {
             // The native value is an int cast to the enum. A value that no member defines still
             // casts without error.
-            SelectMgr_TypeOfUpdate a = (SelectMgr_TypeOfUpdate)SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_0(f);
+            SelectMgr_TypeOfUpdate a = (SelectMgr_TypeOfUpdate)SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_0(swigCPtr);
             return a;
         }
         public void UpdateStatus(SelectMgr_TypeOfUpdate UpdateFlag) {
-            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_1(f, (int)UpdateFlag);
+            SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_1(swigCPtr, (int)UpdateFlag);
         }
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DynamicType(f), true);
+            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DynamicType(swigCPtr), true);
             return a;
         }
         public static SelectMgr_Selection DownCast(Standard.Standard_Transient T) {

@@ -24,17 +24,17 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : MMgt.MMgt_TShared {
   }
 
   public bool IsEmpty() {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_IsEmpty(f);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_IsEmpty(swigCPtr);
     return retBoolean;
   }
 
   public int Length() {
-    int retValue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Length(f);
+    int retValue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Length(swigCPtr);
     return retValue;
   }
 
   public void Clear() {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Clear(f);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Clear(swigCPtr);
     
   }
 
@@ -42,7 +42,7 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : MMgt.MMgt_TShared {
   /// Items are native handles, so appending one shares the boundary data rather than copying it.
   /// </summary>
   public void Append(SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData anItem) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Append__SWIG_0(f, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Append__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -51,47 +51,47 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : MMgt.MMgt_TShared {
   /// staying unchanged afterwards.
   /// </summary>
   public void Append(ShapeAnalysis_HSequenceOfFreeBounds aSequence) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Append__SWIG_1(f, Standard.Standard_Transient.getCPtr(aSequence));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Append__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(aSequence));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Prepend(SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData anItem) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Prepend__SWIG_0(f, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Prepend__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Prepend(ShapeAnalysis_HSequenceOfFreeBounds aSequence) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Prepend__SWIG_1(f, Standard.Standard_Transient.getCPtr(aSequence));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Prepend__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(aSequence));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Reverse() {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Reverse(f);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Reverse(swigCPtr);
     
   }
 
   public void InsertBefore(int anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData anItem) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertBefore__SWIG_0(f, anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertBefore__SWIG_0(swigCPtr, anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertBefore(int anIndex, ShapeAnalysis_HSequenceOfFreeBounds aSequence) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertBefore__SWIG_1(f, anIndex, Standard.Standard_Transient.getCPtr(aSequence));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertBefore__SWIG_1(swigCPtr, anIndex, Standard.Standard_Transient.getCPtr(aSequence));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertAfter(int anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData anItem) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertAfter__SWIG_0(f, anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertAfter__SWIG_0(swigCPtr, anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertAfter(int anIndex, ShapeAnalysis_HSequenceOfFreeBounds aSequence) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertAfter__SWIG_1(f, anIndex, Standard.Standard_Transient.getCPtr(aSequence));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_InsertAfter__SWIG_1(swigCPtr, anIndex, Standard.Standard_Transient.getCPtr(aSequence));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Exchange(int anIndex, int anOtherIndex) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Exchange(f, anIndex, anOtherIndex);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Exchange(swigCPtr, anIndex, anOtherIndex);
     
   }
 
@@ -99,53 +99,53 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : MMgt.MMgt_TShared {
   /// Split keeps items 1 up to anIndex-1 here and returns the rest as a new owned sequence.
   /// </summary>
   public ShapeAnalysis_HSequenceOfFreeBounds Split(int anIndex) {
-    ShapeAnalysis_HSequenceOfFreeBounds retHSequenceue = new ShapeAnalysis_HSequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Split(f, anIndex), true);
+    ShapeAnalysis_HSequenceOfFreeBounds retHSequenceue = new ShapeAnalysis_HSequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Split(swigCPtr, anIndex), true);
     return retHSequenceue;
   }
 
   public void SetValue(int anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData anItem) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_SetValue(f, anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_SetValue(swigCPtr, anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData.getCPtr(anItem));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData Value(int anIndex) {
     // The returned handle is not owned (false), so it is only valid while this sequence and that
     // item stay in place. Remove or Clear can leave it dangling.
-    SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData retHandle = new SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Value(f, anIndex), false);
+    SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData retHandle = new SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Value(swigCPtr, anIndex), false);
     return retHandle;
   }
 
   public SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData ChangeValue(int anIndex) {
-    SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData retHandle = new SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_ChangeValue(f, anIndex), false);
+    SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData retHandle = new SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_ChangeValue(swigCPtr, anIndex), false);
     return retHandle;
   }
 
   public void Remove(int anIndex) {
     // Index errors are not checked for a pending exception here, so an out-of-range index fails on
     // the native side.
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Remove__SWIG_0(f, anIndex);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Remove__SWIG_0(swigCPtr, anIndex);
     
   }
 
   public void Remove(int fromIndex, int toIndex) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Remove__SWIG_1(f, fromIndex, toIndex);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Remove__SWIG_1(swigCPtr, fromIndex, toIndex);
     
   }
 
   public ShapeAnalysis_SequenceOfFreeBounds Sequence() {
     // Both views borrow the internal sequence and keep this object alive as parent. Changes made
     // through ChangeSequence change this container.
-    ShapeAnalysis_SequenceOfFreeBounds retSequenceue = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Sequence(f), false, this);
+    ShapeAnalysis_SequenceOfFreeBounds retSequenceue = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Sequence(swigCPtr), false, this);
     return retSequenceue;
   }
 
   public ShapeAnalysis_SequenceOfFreeBounds ChangeSequence() {
-    ShapeAnalysis_SequenceOfFreeBounds retSequenceue = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_ChangeSequence(f), false, this);
+    ShapeAnalysis_SequenceOfFreeBounds retSequenceue = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_ChangeSequence(swigCPtr), false, this);
     return retSequenceue;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type retValue = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_DynamicType(f), true);
+    Standard.Standard_Type retValue = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_DynamicType(swigCPtr), true);
     return retValue;
   }
 

@@ -2,7 +2,7 @@ namespace ShapeAnalysis {
 using System;
 
 /// <summary>
-/// Wrapper over the native surface analyser. Most calls pass f, the native handle held by the base
+/// Wrapper over the native surface analyser. Most calls pass swigCPtr, the native handle held by the base
 /// class, and read results straight back.
 /// </summary>
 public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
@@ -30,32 +30,32 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   public void Init(Geom.Geom_Surface S) {
     // Init rebinds an existing analyser to another surface, so results computed before for the old
     // surface no longer apply.
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Init__SWIG_0(f, Standard.Standard_Transient.getCPtr(S));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Init__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(S));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Init(ShapeAnalysis_Surface other) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Init__SWIG_1(f, Standard.Standard_Transient.getCPtr(other));
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Init__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(other));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetDomain(double U1, double U2, double V1, double V2) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_SetDomain(f, U1, U2, V1, V2);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_SetDomain(swigCPtr, U1, U2, V1, V2);
     
   }
 
   public Geom.Geom_Surface Surface() {
-    Geom.Geom_Surface retSurfaceue = new Geom.Geom_Surface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Surface(f), true);
+    Geom.Geom_Surface retSurfaceue = new Geom.Geom_Surface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Surface(swigCPtr), true);
     return retSurfaceue;
   }
 
   public GeomAdaptor.GeomAdaptor_HSurface Adaptor3d() {
-    GeomAdaptor.GeomAdaptor_HSurface retHSurfaceue = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Adaptor3d(f), true);
+    GeomAdaptor.GeomAdaptor_HSurface retHSurfaceue = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Adaptor3d(swigCPtr), true);
     return retHSurfaceue;
   }
 
   public GeomAdaptor.GeomAdaptor_HSurface TrueAdaptor3d() {
-    GeomAdaptor.GeomAdaptor_HSurface retHSurfaceue = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_TrueAdaptor3d(f), true);
+    GeomAdaptor.GeomAdaptor_HSurface retHSurfaceue = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_TrueAdaptor3d(swigCPtr), true);
     return retHSurfaceue;
   }
 
@@ -64,28 +64,28 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// NextValueOfUV or UVFromIso.
   /// </summary>
   public double Gap() {
-    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Gap(f);
+    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Gap(swigCPtr);
     return retDoubleue;
   }
 
   public gp.gp_Pnt Value(double u, double v) {
-    gp.gp_Pnt retPntlue = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_0(f, u, v), true);
+    gp.gp_Pnt retPntlue = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_0(swigCPtr, u, v), true);
     return retPntlue;
   }
 
   public gp.gp_Pnt Value(gp.gp_Pnt2d p2d) {
-    gp.gp_Pnt retPntlue = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_1(f, gp.gp_Pnt2d.getCPtr(p2d)), true);
+    gp.gp_Pnt retPntlue = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_1(swigCPtr, gp.gp_Pnt2d.getCPtr(p2d)), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retPntlue;
   }
 
   public bool HasSingularities(double preci) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_HasSingularities(f, preci);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_HasSingularities(swigCPtr, preci);
     return retBoolean;
   }
 
   public int NbSingularities(double preci) {
-    int retValue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NbSingularities(f, preci);
+    int retValue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NbSingularities(swigCPtr, preci);
     return retValue;
   }
 
@@ -95,13 +95,13 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// back by ref.
   /// </summary>
   public bool Singularity(int num, ref double preci, ref gp.gp_Pnt P3d, ref gp.gp_Pnt2d firstP2d, ref gp.gp_Pnt2d lastP2d, ref double firstpar, ref double lastpar, ref bool uisodeg) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Singularity(f, num, ref preci, gp.gp_Pnt.getCPtr(P3d), gp.gp_Pnt2d.getCPtr(firstP2d), gp.gp_Pnt2d.getCPtr(lastP2d), ref firstpar, ref lastpar, ref uisodeg);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Singularity(swigCPtr, num, ref preci, gp.gp_Pnt.getCPtr(P3d), gp.gp_Pnt2d.getCPtr(firstP2d), gp.gp_Pnt2d.getCPtr(lastP2d), ref firstpar, ref lastpar, ref uisodeg);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retBoolean;
   }
 
   public bool IsDegenerated(gp.gp_Pnt P3d, double preci) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsDegenerated__SWIG_0(f, gp.gp_Pnt.getCPtr(P3d), preci);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsDegenerated__SWIG_0(swigCPtr, gp.gp_Pnt.getCPtr(P3d), preci);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retBoolean;
   }
@@ -111,19 +111,19 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// uses the native default.
   /// </summary>
   public bool DegeneratedValues(gp.gp_Pnt P3d, double preci, ref gp.gp_Pnt2d firstP2d, ref gp.gp_Pnt2d lastP2d, ref double firstpar, ref double lastpar, bool forward) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DegeneratedValues__SWIG_0(f, gp.gp_Pnt.getCPtr(P3d), preci, gp.gp_Pnt2d.getCPtr(firstP2d), gp.gp_Pnt2d.getCPtr(lastP2d), ref firstpar, ref lastpar, forward);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DegeneratedValues__SWIG_0(swigCPtr, gp.gp_Pnt.getCPtr(P3d), preci, gp.gp_Pnt2d.getCPtr(firstP2d), gp.gp_Pnt2d.getCPtr(lastP2d), ref firstpar, ref lastpar, forward);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retBoolean;
   }
 
   public bool DegeneratedValues(gp.gp_Pnt P3d, double preci, ref gp.gp_Pnt2d firstP2d, ref gp.gp_Pnt2d lastP2d, ref double firstpar, ref double lastpar) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DegeneratedValues__SWIG_1(f, gp.gp_Pnt.getCPtr(P3d), preci, gp.gp_Pnt2d.getCPtr(firstP2d), gp.gp_Pnt2d.getCPtr(lastP2d), ref firstpar, ref lastpar);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DegeneratedValues__SWIG_1(swigCPtr, gp.gp_Pnt.getCPtr(P3d), preci, gp.gp_Pnt2d.getCPtr(firstP2d), gp.gp_Pnt2d.getCPtr(lastP2d), ref firstpar, ref lastpar);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retBoolean;
   }
 
   public bool ProjectDegenerated(gp.gp_Pnt P3d, double preci, gp.gp_Pnt2d neighbour, ref gp.gp_Pnt2d result) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ProjectDegenerated__SWIG_0(f, gp.gp_Pnt.getCPtr(P3d), preci, gp.gp_Pnt2d.getCPtr(neighbour), gp.gp_Pnt2d.getCPtr(result));
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ProjectDegenerated__SWIG_0(swigCPtr, gp.gp_Pnt.getCPtr(P3d), preci, gp.gp_Pnt2d.getCPtr(neighbour), gp.gp_Pnt2d.getCPtr(result));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retBoolean;
   }
@@ -133,39 +133,39 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// wrapper, not a new array.
   /// </summary>
   public bool ProjectDegenerated(int nbrPnt, TColgp.TColgp_Array1OfPnt points, ref TColgp.TColgp_Array1OfPnt2d pnt2d, double preci, bool direct) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ProjectDegenerated__SWIG_1(f, nbrPnt, TColgp.TColgp_Array1OfPnt.getCPtr(points), TColgp.TColgp_Array1OfPnt2d.getCPtr(pnt2d), preci, direct);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ProjectDegenerated__SWIG_1(swigCPtr, nbrPnt, TColgp.TColgp_Array1OfPnt.getCPtr(points), TColgp.TColgp_Array1OfPnt2d.getCPtr(pnt2d), preci, direct);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retBoolean;
   }
 
   public bool IsDegenerated(gp.gp_Pnt2d p2d1, gp.gp_Pnt2d p2d2, double tol, double ratio) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsDegenerated__SWIG_1(f, gp.gp_Pnt2d.getCPtr(p2d1), gp.gp_Pnt2d.getCPtr(p2d2), tol, ratio);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsDegenerated__SWIG_1(swigCPtr, gp.gp_Pnt2d.getCPtr(p2d1), gp.gp_Pnt2d.getCPtr(p2d2), tol, ratio);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retBoolean;
   }
 
   public void Bounds(ref double ufirst, ref double ulast, ref double vfirst, ref double vlast) {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Bounds(f, ref ufirst, ref ulast, ref vfirst, ref vlast);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Bounds(swigCPtr, ref ufirst, ref ulast, ref vfirst, ref vlast);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void ComputeBoundIsos() {
-    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ComputeBoundIsos(f);
+    SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ComputeBoundIsos(swigCPtr);
     
   }
 
   public Geom.Geom_Curve UIso(double U) {
-    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UIso(f, U), true);
+    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UIso(swigCPtr, U), true);
     return retCurvelue;
   }
 
   public Geom.Geom_Curve VIso(double V) {
-    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VIso(f, V), true);
+    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VIso(swigCPtr, V), true);
     return retCurvelue;
   }
 
   public bool IsUClosed(double preci) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsUClosed__SWIG_0(f, preci);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsUClosed__SWIG_0(swigCPtr, preci);
     return retBoolean;
   }
 
@@ -174,22 +174,22 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// tolerance.
   /// </summary>
   public bool IsUClosed() {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsUClosed__SWIG_1(f);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsUClosed__SWIG_1(swigCPtr);
     return retBoolean;
   }
 
   public bool IsVClosed(double preci) {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsVClosed__SWIG_0(f, preci);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsVClosed__SWIG_0(swigCPtr, preci);
     return retBoolean;
   }
 
   public bool IsVClosed() {
-    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsVClosed__SWIG_1(f);
+    bool retBoolean = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_IsVClosed__SWIG_1(swigCPtr);
     return retBoolean;
   }
 
   public gp.gp_Pnt2d ValueOfUV(gp.gp_Pnt P3D, double preci) {
-    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ValueOfUV(f, gp.gp_Pnt.getCPtr(P3D), preci), true);
+    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ValueOfUV(swigCPtr, gp.gp_Pnt.getCPtr(P3D), preci), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retPnt2dlue;
   }
@@ -199,13 +199,13 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// surfaces. maxpreci caps the accepted distance.
   /// </summary>
   public gp.gp_Pnt2d NextValueOfUV(gp.gp_Pnt2d p2dPrev, gp.gp_Pnt P3D, double preci, double maxpreci) {
-    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_0(f, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci, maxpreci), true);
+    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_0(swigCPtr, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci, maxpreci), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retPnt2dlue;
   }
 
   public gp.gp_Pnt2d NextValueOfUV(gp.gp_Pnt2d p2dPrev, gp.gp_Pnt P3D, double preci) {
-    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_1(f, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci), true);
+    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_1(swigCPtr, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retPnt2dlue;
   }
@@ -215,45 +215,45 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// preci before using U and V.
   /// </summary>
   public double UVFromIso(gp.gp_Pnt P3D, double preci, ref double U, ref double V) {
-    double retdoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UVFromIso(f, gp.gp_Pnt.getCPtr(P3D), preci, ref U, ref V);
+    double retdoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UVFromIso(swigCPtr, gp.gp_Pnt.getCPtr(P3D), preci, ref U, ref V);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return retdoubleue;
   }
 
   public double UCloseVal() {
-    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UCloseVal(f);
+    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UCloseVal(swigCPtr);
     return retDoubleue;
   }
 
   public double VCloseVal() {
-    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VCloseVal(f);
+    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VCloseVal(swigCPtr);
     return retDoubleue;
   }
 
   public Bnd.Bnd_Box GetBoxUF() {
     // The boxes are borrowed views (no ownership) tied to this analyser as parent, so they must
     // not outlive it. They are filled only after ComputeBoundIsos.
-    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxUF(f), false, this);
+    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxUF(swigCPtr), false, this);
     return retBox;
   }
 
   public Bnd.Bnd_Box GetBoxUL() {
-    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxUL(f), false, this);
+    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxUL(swigCPtr), false, this);
     return retBox;
   }
 
   public Bnd.Bnd_Box GetBoxVF() {
-    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxVF(f), false, this);
+    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxVF(swigCPtr), false, this);
     return retBox;
   }
 
   public Bnd.Bnd_Box GetBoxVL() {
-    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxVL(f), false, this);
+    Bnd.Bnd_Box retBox = new Bnd.Bnd_Box(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_GetBoxVL(swigCPtr), false, this);
     return retBox;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type retValue = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DynamicType(f), true);
+    Standard.Standard_Type retValue = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_DynamicType(swigCPtr), true);
     return retValue;
   }
 

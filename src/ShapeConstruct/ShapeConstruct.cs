@@ -23,22 +23,22 @@ public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
   }
 
   public virtual void Init(Geom.Geom_Surface surf, double preci) {
-    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Init__SWIG_0(f, Standard.Standard_Transient.getCPtr(surf), preci);
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Init__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(surf), preci);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Init(ShapeAnalysis.ShapeAnalysis_Surface surf, double preci) {
-    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Init__SWIG_1(f, Standard.Standard_Transient.getCPtr(surf), preci);
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Init__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(surf), preci);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetSurface(Geom.Geom_Surface surf) {
-    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetSurface__SWIG_0(f, Standard.Standard_Transient.getCPtr(surf));
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetSurface__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(surf));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetSurface(ShapeAnalysis.ShapeAnalysis_Surface surf) {
-    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetSurface__SWIG_1(f, Standard.Standard_Transient.getCPtr(surf));
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetSurface__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(surf));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -47,16 +47,16 @@ public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
   /// exception, so a native error here is not rethrown by these calls.
   /// </summary>
   public void SetPrecision(double preci) {
-    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetPrecision(f, preci);
+    SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_SetPrecision(swigCPtr, preci);
   }
 
   public bool BuildCurveMode() {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_BuildCurveMode(f);
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_BuildCurveMode(swigCPtr);
     return ret;
   }
 
   public int AdjustOverDegenMode() {
-    int ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_AdjustOverDegenMode(f);
+    int ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_AdjustOverDegenMode(swigCPtr);
     return ret;
   }
 
@@ -65,7 +65,7 @@ public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
   /// numbering.
   /// </summary>
   public bool Status(ShapeExtend.ShapeExtend_Status Status) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Status(f, (int)Status);
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Status(swigCPtr, (int)Status);
     return ret;
   }
 
@@ -75,25 +75,25 @@ public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
   /// </summary>
   public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg, int nbinterval) {
     // c2d is passed by pointer only; the managed c2d reference is not reassigned by this call.
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_0(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg, nbinterval);
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg, nbinterval);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_1(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg);
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_2(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity));
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_2(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool Perform(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_3(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_Perform__SWIG_3(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -103,31 +103,31 @@ public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
   /// shorter overloads likewise rely on native defaults.
   /// </summary>
   public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg, int nbinterval) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_0(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg, nbinterval);
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg, nbinterval);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity, int maxdeg) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_1(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg);
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity), maxdeg);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d, SWIG.SWIGTYPE_p_GeomAbs_Shape continuity) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_2(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity));
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_2(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(continuity));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool PerformByProjLib(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_3(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformByProjLib__SWIG_3(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool PerformAdvanced(Geom.Geom_Curve c3d, double First, double Last, Geom2d.Geom2d_Curve c2d) {
-    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformAdvanced(f, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
+    bool ret = SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_PerformAdvanced(swigCPtr, Standard.Standard_Transient.getCPtr(c3d), First, Last, Standard.Standard_Transient.getCPtr(c2d));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -136,7 +136,7 @@ public class ShapeConstruct_ProjectCurveOnSurface : MMgt.MMgt_TShared {
   /// Returns a newly owned type descriptor for the native runtime type, which may be a subclass.
   /// </summary>
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeConstruct_ProjectCurveOnSurface_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -19,7 +19,7 @@ namespace ShapeExtend {
         /// null pointer.
         /// </summary>
         public virtual void Send(Standard.Standard_Transient arg0, SWIG.SWIGTYPE_p_Message_Msg message, SWIG.SWIGTYPE_p_Message_Gravity gravity) {
-            SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_Send__SWIG_0(f, Standard.Standard_Transient.getCPtr(arg0), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
+            SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_Send__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(arg0), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
             // Without this check, the stored native exception would stay pending and be thrown
             // later from an unrelated call.
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
@@ -30,7 +30,7 @@ namespace ShapeExtend {
         /// Sends a message tied to a shape.
         /// </summary>
         public virtual void Send(TopoDS.TopoDS_Shape shape, SWIG.SWIGTYPE_p_Message_Msg message, SWIG.SWIGTYPE_p_Message_Gravity gravity) {
-            SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_Send__SWIG_1(f, TopoDS.TopoDS_Shape.getCPtr(shape), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
+            SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_Send__SWIG_1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
@@ -39,13 +39,13 @@ namespace ShapeExtend {
         /// Sends a message that has no object attached.
         /// </summary>
         public virtual void Send(SWIG.SWIGTYPE_p_Message_Msg message, SWIG.SWIGTYPE_p_Message_Gravity gravity) {
-            SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_Send__SWIG_2(f, SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
+            SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_Send__SWIG_2(swigCPtr, SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
         }
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_DynamicType(f), true);
+            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_DynamicType(swigCPtr), true);
             return a;
         }
         /// <summary>

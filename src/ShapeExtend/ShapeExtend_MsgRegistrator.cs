@@ -19,11 +19,11 @@ public class ShapeExtend_MsgRegistrator : ShapeExtend_BasicMsgRegistrator {
   /// this native registrator.
   /// </summary>
   public override void Send(Standard.Standard_Transient arg0, SWIG.SWIGTYPE_p_Message_Msg message, SWIG.SWIGTYPE_p_Message_Gravity gravity) {
-    SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_Send__SWIG_0(f, Standard.Standard_Transient.getCPtr(arg0), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
+    SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_Send__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(arg0), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  }
 
   public override void Send(TopoDS.TopoDS_Shape shape, SWIG.SWIGTYPE_p_Message_Msg message, SWIG.SWIGTYPE_p_Message_Gravity gravity) {
-    SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_Send__SWIG_1(f, TopoDS.TopoDS_Shape.getCPtr(shape), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
+    SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_Send__SWIG_1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), SWIG.SWIGTYPE_p_Message_Msg.getCPtr(message), SWIG.SWIGTYPE_p_Message_Gravity.getCPtr(gravity));
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  }
 
       /// <summary>
@@ -31,7 +31,7 @@ public class ShapeExtend_MsgRegistrator : ShapeExtend_BasicMsgRegistrator {
       /// not outlive the registrator's native object, and disposing it never frees the map.
       /// </summary>
       public ShapeExtend_DataMapOfTransientListOfMsg MapTransient() {
-    ShapeExtend_DataMapOfTransientListOfMsg ret = new ShapeExtend_DataMapOfTransientListOfMsg(SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_MapTransient(f), false, this);
+    ShapeExtend_DataMapOfTransientListOfMsg ret = new ShapeExtend_DataMapOfTransientListOfMsg(SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_MapTransient(swigCPtr), false, this);
     return ret;
   }
 
@@ -39,12 +39,12 @@ public class ShapeExtend_MsgRegistrator : ShapeExtend_BasicMsgRegistrator {
   /// Same rule as MapTransient: the view borrows the map and keeps this wrapper alive.
   /// </summary>
   public ShapeExtend_DataMapOfShapeListOfMsg MapShape() {
-    ShapeExtend_DataMapOfShapeListOfMsg ret = new ShapeExtend_DataMapOfShapeListOfMsg(SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_MapShape(f), false, this);
+    ShapeExtend_DataMapOfShapeListOfMsg ret = new ShapeExtend_DataMapOfShapeListOfMsg(SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_MapShape(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_MsgRegistrator_DynamicType(swigCPtr), true);
     return ret;
   }
   /// <summary>

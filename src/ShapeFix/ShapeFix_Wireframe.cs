@@ -33,7 +33,7 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// call.
   /// </summary>
   public virtual void ClearStatuses() {
-    BribeNo680PINVOKE.ShapeFix_Wireframe_ClearStatuses(f);
+    BribeNo680PINVOKE.ShapeFix_Wireframe_ClearStatuses(swigCPtr);
   }
 
   /// <summary>
@@ -41,7 +41,7 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// input.
   /// </summary>
   public void Load(TopoDS.TopoDS_Shape shape) {
-    BribeNo680PINVOKE.ShapeFix_Wireframe_Load(f, TopoDS.TopoDS_Shape.getCPtr(shape));
+    BribeNo680PINVOKE.ShapeFix_Wireframe_Load(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -49,12 +49,12 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// Returns true when any gap was changed; StatusWireGaps gives the detail.
   /// </summary>
   public bool FixWireGaps() {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_FixWireGaps(f);
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_FixWireGaps(swigCPtr);
     return ret;
   }
 
   public bool FixSmallEdges() {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_FixSmallEdges(f);
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_FixSmallEdges(swigCPtr);
     return ret;
   }
 
@@ -63,7 +63,7 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// rebind them, so pass allocated maps. Their contents feed MergeSmallEdges.
   /// </summary>
   public bool CheckSmallEdges(ref TopTools.TopTools_MapOfShape theSmallEdges, ref TopTools.TopTools_DataMapOfShapeListOfShape theEdgeToFaces, ref TopTools.TopTools_DataMapOfShapeListOfShape theFaceWithSmall, ref TopTools.TopTools_MapOfShape theMultyEdges) {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_CheckSmallEdges(f, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges));
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_CheckSmallEdges(swigCPtr, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -73,7 +73,7 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// adjacent edges may be merged.
   /// </summary>
   public bool MergeSmallEdges(ref TopTools.TopTools_MapOfShape theSmallEdges, ref TopTools.TopTools_DataMapOfShapeListOfShape theEdgeToFaces, ref TopTools.TopTools_DataMapOfShapeListOfShape theFaceWithSmall, ref TopTools.TopTools_MapOfShape theMultyEdges, bool theModeDrop, double theLimitAngle) {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_MergeSmallEdges__SWIG_0(f, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges), theModeDrop, theLimitAngle);
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_MergeSmallEdges__SWIG_0(swigCPtr, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges), theModeDrop, theLimitAngle);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -82,13 +82,13 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// Same as the overload above, with the native default limit angle.
   /// </summary>
   public bool MergeSmallEdges(ref TopTools.TopTools_MapOfShape theSmallEdges, ref TopTools.TopTools_DataMapOfShapeListOfShape theEdgeToFaces, ref TopTools.TopTools_DataMapOfShapeListOfShape theFaceWithSmall, ref TopTools.TopTools_MapOfShape theMultyEdges, bool theModeDrop) {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_MergeSmallEdges__SWIG_1(f, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges), theModeDrop);
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_MergeSmallEdges__SWIG_1(swigCPtr, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges), theModeDrop);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool MergeSmallEdges(ref TopTools.TopTools_MapOfShape theSmallEdges, ref TopTools.TopTools_DataMapOfShapeListOfShape theEdgeToFaces, ref TopTools.TopTools_DataMapOfShapeListOfShape theFaceWithSmall, ref TopTools.TopTools_MapOfShape theMultyEdges) {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_MergeSmallEdges__SWIG_2(f, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges));
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_MergeSmallEdges__SWIG_2(swigCPtr, TopTools.TopTools_MapOfShape.getCPtr(theSmallEdges), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theEdgeToFaces), TopTools.TopTools_DataMapOfShapeListOfShape.getCPtr(theFaceWithSmall), TopTools.TopTools_MapOfShape.getCPtr(theMultyEdges));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -97,12 +97,12 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// The status enum is passed as its integer value and tested against the last gap fix run.
   /// </summary>
   public bool StatusWireGaps(ShapeExtend.ShapeExtend_Status status) {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_StatusWireGaps(f, (int)status);
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_StatusWireGaps(swigCPtr, (int)status);
     return ret;
   }
 
   public bool StatusSmallEdges(ShapeExtend.ShapeExtend_Status status) {
-    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_StatusSmallEdges(f, (int)status);
+    bool ret = BribeNo680PINVOKE.ShapeFix_Wireframe_StatusSmallEdges(swigCPtr, (int)status);
     return ret;
   }
 
@@ -111,25 +111,25 @@ public class ShapeFix_Wireframe : ShapeFix_Root {
   /// effect.
   /// </summary>
   public TopoDS.TopoDS_Shape Shape() {
-    TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(BribeNo680PINVOKE.ShapeFix_Wireframe_Shape(f), true);
+    TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(BribeNo680PINVOKE.ShapeFix_Wireframe_Shape(swigCPtr), true);
     return ret;
   }
 
   public bool ModeDropSmallEdges() {
-    return BribeNo680PINVOKE.ShapeFix_Wireframe_ModeDropSmallEdges(f);
+    return BribeNo680PINVOKE.ShapeFix_Wireframe_ModeDropSmallEdges(swigCPtr);
   }
 
   public void SetLimitAngle(double theLimitAngle) {
-    BribeNo680PINVOKE.ShapeFix_Wireframe_SetLimitAngle(f, theLimitAngle);
+    BribeNo680PINVOKE.ShapeFix_Wireframe_SetLimitAngle(swigCPtr, theLimitAngle);
   }
 
   public double LimitAngle() {
-    double ret = BribeNo680PINVOKE.ShapeFix_Wireframe_LimitAngle(f);
+    double ret = BribeNo680PINVOKE.ShapeFix_Wireframe_LimitAngle(swigCPtr);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.ShapeFix_Wireframe_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.ShapeFix_Wireframe_DynamicType(swigCPtr), true);
     return ret;
   }
 

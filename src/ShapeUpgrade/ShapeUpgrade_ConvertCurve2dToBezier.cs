@@ -17,11 +17,11 @@ namespace ShapeUpgrade {
     /// rethrown here.
     /// </summary>
     public override void Compute() {
-      SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_Compute(f);
+      SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_Compute(swigCPtr);
     }
 
     public override void Build(bool Segment) {
-      SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_Build(f, Segment);
+      SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_Build(swigCPtr, Segment);
     }
 
     /// <summary>
@@ -29,12 +29,12 @@ namespace ShapeUpgrade {
     /// which the curve was split.
     /// </summary>
     public SWIG.SWIGTYPE_p_Handle_TColStd_HSequenceOfReal SplitParams() {
-      SWIG.SWIGTYPE_p_Handle_TColStd_HSequenceOfReal ret = new SWIG.SWIGTYPE_p_Handle_TColStd_HSequenceOfReal(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_SplitParams(f), true);
+      SWIG.SWIGTYPE_p_Handle_TColStd_HSequenceOfReal ret = new SWIG.SWIGTYPE_p_Handle_TColStd_HSequenceOfReal(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_SplitParams(swigCPtr), true);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve2dToBezier_DynamicType(swigCPtr), true);
       return ret;
     }
 

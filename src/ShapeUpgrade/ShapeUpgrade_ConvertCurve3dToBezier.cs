@@ -31,29 +31,29 @@ public class ShapeUpgrade_ConvertCurve3dToBezier : ShapeUpgrade_SplitCurve3d {
   /// before calling them.
   /// </summary>
   public void SetLineMode(bool mode) {
-    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SetLineMode(f, mode);
+    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SetLineMode(swigCPtr, mode);
   }
 
   public bool GetLineMode() {
-    bool ret = BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_GetLineMode(f);
+    bool ret = BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_GetLineMode(swigCPtr);
     return ret;
   }
 
   public void SetCircleMode(bool mode) {
-    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SetCircleMode(f, mode);
+    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SetCircleMode(swigCPtr, mode);
   }
 
   public bool GetCircleMode() {
-    bool ret = BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_GetCircleMode(f);
+    bool ret = BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_GetCircleMode(swigCPtr);
     return ret;
   }
 
   public void SetConicMode(bool mode) {
-    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SetConicMode(f, mode);
+    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SetConicMode(swigCPtr, mode);
   }
 
   public bool GetConicMode() {
-    bool ret = BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_GetConicMode(f);
+    bool ret = BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_GetConicMode(swigCPtr);
     return ret;
   }
 
@@ -62,22 +62,22 @@ public class ShapeUpgrade_ConvertCurve3dToBezier : ShapeUpgrade_SplitCurve3d {
   /// exist.
   /// </summary>
   public override void Compute() {
-    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_Compute(f);
+    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_Compute(swigCPtr);
   }
 
   public override void Build(bool Segment) {
-    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_Build(f, Segment);
+    BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_Build(swigCPtr, Segment);
   }
 
   public SWIGTYPE_p_Handle_TColStd_HSequenceOfReal SplitParams() {
     // Returns an owned wrapper around a handle to the native sequence of parameters at which the
     // curve was split.
-    SWIGTYPE_p_Handle_TColStd_HSequenceOfReal ret = new SWIGTYPE_p_Handle_TColStd_HSequenceOfReal(BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SplitParams(f), true);
+    SWIGTYPE_p_Handle_TColStd_HSequenceOfReal ret = new SWIGTYPE_p_Handle_TColStd_HSequenceOfReal(BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_SplitParams(swigCPtr), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.ShapeUpgrade_ConvertCurve3dToBezier_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -26,29 +26,29 @@ public class ShapeUpgrade_SplitCurve3dContinuity : ShapeUpgrade_SplitCurve3d {
   public void SetCriterion(SWIG.SWIGTYPE_p_GeomAbs_Shape Criterion) {
     // Only this setter checks for a pending native exception, because it is the only one here that
     // passes a wrapped pointer that can be rejected.
-    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_SetCriterion(f, SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(Criterion));
+    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_SetCriterion(swigCPtr, SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(Criterion));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetTolerance(double Tol) {
-    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_SetTolerance(f, Tol);
+    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_SetTolerance(swigCPtr, Tol);
     
   }
 
   public override void Compute() {
-    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_Compute(f);
+    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_Compute(swigCPtr);
     
   }
 
   public Geom.Geom_Curve GetCurve() {
     // The returned wrapper takes ownership (true), so every call yields a separate managed handle
     // to the curve.
-    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_GetCurve(f), true);
+    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_GetCurve(swigCPtr), true);
     return retCurvelue;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type retValue = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_DynamicType(f), true);
+    Standard.Standard_Type retValue = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_DynamicType(swigCPtr), true);
     return retValue;
   }
 

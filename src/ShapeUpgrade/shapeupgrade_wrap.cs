@@ -19,20 +19,20 @@ public class ShapeUpgrade_SplitSurfaceArea : ShapeUpgrade_SplitSurface {
   public ShapeUpgrade_SplitSurfaceArea() : this(SWIG.BribeNo680PINVOKE.new_ShapeUpgrade_SplitSurfaceArea(), true) {
   }
   public int NbParts() {
-    return SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_NbParts(f);
+    return SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_NbParts(swigCPtr);
   }
       /// <summary>
       /// The Segment flag is passed through unchanged to the native Compute; the overload without
       /// it uses the native default.
       /// </summary>
       public override void Compute(bool Segment) {
-    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_Compute__SWIG_0(f, Segment);
+    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_Compute__SWIG_0(swigCPtr, Segment);
   }
   public override void Compute() {
-    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_Compute__SWIG_1(f);
+    SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_Compute__SWIG_1(swigCPtr);
   }
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitSurfaceArea_DynamicType(swigCPtr), true);
     return ret;
   }
   /// <summary>

@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 public class Standard_Transient : IDisposable {
   protected HandleRef swigCPtr;
   protected bool swigCMemOwn;
-  protected HandleRef f { get { return swigCPtr; } }
 
   internal Standard_Transient(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;

@@ -14,54 +14,54 @@ public class Standard_Type : Standard_Transient {
   }
   public string Name()
   {
-  string ret = SWIG.BribeNo680PINVOKE.Standard_Type_Name(f);
+  string ret = SWIG.BribeNo680PINVOKE.Standard_Type_Name(swigCPtr);
   return ret;
   }  public int Size()
   {
-  int ret = SWIG.BribeNo680PINVOKE.Standard_Type_Size(f);
+  int ret = SWIG.BribeNo680PINVOKE.Standard_Type_Size(swigCPtr);
   return ret;
   }  public bool SubType(Standard_Type aOther) {
-  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_SubType__SWIG_0(f, Standard_Transient.getCPtr(aOther));
+  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_SubType__SWIG_0(swigCPtr, Standard_Transient.getCPtr(aOther));
    // The native side records C++ exceptions as pending instead of unwinding through managed
    // frames, so the pending flag must be checked right after the call and rethrown here.
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  return ret;
   }  public bool SubType(string theName)
   {
-  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_SubType__SWIG_1(f, theName);
+  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_SubType__SWIG_1(swigCPtr, theName);
   return ret;
   }  public bool IsImported()
   {
-  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsImported(f);
+  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsImported(swigCPtr);
   return ret;
   }  public bool IsPrimitive()
   {
-  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsPrimitive(f);
+  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsPrimitive(swigCPtr);
   return ret;
   }  public bool IsEnumeration()
   {
-  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsEnumeration(f);
+  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsEnumeration(swigCPtr);
   return ret;
   }  public bool IsClass()
   {
-  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsClass(f);
+  bool ret = SWIG.BribeNo680PINVOKE.Standard_Type_IsClass(swigCPtr);
   return ret;
   }  public int NumberOfParent()
   {
-  int ret = SWIG.BribeNo680PINVOKE.Standard_Type_NumberOfParent(f);
+  int ret = SWIG.BribeNo680PINVOKE.Standard_Type_NumberOfParent(swigCPtr);
   return ret;
   }  public int NumberOfAncestor()
   {
-  int ret = SWIG.BribeNo680PINVOKE.Standard_Type_NumberOfAncestor(f);
+  int ret = SWIG.BribeNo680PINVOKE.Standard_Type_NumberOfAncestor(swigCPtr);
   return ret;
   }  public void Print(SWIG.SWIGTYPE_p_Standard_OStream s) {
-    SWIG.BribeNo680PINVOKE.Standard_Type_Print(f, SWIG.SWIGTYPE_p_Standard_OStream.getCPtr(s));
+    SWIG.BribeNo680PINVOKE.Standard_Type_Print(swigCPtr, SWIG.SWIGTYPE_p_Standard_OStream.getCPtr(s));
    if(SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();  }
   /// <summary>
   /// The returned wrapper is created with ownership true, so disposing it releases its own
   /// reference to the native descriptor.
   /// </summary>
   public override Standard_Type DynamicType() {
-    Standard_Type ret = new Standard_Type(SWIG.BribeNo680PINVOKE.Standard_Type_DynamicType(f), true);
+    Standard_Type ret = new Standard_Type(SWIG.BribeNo680PINVOKE.Standard_Type_DynamicType(swigCPtr), true);
     return ret;
   }
   /// <summary>

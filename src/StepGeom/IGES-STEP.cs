@@ -21,7 +21,7 @@ public StepGeom_CompositeCurve() : this(BribeNo680PINVOKE.new_StepGeom_Composite
   /// and the self-intersection flag in one call.
   /// </summary>
   public override void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName) {
-    BribeNo680PINVOKE.StepGeom_CompositeCurve_Init__SWIG_0(f, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
+    BribeNo680PINVOKE.StepGeom_CompositeCurve_Init__SWIG_0(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
     // The pending native error must be checked right after the call. If it is left unchecked, it
     // surfaces later from an unrelated call.
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
@@ -30,46 +30,46 @@ public StepGeom_CompositeCurve() : this(BribeNo680PINVOKE.new_StepGeom_Composite
   public virtual void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepGeom_HArray1OfCompositeCurveSegment aSegments, StepData.StepData_Logical aSelfIntersect) {
     // Enum values cross the native boundary as int, so the managed enum order must match the
     // native one.
-    BribeNo680PINVOKE.StepGeom_CompositeCurve_Init__SWIG_1(f, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aSegments), (int)aSelfIntersect);
+    BribeNo680PINVOKE.StepGeom_CompositeCurve_Init__SWIG_1(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aSegments), (int)aSelfIntersect);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetSegments(StepGeom_HArray1OfCompositeCurveSegment aSegments) {
-    BribeNo680PINVOKE.StepGeom_CompositeCurve_SetSegments(f, Standard.Standard_Transient.getCPtr(aSegments));
+    BribeNo680PINVOKE.StepGeom_CompositeCurve_SetSegments(swigCPtr, Standard.Standard_Transient.getCPtr(aSegments));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public StepGeom_HArray1OfCompositeCurveSegment Segments() {
     // Each call builds a new owning wrapper around the returned handle, so the caller should
     // dispose each result separately.
-    StepGeom_HArray1OfCompositeCurveSegment ret = new StepGeom_HArray1OfCompositeCurveSegment(BribeNo680PINVOKE.StepGeom_CompositeCurve_Segments(f), true);
+    StepGeom_HArray1OfCompositeCurveSegment ret = new StepGeom_HArray1OfCompositeCurveSegment(BribeNo680PINVOKE.StepGeom_CompositeCurve_Segments(swigCPtr), true);
     return ret;
   }
 
   public StepGeom_CompositeCurveSegment SegmentsValue(int num) {
     // num is passed through unchanged, so its range and base are decided by native code.
-    StepGeom_CompositeCurveSegment ret = new StepGeom_CompositeCurveSegment(BribeNo680PINVOKE.StepGeom_CompositeCurve_SegmentsValue(f, num), true);
+    StepGeom_CompositeCurveSegment ret = new StepGeom_CompositeCurveSegment(BribeNo680PINVOKE.StepGeom_CompositeCurve_SegmentsValue(swigCPtr, num), true);
     return ret;
   }
 
   public int NbSegments() {
-    int ret = BribeNo680PINVOKE.StepGeom_CompositeCurve_NbSegments(f);
+    int ret = BribeNo680PINVOKE.StepGeom_CompositeCurve_NbSegments(swigCPtr);
     return ret;
   }
 
   public void SetSelfIntersect(StepData.StepData_Logical aSelfIntersect) {
-    BribeNo680PINVOKE.StepGeom_CompositeCurve_SetSelfIntersect(f, (int)aSelfIntersect);
+    BribeNo680PINVOKE.StepGeom_CompositeCurve_SetSelfIntersect(swigCPtr, (int)aSelfIntersect);
   }
 
   public StepData.StepData_Logical SelfIntersect() {
     // The int from native code is cast back without range checking. An unexpected value yields an
     // undefined enum member instead of an error.
-    StepData.StepData_Logical ret = (StepData.StepData_Logical)BribeNo680PINVOKE.StepGeom_CompositeCurve_SelfIntersect(f);
+    StepData.StepData_Logical ret = (StepData.StepData_Logical)BribeNo680PINVOKE.StepGeom_CompositeCurve_SelfIntersect(swigCPtr);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_CompositeCurve_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_CompositeCurve_DynamicType(swigCPtr), true);
     return ret;
   }
 
@@ -102,7 +102,7 @@ public class StepGeom_CompositeCurveOnSurface : StepGeom_CompositeCurve {
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_CompositeCurveOnSurface_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_CompositeCurveOnSurface_DynamicType(swigCPtr), true);
     return ret;
   }
 
@@ -136,13 +136,13 @@ namespace ShapeProcess {
   /// instead of being returned as false.
   /// </summary>
   public virtual bool Perform(ShapeProcess_Context context) {
-    bool ret = BribeNo680PINVOKE.ShapeProcess_Operator_Perform(f, Standard.Standard_Transient.getCPtr(context));
+    bool ret = BribeNo680PINVOKE.ShapeProcess_Operator_Perform(swigCPtr, Standard.Standard_Transient.getCPtr(context));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.ShapeProcess_Operator_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.ShapeProcess_Operator_DynamicType(swigCPtr), true);
     return ret;
   }
 
@@ -505,16 +505,16 @@ namespace SelectBasics {
   /// The priority is stored as given, with no range check on the managed side.
   /// </summary>
   public void Set(int aPriority) {
-    BribeNo680PINVOKE.SelectBasics_EntityOwner_Set(f, aPriority);
+    BribeNo680PINVOKE.SelectBasics_EntityOwner_Set(swigCPtr, aPriority);
   }
 
   public int Priority() {
-    int ret = BribeNo680PINVOKE.SelectBasics_EntityOwner_Priority(f);
+    int ret = BribeNo680PINVOKE.SelectBasics_EntityOwner_Priority(swigCPtr);
     return ret;
   }
 
   public virtual bool HasLocation() {
-    bool ret = BribeNo680PINVOKE.SelectBasics_EntityOwner_HasLocation(f);
+    bool ret = BribeNo680PINVOKE.SelectBasics_EntityOwner_HasLocation(swigCPtr);
     return ret;
   }
 
@@ -522,24 +522,24 @@ namespace SelectBasics {
   /// This may throw a native error, while ResetLocation and HasLocation do no pending-error check.
   /// </summary>
   public virtual void SetLocation(TopLoc.TopLoc_Location aLoc) {
-    BribeNo680PINVOKE.SelectBasics_EntityOwner_SetLocation(f, TopLoc.TopLoc_Location.getCPtr(aLoc));
+    BribeNo680PINVOKE.SelectBasics_EntityOwner_SetLocation(swigCPtr, TopLoc.TopLoc_Location.getCPtr(aLoc));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void ResetLocation() {
-    BribeNo680PINVOKE.SelectBasics_EntityOwner_ResetLocation(f);
+    BribeNo680PINVOKE.SelectBasics_EntityOwner_ResetLocation(swigCPtr);
   }
 
   /// <summary>
   /// Returns a new owning Location wrapper on each call, not a live view of the owner's location.
   /// </summary>
   public virtual TopLoc.TopLoc_Location Location() {
-    TopLoc.TopLoc_Location ret = new TopLoc.TopLoc_Location(BribeNo680PINVOKE.SelectBasics_EntityOwner_Location(f), true);
+    TopLoc.TopLoc_Location ret = new TopLoc.TopLoc_Location(BribeNo680PINVOKE.SelectBasics_EntityOwner_Location(swigCPtr), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.SelectBasics_EntityOwner_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.SelectBasics_EntityOwner_DynamicType(swigCPtr), true);
     return ret;
   }
 
@@ -569,7 +569,7 @@ namespace Prs3d {
 }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Prs3d_BasicAspect_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Prs3d_BasicAspect_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -13,7 +13,7 @@ namespace StepGeom {
     }
 
     public override void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepGeom_CartesianPoint aLocation) {
-      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_Init__SWIG_0(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aLocation));
+      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_Init__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aLocation));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -22,12 +22,12 @@ namespace StepGeom {
     /// The Direction arguments are passed even when their flag is false.
     /// </summary>
     public virtual void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepGeom_CartesianPoint aLocation, bool hasAaxis, StepGeom_Direction aAxis, bool hasArefDirection, StepGeom_Direction aRefDirection) {
-      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_Init__SWIG_1(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aLocation), hasAaxis, Standard.Standard_Transient.getCPtr(aAxis), hasArefDirection, Standard.Standard_Transient.getCPtr(aRefDirection));
+      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_Init__SWIG_1(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aLocation), hasAaxis, Standard.Standard_Transient.getCPtr(aAxis), hasArefDirection, Standard.Standard_Transient.getCPtr(aRefDirection));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetAxis(StepGeom_Direction aAxis) {
-      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_SetAxis(f, Standard.Standard_Transient.getCPtr(aAxis));
+      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_SetAxis(swigCPtr, Standard.Standard_Transient.getCPtr(aAxis));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -35,24 +35,24 @@ namespace StepGeom {
     /// Clears the optional axis. HasAxis is the way to tell whether one is set.
     /// </summary>
     public void UnSetAxis() {
-      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_UnSetAxis(f);
+      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_UnSetAxis(swigCPtr);
     }
 
     /// <summary>
     /// This does not consult HasAxis. Check HasAxis first when the axis may be unset.
     /// </summary>
     public StepGeom_Direction Axis() {
-      StepGeom_Direction ret = new StepGeom_Direction(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_Axis(f), true);
+      StepGeom_Direction ret = new StepGeom_Direction(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_Axis(swigCPtr), true);
       return ret;
     }
 
     public bool HasAxis() {
-      bool ret = SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_HasAxis(f);
+      bool ret = SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_HasAxis(swigCPtr);
       return ret;
     }
 
     public void SetRefDirection(StepGeom_Direction aRefDirection) {
-      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_SetRefDirection(f, Standard.Standard_Transient.getCPtr(aRefDirection));
+      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_SetRefDirection(swigCPtr, Standard.Standard_Transient.getCPtr(aRefDirection));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -60,21 +60,21 @@ namespace StepGeom {
     /// Counterpart of UnSetAxis for the reference direction, with no pending-error check.
     /// </summary>
     public void UnSetRefDirection() {
-      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_UnSetRefDirection(f);
+      SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_UnSetRefDirection(swigCPtr);
     }
 
     public StepGeom_Direction RefDirection() {
-      StepGeom_Direction ret = new StepGeom_Direction(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_RefDirection(f), true);
+      StepGeom_Direction ret = new StepGeom_Direction(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_RefDirection(swigCPtr), true);
       return ret;
     }
 
     public bool HasRefDirection() {
-      bool ret = SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_HasRefDirection(f);
+      bool ret = SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_HasRefDirection(swigCPtr);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_Axis2Placement3d_DynamicType(swigCPtr), true);
       return ret;
     }
 

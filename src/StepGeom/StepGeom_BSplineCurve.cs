@@ -13,7 +13,7 @@ namespace StepGeom {
     }
 
     public override void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName) {
-      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_Init__SWIG_0(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
+      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_Init__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -22,27 +22,27 @@ namespace StepGeom {
     /// side must therefore keep the same numbering as the native ones.
     /// </summary>
     public virtual void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName, int aDegree, StepGeom_HArray1OfCartesianPoint aControlPointsList, StepGeom_BSplineCurveForm aCurveForm, StepData.StepData_Logical aClosedCurve, StepData.StepData_Logical aSelfIntersect) {
-      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_Init__SWIG_1(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), aDegree, Standard.Standard_Transient.getCPtr(aControlPointsList), (int)aCurveForm, (int)aClosedCurve, (int)aSelfIntersect);
+      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_Init__SWIG_1(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), aDegree, Standard.Standard_Transient.getCPtr(aControlPointsList), (int)aCurveForm, (int)aClosedCurve, (int)aSelfIntersect);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public void SetDegree(int aDegree) {
-      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetDegree(f, aDegree);
+      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetDegree(swigCPtr, aDegree);
     }
 
     public int Degree() {
-      int ret = SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_Degree(f);
+      int ret = SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_Degree(swigCPtr);
       return ret;
     }
 
     public void SetControlPointsList(StepGeom_HArray1OfCartesianPoint aControlPointsList) {
-      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetControlPointsList(f, Standard.Standard_Transient.getCPtr(aControlPointsList));
+      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetControlPointsList(swigCPtr, Standard.Standard_Transient.getCPtr(aControlPointsList));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public StepGeom_HArray1OfCartesianPoint ControlPointsList() {
       // The returned list wrapper owns its handle.
-      StepGeom_HArray1OfCartesianPoint ret = new StepGeom_HArray1OfCartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_ControlPointsList(f), true);
+      StepGeom_HArray1OfCartesianPoint ret = new StepGeom_HArray1OfCartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_ControlPointsList(swigCPtr), true);
       return ret;
     }
 
@@ -51,23 +51,23 @@ namespace StepGeom {
     /// normally as counted by NbControlPointsList.
     /// </summary>
     public StepGeom_CartesianPoint ControlPointsListValue(int num) {
-      StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_ControlPointsListValue(f, num), true);
+      StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_ControlPointsListValue(swigCPtr, num), true);
       return ret;
     }
 
     public int NbControlPointsList() {
-      int ret = SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_NbControlPointsList(f);
+      int ret = SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_NbControlPointsList(swigCPtr);
       return ret;
     }
 
     public void SetCurveForm(StepGeom_BSplineCurveForm aCurveForm) {
-      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetCurveForm(f, (int)aCurveForm);
+      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetCurveForm(swigCPtr, (int)aCurveForm);
     }
 
     public StepGeom_BSplineCurveForm CurveForm() {
       // An int cast to an enum never fails in C#. A native value with no matching member comes
       // back as an unnamed enum value, not as an error.
-      StepGeom_BSplineCurveForm ret = (StepGeom_BSplineCurveForm)SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_CurveForm(f);
+      StepGeom_BSplineCurveForm ret = (StepGeom_BSplineCurveForm)SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_CurveForm(swigCPtr);
       return ret;
     }
 
@@ -75,25 +75,25 @@ namespace StepGeom {
     /// Unlike the handle setters, the setters for plain values do no pending-error check.
     /// </summary>
     public void SetClosedCurve(StepData.StepData_Logical aClosedCurve) {
-      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetClosedCurve(f, (int)aClosedCurve);
+      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetClosedCurve(swigCPtr, (int)aClosedCurve);
     }
 
     public StepData.StepData_Logical ClosedCurve() {
-      StepData.StepData_Logical ret = (StepData.StepData_Logical)SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_ClosedCurve(f);
+      StepData.StepData_Logical ret = (StepData.StepData_Logical)SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_ClosedCurve(swigCPtr);
       return ret;
     }
 
     public void SetSelfIntersect(StepData.StepData_Logical aSelfIntersect) {
-      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetSelfIntersect(f, (int)aSelfIntersect);
+      SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SetSelfIntersect(swigCPtr, (int)aSelfIntersect);
     }
 
     public StepData.StepData_Logical SelfIntersect() {
-      StepData.StepData_Logical ret = (StepData.StepData_Logical)SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SelfIntersect(f);
+      StepData.StepData_Logical ret = (StepData.StepData_Logical)SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_SelfIntersect(swigCPtr);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_BSplineCurve_DynamicType(swigCPtr), true);
       return ret;
     }
 

@@ -17,7 +17,7 @@ namespace StepGeom {
     }
 
     public override void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepGeom_Axis2Placement3d aPosition) {
-      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_Init__SWIG_0(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aPosition));
+      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_Init__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aPosition));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -26,7 +26,7 @@ namespace StepGeom {
     /// the radius and semi-angle.
     /// </summary>
     public virtual void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepGeom_Axis2Placement3d aPosition, double aRadius, double aSemiAngle) {
-      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_Init__SWIG_1(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aPosition), aRadius, aSemiAngle);
+      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_Init__SWIG_1(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aPosition), aRadius, aSemiAngle);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -35,25 +35,25 @@ namespace StepGeom {
     /// managed exception.
     /// </summary>
     public void SetRadius(double aRadius) {
-      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_SetRadius(f, aRadius);
+      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_SetRadius(swigCPtr, aRadius);
     }
 
     public double Radius() {
-      double ret = SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_Radius(f);
+      double ret = SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_Radius(swigCPtr);
       return ret;
     }
 
     public void SetSemiAngle(double aSemiAngle) {
-      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_SetSemiAngle(f, aSemiAngle);
+      SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_SetSemiAngle(swigCPtr, aSemiAngle);
     }
 
     public double SemiAngle() {
-      double ret = SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_SemiAngle(f);
+      double ret = SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_SemiAngle(swigCPtr);
       return ret;
     }
 
     public override Standard.Standard_Type DynamicType() {
-      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_DynamicType(f), true);
+      Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_ConicalSurface_DynamicType(swigCPtr), true);
       return ret;
     }
 

@@ -26,54 +26,54 @@ public class StepGeom_HArray1OfCartesianPoint : MMgt.MMgt_TShared {
   }
 
   public void Init(StepGeom_CartesianPoint V) {
-    SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Init(f, Standard.Standard_Transient.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Init(swigCPtr, Standard.Standard_Transient.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Length(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Lower(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Upper(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, StepGeom_CartesianPoint Value) {
-    SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_SetValue(f, Index, Standard.Standard_Transient.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_SetValue(swigCPtr, Index, Standard.Standard_Transient.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public StepGeom_CartesianPoint Value(int Index) {
-    StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Value(f, Index), true);
+    StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Value(swigCPtr, Index), true);
     return ret;
   }
 
   public StepGeom_CartesianPoint ChangeValue(int Index) {
-    StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_ChangeValue(f, Index), true);
+    StepGeom_CartesianPoint ret = new StepGeom_CartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_ChangeValue(swigCPtr, Index), true);
     return ret;
   }
 
   public StepGeom_Array1OfCartesianPoint Array1() {
     // The view does not own its memory and keeps this array as its parent so the storage is not
     // freed.
-    StepGeom_Array1OfCartesianPoint ret = new StepGeom_Array1OfCartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Array1(f), false, this);
+    StepGeom_Array1OfCartesianPoint ret = new StepGeom_Array1OfCartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public StepGeom_Array1OfCartesianPoint ChangeArray1() {
-    StepGeom_Array1OfCartesianPoint ret = new StepGeom_Array1OfCartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_ChangeArray1(f), false, this);
+    StepGeom_Array1OfCartesianPoint ret = new StepGeom_Array1OfCartesianPoint(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepGeom_HArray1OfCartesianPoint_DynamicType(swigCPtr), true);
     return ret;
   }
 

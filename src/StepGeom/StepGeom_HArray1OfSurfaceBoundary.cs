@@ -32,27 +32,27 @@ public class StepGeom_HArray1OfSurfaceBoundary : MMgt.MMgt_TShared {
   /// Overwrites every element from Lower() to Upper() with V.
   /// </summary>
   public void Init(StepGeom_SurfaceBoundary V) {
-    BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Init(f, StepGeom_SurfaceBoundary.getCPtr(V));
+    BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Init(swigCPtr, StepGeom_SurfaceBoundary.getCPtr(V));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Length(f);
+    int ret = BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Lower(f);
+    int ret = BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Upper(f);
+    int ret = BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, StepGeom_SurfaceBoundary Value) {
-    BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_SetValue(f, Index, StepGeom_SurfaceBoundary.getCPtr(Value));
+    BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_SetValue(swigCPtr, Index, StepGeom_SurfaceBoundary.getCPtr(Value));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -61,12 +61,12 @@ public class StepGeom_HArray1OfSurfaceBoundary : MMgt.MMgt_TShared {
   /// free anything themselves.
   /// </summary>
   public StepGeom_SurfaceBoundary Value(int Index) {
-    StepGeom_SurfaceBoundary ret = new StepGeom_SurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Value(f, Index), false, this);
+    StepGeom_SurfaceBoundary ret = new StepGeom_SurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public StepGeom_SurfaceBoundary ChangeValue(int Index) {
-    StepGeom_SurfaceBoundary ret = new StepGeom_SurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_ChangeValue(f, Index), false, this);
+    StepGeom_SurfaceBoundary ret = new StepGeom_SurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -75,17 +75,17 @@ public class StepGeom_HArray1OfSurfaceBoundary : MMgt.MMgt_TShared {
   /// holds it as parent.
   /// </summary>
   public StepGeom_Array1OfSurfaceBoundary Array1() {
-    StepGeom_Array1OfSurfaceBoundary ret = new StepGeom_Array1OfSurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Array1(f), false, this);
+    StepGeom_Array1OfSurfaceBoundary ret = new StepGeom_Array1OfSurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public StepGeom_Array1OfSurfaceBoundary ChangeArray1() {
-    StepGeom_Array1OfSurfaceBoundary ret = new StepGeom_Array1OfSurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_ChangeArray1(f), false, this);
+    StepGeom_Array1OfSurfaceBoundary ret = new StepGeom_Array1OfSurfaceBoundary(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepGeom_HArray1OfSurfaceBoundary_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -24,24 +24,24 @@ public class StepShape_EdgeBasedWireframeModel : StepGeom.StepGeom_GeometricRepr
   }
 
   public void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aRepresentationItem_Name, StepShape_HArray1OfConnectedEdgeSet aEbwmBoundary) {
-    BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_Init(f, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aRepresentationItem_Name), Standard.Standard_Transient.getCPtr(aEbwmBoundary));
+    BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_Init(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aRepresentationItem_Name), Standard.Standard_Transient.getCPtr(aEbwmBoundary));
     // Native errors are only recorded during the call. This check rethrows them here instead of
     // leaving them pending.
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public StepShape_HArray1OfConnectedEdgeSet EbwmBoundary() {
-    StepShape_HArray1OfConnectedEdgeSet ret = new StepShape_HArray1OfConnectedEdgeSet(BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_EbwmBoundary(f), true);
+    StepShape_HArray1OfConnectedEdgeSet ret = new StepShape_HArray1OfConnectedEdgeSet(BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_EbwmBoundary(swigCPtr), true);
     return ret;
   }
 
   public void SetEbwmBoundary(StepShape_HArray1OfConnectedEdgeSet EbwmBoundary) {
-    BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_SetEbwmBoundary(f, Standard.Standard_Transient.getCPtr(EbwmBoundary));
+    BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_SetEbwmBoundary(swigCPtr, Standard.Standard_Transient.getCPtr(EbwmBoundary));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_EdgeBasedWireframeModel_DynamicType(swigCPtr), true);
     return ret;
   }
 

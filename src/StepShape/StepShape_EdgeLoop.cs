@@ -20,24 +20,24 @@ public class StepShape_EdgeLoop : StepShape_Loop {
   /// list.
   /// </summary>
   public override void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName) {
-    SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_Init__SWIG_0(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
+    SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_Init__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void Init(SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepShape_HArray1OfOrientedEdge aEdgeList) {
-    SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_Init__SWIG_1(f, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aEdgeList));
+    SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_Init__SWIG_1(swigCPtr, SWIG.SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aEdgeList));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetEdgeList(StepShape_HArray1OfOrientedEdge aEdgeList) {
-    SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_SetEdgeList(f, Standard.Standard_Transient.getCPtr(aEdgeList));
+    SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_SetEdgeList(swigCPtr, Standard.Standard_Transient.getCPtr(aEdgeList));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public StepShape_HArray1OfOrientedEdge EdgeList() {
     // Returns a separate wrapper over the shared native array, so changes to it show up in the
     // loop.
-    StepShape_HArray1OfOrientedEdge ret = new StepShape_HArray1OfOrientedEdge(SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_EdgeList(f), true);
+    StepShape_HArray1OfOrientedEdge ret = new StepShape_HArray1OfOrientedEdge(SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_EdgeList(swigCPtr), true);
     return ret;
   }
 
@@ -45,17 +45,17 @@ public class StepShape_EdgeLoop : StepShape_Loop {
   /// num follows the bounds of the native edge array; NbEdgeList gives the count.
   /// </summary>
   public StepShape_OrientedEdge EdgeListValue(int num) {
-    StepShape_OrientedEdge ret = new StepShape_OrientedEdge(SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_EdgeListValue(f, num), true);
+    StepShape_OrientedEdge ret = new StepShape_OrientedEdge(SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_EdgeListValue(swigCPtr, num), true);
     return ret;
   }
 
   public int NbEdgeList() {
-    int ret = SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_NbEdgeList(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_NbEdgeList(swigCPtr);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepShape_EdgeLoop_DynamicType(swigCPtr), true);
     return ret;
   }
 

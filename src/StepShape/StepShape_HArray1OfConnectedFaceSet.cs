@@ -30,55 +30,55 @@ public class StepShape_HArray1OfConnectedFaceSet : MMgt.MMgt_TShared {
   /// Sets every element to V.
   /// </summary>
   public void Init(StepShape_ConnectedFaceSet V) {
-    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Init(f, Standard.Standard_Transient.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Init(swigCPtr, Standard.Standard_Transient.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Length(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Lower(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Upper(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, StepShape_ConnectedFaceSet Value) {
-    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_SetValue(f, Index, Standard.Standard_Transient.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_SetValue(swigCPtr, Index, Standard.Standard_Transient.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public StepShape_ConnectedFaceSet Value(int Index) {
     // The result is an owning wrapper that holds its own handle reference to the element.
-    StepShape_ConnectedFaceSet ret = new StepShape_ConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Value(f, Index), true);
+    StepShape_ConnectedFaceSet ret = new StepShape_ConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Value(swigCPtr, Index), true);
     return ret;
   }
 
   public StepShape_ConnectedFaceSet ChangeValue(int Index) {
-    StepShape_ConnectedFaceSet ret = new StepShape_ConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_ChangeValue(f, Index), true);
+    StepShape_ConnectedFaceSet ret = new StepShape_ConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_ChangeValue(swigCPtr, Index), true);
     return ret;
   }
 
   public StepShape_Array1OfConnectedFaceSet Array1() {
     // The plain array view is not owned and keeps this object as its parent, so it stays valid
     // only while the parent is alive.
-    StepShape_Array1OfConnectedFaceSet ret = new StepShape_Array1OfConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Array1(f), false, this);
+    StepShape_Array1OfConnectedFaceSet ret = new StepShape_Array1OfConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public StepShape_Array1OfConnectedFaceSet ChangeArray1() {
-    StepShape_Array1OfConnectedFaceSet ret = new StepShape_Array1OfConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_ChangeArray1(f), false, this);
+    StepShape_Array1OfConnectedFaceSet ret = new StepShape_Array1OfConnectedFaceSet(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfConnectedFaceSet_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -36,27 +36,27 @@ public class StepShape_HArray1OfEdge : MMgt.MMgt_TShared {
   }
 
   public void Init(StepShape_Edge V) {
-    BribeNo680PINVOKE.StepShape_HArray1OfEdge_Init(f, Standard.Standard_Transient.getCPtr(V));
+    BribeNo680PINVOKE.StepShape_HArray1OfEdge_Init(swigCPtr, Standard.Standard_Transient.getCPtr(V));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = BribeNo680PINVOKE.StepShape_HArray1OfEdge_Length(f);
+    int ret = BribeNo680PINVOKE.StepShape_HArray1OfEdge_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = BribeNo680PINVOKE.StepShape_HArray1OfEdge_Lower(f);
+    int ret = BribeNo680PINVOKE.StepShape_HArray1OfEdge_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = BribeNo680PINVOKE.StepShape_HArray1OfEdge_Upper(f);
+    int ret = BribeNo680PINVOKE.StepShape_HArray1OfEdge_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, StepShape_Edge Value) {
-    BribeNo680PINVOKE.StepShape_HArray1OfEdge_SetValue(f, Index, Standard.Standard_Transient.getCPtr(Value));
+    BribeNo680PINVOKE.StepShape_HArray1OfEdge_SetValue(swigCPtr, Index, Standard.Standard_Transient.getCPtr(Value));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -64,29 +64,29 @@ public class StepShape_HArray1OfEdge : MMgt.MMgt_TShared {
   /// Each call wraps the returned pointer in a new owning StepShape_Edge.
   /// </summary>
   public StepShape_Edge Value(int Index) {
-    StepShape_Edge ret = new StepShape_Edge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_Value(f, Index), true);
+    StepShape_Edge ret = new StepShape_Edge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_Value(swigCPtr, Index), true);
     return ret;
   }
 
   public StepShape_Edge ChangeValue(int Index) {
-    StepShape_Edge ret = new StepShape_Edge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_ChangeValue(f, Index), true);
+    StepShape_Edge ret = new StepShape_Edge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_ChangeValue(swigCPtr, Index), true);
     return ret;
   }
 
   public StepShape_Array1OfEdge Array1() {
     // The view is built non-owning with this as parent, so this array stays alive as long as the
     // view does.
-    StepShape_Array1OfEdge ret = new StepShape_Array1OfEdge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_Array1(f), false, this);
+    StepShape_Array1OfEdge ret = new StepShape_Array1OfEdge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public StepShape_Array1OfEdge ChangeArray1() {
-    StepShape_Array1OfEdge ret = new StepShape_Array1OfEdge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_ChangeArray1(f), false, this);
+    StepShape_Array1OfEdge ret = new StepShape_Array1OfEdge(BribeNo680PINVOKE.StepShape_HArray1OfEdge_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_HArray1OfEdge_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_HArray1OfEdge_DynamicType(swigCPtr), true);
     return ret;
   }
 

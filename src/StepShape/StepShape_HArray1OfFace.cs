@@ -36,27 +36,27 @@ public class StepShape_HArray1OfFace : MMgt.MMgt_TShared {
   }
 
   public void Init(StepShape_Face V) {
-    BribeNo680PINVOKE.StepShape_HArray1OfFace_Init(f, Standard.Standard_Transient.getCPtr(V));
+    BribeNo680PINVOKE.StepShape_HArray1OfFace_Init(swigCPtr, Standard.Standard_Transient.getCPtr(V));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = BribeNo680PINVOKE.StepShape_HArray1OfFace_Length(f);
+    int ret = BribeNo680PINVOKE.StepShape_HArray1OfFace_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = BribeNo680PINVOKE.StepShape_HArray1OfFace_Lower(f);
+    int ret = BribeNo680PINVOKE.StepShape_HArray1OfFace_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = BribeNo680PINVOKE.StepShape_HArray1OfFace_Upper(f);
+    int ret = BribeNo680PINVOKE.StepShape_HArray1OfFace_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, StepShape_Face Value) {
-    BribeNo680PINVOKE.StepShape_HArray1OfFace_SetValue(f, Index, Standard.Standard_Transient.getCPtr(Value));
+    BribeNo680PINVOKE.StepShape_HArray1OfFace_SetValue(swigCPtr, Index, Standard.Standard_Transient.getCPtr(Value));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -64,29 +64,29 @@ public class StepShape_HArray1OfFace : MMgt.MMgt_TShared {
   /// Each call wraps the returned pointer in a new owning StepShape_Face.
   /// </summary>
   public StepShape_Face Value(int Index) {
-    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_HArray1OfFace_Value(f, Index), true);
+    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_HArray1OfFace_Value(swigCPtr, Index), true);
     return ret;
   }
 
   public StepShape_Face ChangeValue(int Index) {
-    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_HArray1OfFace_ChangeValue(f, Index), true);
+    StepShape_Face ret = new StepShape_Face(BribeNo680PINVOKE.StepShape_HArray1OfFace_ChangeValue(swigCPtr, Index), true);
     return ret;
   }
 
   public StepShape_Array1OfFace Array1() {
     // The view is built non-owning with this as parent, so this array stays alive as long as the
     // view does.
-    StepShape_Array1OfFace ret = new StepShape_Array1OfFace(BribeNo680PINVOKE.StepShape_HArray1OfFace_Array1(f), false, this);
+    StepShape_Array1OfFace ret = new StepShape_Array1OfFace(BribeNo680PINVOKE.StepShape_HArray1OfFace_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public StepShape_Array1OfFace ChangeArray1() {
-    StepShape_Array1OfFace ret = new StepShape_Array1OfFace(BribeNo680PINVOKE.StepShape_HArray1OfFace_ChangeArray1(f), false, this);
+    StepShape_Array1OfFace ret = new StepShape_Array1OfFace(BribeNo680PINVOKE.StepShape_HArray1OfFace_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_HArray1OfFace_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_HArray1OfFace_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -32,27 +32,27 @@ public class StepShape_HArray1OfShell : global::MMgt.MMgt_TShared {
   }
 
   public void Init(global::StepShape.StepShape_Shell V) {
-    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Init(f, global::StepShape.StepShape_Shell.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Init(swigCPtr, global::StepShape.StepShape_Shell.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Length(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Lower(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Upper(f);
+    int ret = SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, global::StepShape.StepShape_Shell Value) {
-    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_SetValue(f, Index, global::StepShape.StepShape_Shell.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_SetValue(swigCPtr, Index, global::StepShape.StepShape_Shell.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -60,12 +60,12 @@ public class StepShape_HArray1OfShell : global::MMgt.MMgt_TShared {
   /// Element wrappers are created without ownership and with this array as parent.
   /// </summary>
   public global::StepShape.StepShape_Shell Value(int Index) {
-    global::StepShape.StepShape_Shell ret = new global::StepShape.StepShape_Shell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Value(f, Index), false, this);
+    global::StepShape.StepShape_Shell ret = new global::StepShape.StepShape_Shell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public global::StepShape.StepShape_Shell ChangeValue(int Index) {
-    global::StepShape.StepShape_Shell ret = new global::StepShape.StepShape_Shell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_ChangeValue(f, Index), false, this);
+    global::StepShape.StepShape_Shell ret = new global::StepShape.StepShape_Shell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
@@ -74,18 +74,18 @@ public class StepShape_HArray1OfShell : global::MMgt.MMgt_TShared {
   /// collected while the view is reachable.
   /// </summary>
   public global::StepShape.StepShape_Array1OfShell Array1() {
-    global::StepShape.StepShape_Array1OfShell ret = new global::StepShape.StepShape_Array1OfShell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Array1(f), false, this);
+    global::StepShape.StepShape_Array1OfShell ret = new global::StepShape.StepShape_Array1OfShell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public global::StepShape.StepShape_Array1OfShell ChangeArray1() {
-    global::StepShape.StepShape_Array1OfShell ret = new global::StepShape.StepShape_Array1OfShell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_ChangeArray1(f), false, this);
+    global::StepShape.StepShape_Array1OfShell ret = new global::StepShape.StepShape_Array1OfShell(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override global::Standard.Standard_Type DynamicType() {
     // Unlike the element views, the type descriptor is wrapped with ownership.
-    global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_DynamicType(f), true);
+    global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.StepShape_HArray1OfShell_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -23,29 +23,29 @@ public class StepShape_VertexLoop : StepShape_Loop {
   }
 
   public override void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName) {
-    BribeNo680PINVOKE.StepShape_VertexLoop_Init__SWIG_0(f, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
+    BribeNo680PINVOKE.StepShape_VertexLoop_Init__SWIG_0(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Init(SWIGTYPE_p_Handle_TCollection_HAsciiString aName, StepShape_Vertex aLoopVertex) {
-    BribeNo680PINVOKE.StepShape_VertexLoop_Init__SWIG_1(f, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aLoopVertex));
+    BribeNo680PINVOKE.StepShape_VertexLoop_Init__SWIG_1(swigCPtr, SWIGTYPE_p_Handle_TCollection_HAsciiString.getCPtr(aName), Standard.Standard_Transient.getCPtr(aLoopVertex));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetLoopVertex(StepShape_Vertex aLoopVertex) {
-    BribeNo680PINVOKE.StepShape_VertexLoop_SetLoopVertex(f, Standard.Standard_Transient.getCPtr(aLoopVertex));
+    BribeNo680PINVOKE.StepShape_VertexLoop_SetLoopVertex(swigCPtr, Standard.Standard_Transient.getCPtr(aLoopVertex));
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public StepShape_Vertex LoopVertex() {
     // The result is constructed as owning (true), unlike the translator Value methods, which
     // return non-owning views.
-    StepShape_Vertex ret = new StepShape_Vertex(BribeNo680PINVOKE.StepShape_VertexLoop_LoopVertex(f), true);
+    StepShape_Vertex ret = new StepShape_Vertex(BribeNo680PINVOKE.StepShape_VertexLoop_LoopVertex(swigCPtr), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_VertexLoop_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.StepShape_VertexLoop_DynamicType(swigCPtr), true);
     return ret;
   }
 

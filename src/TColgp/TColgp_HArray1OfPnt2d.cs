@@ -34,55 +34,55 @@ public class TColgp_HArray1OfPnt2d : MMgt.MMgt_TShared {
   }
 
   public void Init(gp.gp_Pnt2d V) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Init(f, gp.gp_Pnt2d.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Init(swigCPtr, gp.gp_Pnt2d.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int Length() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Length(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Length(swigCPtr);
     return ret;
   }
 
   public int Lower() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Lower(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Lower(swigCPtr);
     return ret;
   }
 
   public int Upper() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Upper(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Upper(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Index, gp.gp_Pnt2d Value) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_SetValue(f, Index, gp.gp_Pnt2d.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_SetValue(swigCPtr, Index, gp.gp_Pnt2d.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Pnt2d Value(int Index) {
     // Value and ChangeValue return non-owning views parented to this wrapper. Disposing a view
     // never frees the array's storage.
-    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Value(f, Index), false, this);
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public gp.gp_Pnt2d ChangeValue(int Index) {
-    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_ChangeValue(f, Index), false, this);
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
   public TColgp_Array1OfPnt2d Array1() {
     // Array1 and ChangeArray1 lend the underlying array the same way.
-    TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Array1(f), false, this);
+    TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_Array1(swigCPtr), false, this);
     return ret;
   }
 
   public TColgp_Array1OfPnt2d ChangeArray1() {
-    TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_ChangeArray1(f), false, this);
+    TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_ChangeArray1(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray1OfPnt2d_DynamicType(swigCPtr), true);
     return ret;
   }
 

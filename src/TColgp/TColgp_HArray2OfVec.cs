@@ -35,70 +35,70 @@ public class TColgp_HArray2OfVec : MMgt.MMgt_TShared {
   }
 
   public void Init(gp.gp_Vec V) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_Init(f, gp.gp_Vec.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_Init(swigCPtr, gp.gp_Vec.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int ColLength() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_ColLength(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_ColLength(swigCPtr);
     return ret;
   }
 
   public int RowLength() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_RowLength(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_RowLength(swigCPtr);
     return ret;
   }
 
   public int LowerCol() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_LowerCol(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_LowerCol(swigCPtr);
     return ret;
   }
 
   public int LowerRow() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_LowerRow(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_LowerRow(swigCPtr);
     return ret;
   }
 
   public int UpperCol() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_UpperCol(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_UpperCol(swigCPtr);
     return ret;
   }
 
   public int UpperRow() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_UpperRow(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_UpperRow(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Row, int Col, gp.gp_Vec Value) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_SetValue(f, Row, Col, gp.gp_Vec.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_SetValue(swigCPtr, Row, Col, gp.gp_Vec.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Vec Value(int Row, int Col) {
     // Value and ChangeValue return non-owning views into the array's storage. The views are
     // parented to this wrapper so the array outlives them, and disposing a view frees nothing.
-    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_Value(f, Row, Col), false, this);
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_Value(swigCPtr, Row, Col), false, this);
     return ret;
   }
 
   public gp.gp_Vec ChangeValue(int Row, int Col) {
-    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_ChangeValue(f, Row, Col), false, this);
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_ChangeValue(swigCPtr, Row, Col), false, this);
     return ret;
   }
 
   public TColgp_Array2OfVec Array2() {
     // Array2 and ChangeArray2 lend the underlying array the same way.
-    TColgp_Array2OfVec ret = new TColgp_Array2OfVec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_Array2(f), false, this);
+    TColgp_Array2OfVec ret = new TColgp_Array2OfVec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_Array2(swigCPtr), false, this);
     return ret;
   }
 
   public TColgp_Array2OfVec ChangeArray2() {
-    TColgp_Array2OfVec ret = new TColgp_Array2OfVec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_ChangeArray2(f), false, this);
+    TColgp_Array2OfVec ret = new TColgp_Array2OfVec(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_ChangeArray2(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec_DynamicType(swigCPtr), true);
     return ret;
   }
 

@@ -24,73 +24,73 @@ public class TColgp_HArray2OfVec2d : MMgt.MMgt_TShared {
   }
 
   public void Init(gp.gp_Vec2d V) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_Init(f, gp.gp_Vec2d.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_Init(swigCPtr, gp.gp_Vec2d.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int ColLength() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_ColLength(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_ColLength(swigCPtr);
     return ret;
   }
 
   public int RowLength() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_RowLength(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_RowLength(swigCPtr);
     return ret;
   }
 
   public int LowerCol() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_LowerCol(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_LowerCol(swigCPtr);
     return ret;
   }
 
   public int LowerRow() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_LowerRow(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_LowerRow(swigCPtr);
     return ret;
   }
 
   public int UpperCol() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_UpperCol(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_UpperCol(swigCPtr);
     return ret;
   }
 
   public int UpperRow() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_UpperRow(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_UpperRow(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Row, int Col, gp.gp_Vec2d Value) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_SetValue(f, Row, Col, gp.gp_Vec2d.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_SetValue(swigCPtr, Row, Col, gp.gp_Vec2d.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_Vec2d Value(int Row, int Col) {
     // Returns an element view that does not own memory. The array is kept as its parent, so the
     // view cannot outlive it, and disposing the view frees nothing.
-    gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_Value(f, Row, Col), false, this);
+    gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_Value(swigCPtr, Row, Col), false, this);
     return ret;
   }
 
   public gp.gp_Vec2d ChangeValue(int Row, int Col) {
     // Shares Value's ownership rule: the result points into this array.
-    gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_ChangeValue(f, Row, Col), false, this);
+    gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_ChangeValue(swigCPtr, Row, Col), false, this);
     return ret;
   }
 
   public TColgp_Array2OfVec2d Array2() {
     // Returns the underlying array as a non-owning view parented to this object. ChangeArray2
     // follows the same rule.
-    TColgp_Array2OfVec2d ret = new TColgp_Array2OfVec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_Array2(f), false, this);
+    TColgp_Array2OfVec2d ret = new TColgp_Array2OfVec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_Array2(swigCPtr), false, this);
     return ret;
   }
 
   public TColgp_Array2OfVec2d ChangeArray2() {
-    TColgp_Array2OfVec2d ret = new TColgp_Array2OfVec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_ChangeArray2(f), false, this);
+    TColgp_Array2OfVec2d ret = new TColgp_Array2OfVec2d(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_ChangeArray2(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
     // The returned descriptor is owned by the wrapper that holds it.
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfVec2d_DynamicType(swigCPtr), true);
     return ret;
   }
 

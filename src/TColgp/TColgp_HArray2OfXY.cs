@@ -23,73 +23,73 @@ public class TColgp_HArray2OfXY : MMgt.MMgt_TShared {
   }
 
   public void Init(gp.gp_XY V) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_Init(f, gp.gp_XY.getCPtr(V));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_Init(swigCPtr, gp.gp_XY.getCPtr(V));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public int ColLength() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_ColLength(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_ColLength(swigCPtr);
     return ret;
   }
 
   public int RowLength() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_RowLength(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_RowLength(swigCPtr);
     return ret;
   }
 
   public int LowerCol() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_LowerCol(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_LowerCol(swigCPtr);
     return ret;
   }
 
   public int LowerRow() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_LowerRow(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_LowerRow(swigCPtr);
     return ret;
   }
 
   public int UpperCol() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_UpperCol(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_UpperCol(swigCPtr);
     return ret;
   }
 
   public int UpperRow() {
-    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_UpperRow(f);
+    int ret = SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_UpperRow(swigCPtr);
     return ret;
   }
 
   public void SetValue(int Row, int Col, gp.gp_XY Value) {
-    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_SetValue(f, Row, Col, gp.gp_XY.getCPtr(Value));
+    SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_SetValue(swigCPtr, Row, Col, gp.gp_XY.getCPtr(Value));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public gp.gp_XY Value(int Row, int Col) {
     // Returns a non-owning view into this array, parented to it so the array stays reachable while
     // the view is in use. Disposing the view frees nothing.
-    gp.gp_XY ret = new gp.gp_XY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_Value(f, Row, Col), false, this);
+    gp.gp_XY ret = new gp.gp_XY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_Value(swigCPtr, Row, Col), false, this);
     return ret;
   }
 
   public gp.gp_XY ChangeValue(int Row, int Col) {
     // Same ownership as Value: the result refers into this array's storage.
-    gp.gp_XY ret = new gp.gp_XY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_ChangeValue(f, Row, Col), false, this);
+    gp.gp_XY ret = new gp.gp_XY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_ChangeValue(swigCPtr, Row, Col), false, this);
     return ret;
   }
 
   public TColgp_Array2OfXY Array2() {
     // The whole inner array comes back as a non-owning view tied to this handle array.
     // ChangeArray2 behaves the same way.
-    TColgp_Array2OfXY ret = new TColgp_Array2OfXY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_Array2(f), false, this);
+    TColgp_Array2OfXY ret = new TColgp_Array2OfXY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_Array2(swigCPtr), false, this);
     return ret;
   }
 
   public TColgp_Array2OfXY ChangeArray2() {
-    TColgp_Array2OfXY ret = new TColgp_Array2OfXY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_ChangeArray2(f), false, this);
+    TColgp_Array2OfXY ret = new TColgp_Array2OfXY(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_ChangeArray2(swigCPtr), false, this);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
     // The returned type descriptor is owned by its wrapper.
-    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_DynamicType(f), true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TColgp_HArray2OfXY_DynamicType(swigCPtr), true);
     return ret;
   }
 

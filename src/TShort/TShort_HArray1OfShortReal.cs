@@ -31,30 +31,30 @@ namespace TShort {
         }
 
         public void Init(float V) {
-            BribeNo680PINVOKE.TShort_HArray1OfShortReal_Init(this.f, V);
+            BribeNo680PINVOKE.TShort_HArray1OfShortReal_Init(this.swigCPtr, V);
         }
         
         public int Length() {
-            int ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Length(this.f);
+            int ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Length(this.swigCPtr);
             return ret;
         }
         
         public int Lower() {
-            int ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Lower(this.f);
+            int ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Lower(this.swigCPtr);
             return ret;
         }
         
         public int Upper() {
-            int ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Upper(this.f);
+            int ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Upper(this.swigCPtr);
             return ret;
         }
 
         public void SetValue(int Index, float Value) {
-            BribeNo680PINVOKE.TShort_HArray1OfShortReal_SetValue(this.f, Index, Value);
+            BribeNo680PINVOKE.TShort_HArray1OfShortReal_SetValue(this.swigCPtr, Index, Value);
         }
 
         public float Value(int Index) {
-            float ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Value(this.f, Index);
+            float ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_Value(this.swigCPtr, Index);
             return ret;
         }
 
@@ -63,24 +63,24 @@ namespace TShort {
         /// element; use SetValue to write.
         /// </summary>
         public float ChangeValue(int Index) {
-            float ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_ChangeValue(this.f, Index);
+            float ret = BribeNo680PINVOKE.TShort_HArray1OfShortReal_ChangeValue(this.swigCPtr, Index);
             return ret;
         }
         
         public TShort_Array1OfShortReal Array1() {
             // The returned array borrows native memory owned by this object (false), and passing
             // this as parent keeps this object alive while the borrowed view is in use.
-            TShort_Array1OfShortReal ret = new TShort_Array1OfShortReal(BribeNo680PINVOKE.TShort_HArray1OfShortReal_Array1(this.f), false, this);
+            TShort_Array1OfShortReal ret = new TShort_Array1OfShortReal(BribeNo680PINVOKE.TShort_HArray1OfShortReal_Array1(this.swigCPtr), false, this);
             return ret;
         }
         
         public TShort_Array1OfShortReal ChangeArray1() {
-            TShort_Array1OfShortReal ret = new TShort_Array1OfShortReal(BribeNo680PINVOKE.TShort_HArray1OfShortReal_ChangeArray1(this.f), false, this);
+            TShort_Array1OfShortReal ret = new TShort_Array1OfShortReal(BribeNo680PINVOKE.TShort_HArray1OfShortReal_ChangeArray1(this.swigCPtr), false, this);
             return ret;
         }
         
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.TShort_HArray1OfShortReal_DynamicType(this.f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.TShort_HArray1OfShortReal_DynamicType(this.swigCPtr), true);
             return ret;
         }
         

@@ -26,15 +26,15 @@ namespace V3d {
       /// V1, V2 and V3 are read as components in the color space named by Type.
       /// </summary>
       public void SetColor(Quantity.Quantity_TypeOfColor Type, double V1, double V2, double V3) {
-        SWIG.BribeNo680PINVOKE.V3d_Light_SetColor__SWIG_0(f, (int)Type, V1, V2, V3);
+        SWIG.BribeNo680PINVOKE.V3d_Light_SetColor__SWIG_0(swigCPtr, (int)Type, V1, V2, V3);
       }
 
       public void SetColor(Quantity.Quantity_NameOfColor Name) {
-        SWIG.BribeNo680PINVOKE.V3d_Light_SetColor__SWIG_1(f, (int)Name);
+        SWIG.BribeNo680PINVOKE.V3d_Light_SetColor__SWIG_1(swigCPtr, (int)Name);
       }
 
       public void SetColor(Quantity.Quantity_Color Name) {
-        SWIG.BribeNo680PINVOKE.V3d_Light_SetColor__SWIG_2(f, Quantity.Quantity_Color.getCPtr(Name));
+        SWIG.BribeNo680PINVOKE.V3d_Light_SetColor__SWIG_2(swigCPtr, Quantity.Quantity_Color.getCPtr(Name));
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
@@ -43,7 +43,7 @@ namespace V3d {
       /// color space.
       /// </summary>
       public void Color(Quantity.Quantity_TypeOfColor Type, ref double V1, ref double V2, ref double V3) {
-        SWIG.BribeNo680PINVOKE.V3d_Light_Color__SWIG_0(f, (int)Type, ref V1, ref V2, ref V3);
+        SWIG.BribeNo680PINVOKE.V3d_Light_Color__SWIG_0(swigCPtr, (int)Type, ref V1, ref V2, ref V3);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
@@ -51,38 +51,38 @@ namespace V3d {
       /// The nearest named color is written back into Name.
       /// </summary>
       public void Color(ref Quantity.Quantity_NameOfColor Name) {
-        SWIG.BribeNo680PINVOKE.V3d_Light_Color__SWIG_1(f, ref Name);
+        SWIG.BribeNo680PINVOKE.V3d_Light_Color__SWIG_1(swigCPtr, ref Name);
       }
 
       /// <summary>
       /// Returns a new owning Quantity_Color.
       /// </summary>
       public Quantity.Quantity_Color Color() {
-        Quantity.Quantity_Color ret = new Quantity.Quantity_Color(SWIG.BribeNo680PINVOKE.V3d_Light_Color__SWIG_2(f), true);
+        Quantity.Quantity_Color ret = new Quantity.Quantity_Color(SWIG.BribeNo680PINVOKE.V3d_Light_Color__SWIG_2(swigCPtr), true);
         return ret;
       }
 
       public V3d_TypeOfLight Type() {
-        V3d_TypeOfLight ret = (V3d_TypeOfLight)SWIG.BribeNo680PINVOKE.V3d_Light_Type(f);
+        V3d_TypeOfLight ret = (V3d_TypeOfLight)SWIG.BribeNo680PINVOKE.V3d_Light_Type(swigCPtr);
         return ret;
       }
 
       public bool Headlight() {
-        bool ret = SWIG.BribeNo680PINVOKE.V3d_Light_Headlight(f);
+        bool ret = SWIG.BribeNo680PINVOKE.V3d_Light_Headlight(swigCPtr);
         return ret;
       }
 
       public void SetHeadlight(bool theValue) {
-        SWIG.BribeNo680PINVOKE.V3d_Light_SetHeadlight(f, theValue);
+        SWIG.BribeNo680PINVOKE.V3d_Light_SetHeadlight(swigCPtr, theValue);
       }
 
       public bool IsDisplayed() {
-        bool ret = SWIG.BribeNo680PINVOKE.V3d_Light_IsDisplayed(f);
+        bool ret = SWIG.BribeNo680PINVOKE.V3d_Light_IsDisplayed(swigCPtr);
         return ret;
       }
 
       public override Standard.Standard_Type DynamicType() {
-        Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.V3d_Light_DynamicType(f), true);
+        Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.V3d_Light_DynamicType(swigCPtr), true);
         return ret;
       }
 
@@ -121,27 +121,27 @@ namespace V3d {
       /// Virtual, so a directional light can define position in its own way.
       /// </summary>
       public virtual void SetPosition(double X, double Y, double Z) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_SetPosition(f, X, Y, Z);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_SetPosition(swigCPtr, X, Y, Z);
       }
 
       public void SetTarget(double X, double Y, double Z) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_SetTarget(f, X, Y, Z);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_SetTarget(swigCPtr, X, Y, Z);
       }
 
       public void SetRadius(double Radius) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_SetRadius(f, Radius);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_SetRadius(swigCPtr, Radius);
       }
 
       /// <summary>
       /// The face on which the light is displayed depends on aView.
       /// </summary>
       public void OnHideFace(V3d_View aView) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_OnHideFace(f, Standard.Standard_Transient.getCPtr(aView));
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_OnHideFace(swigCPtr, Standard.Standard_Transient.getCPtr(aView));
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void OnSeeFace(V3d_View aView) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_OnSeeFace(f, Standard.Standard_Transient.getCPtr(aView));
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_OnSeeFace(swigCPtr, Standard.Standard_Transient.getCPtr(aView));
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
@@ -150,12 +150,12 @@ namespace V3d {
       /// Ypix in aView.
       /// </summary>
       public void Tracking(V3d_View aView, V3d_TypeOfPickLight WathPick, int Xpix, int Ypix) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Tracking(f, Standard.Standard_Transient.getCPtr(aView), (int)WathPick, Xpix, Ypix);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Tracking(swigCPtr, Standard.Standard_Transient.getCPtr(aView), (int)WathPick, Xpix, Ypix);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public virtual void Display(V3d_View aView, V3d_TypeOfRepresentation Representation) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Display__SWIG_0(f, Standard.Standard_Transient.getCPtr(aView), (int)Representation);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Display__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(aView), (int)Representation);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
@@ -163,16 +163,16 @@ namespace V3d {
       /// Uses the native default representation.
       /// </summary>
       public virtual void Display(V3d_View aView) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Display__SWIG_1(f, Standard.Standard_Transient.getCPtr(aView));
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Display__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(aView));
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void Erase() {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Erase(f);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Erase(swigCPtr);
       }
 
       public double Radius() {
-        double ret = SWIG.BribeNo680PINVOKE.V3d_PositionLight_Radius(f);
+        double ret = SWIG.BribeNo680PINVOKE.V3d_PositionLight_Radius(swigCPtr);
         return ret;
       }
 
@@ -180,7 +180,7 @@ namespace V3d {
       /// The result depends on the light's placement relative to aView.
       /// </summary>
       public bool SeeOrHide(V3d_View aView) {
-        bool ret = SWIG.BribeNo680PINVOKE.V3d_PositionLight_SeeOrHide(f, Standard.Standard_Transient.getCPtr(aView));
+        bool ret = SWIG.BribeNo680PINVOKE.V3d_PositionLight_SeeOrHide(swigCPtr, Standard.Standard_Transient.getCPtr(aView));
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
@@ -189,17 +189,17 @@ namespace V3d {
       /// The coordinates are written back through the ref parameters.
       /// </summary>
       public virtual void Position(ref double X, ref double Y, ref double Z) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Position(f, ref X, ref Y, ref Z);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Position(swigCPtr, ref X, ref Y, ref Z);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void Target(ref double X, ref double Y, ref double Z) {
-        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Target(f, ref X, ref Y, ref Z);
+        SWIG.BribeNo680PINVOKE.V3d_PositionLight_Target(swigCPtr, ref X, ref Y, ref Z);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public override Standard.Standard_Type DynamicType() {
-        Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.V3d_PositionLight_DynamicType(f), true);
+        Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.V3d_PositionLight_DynamicType(swigCPtr), true);
         return ret;
       }
 
@@ -270,32 +270,32 @@ namespace V3d {
       }
 
       public void SetDirection(V3d_TypeOfOrientation Direction) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetDirection__SWIG_0(f, (int)Direction);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetDirection__SWIG_0(swigCPtr, (int)Direction);
       }
 
       /// <summary>
       /// Xm, Ym and Zm give the direction vector.
       /// </summary>
       public void SetDirection(double Xm, double Ym, double Zm) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetDirection__SWIG_1(f, Xm, Ym, Zm);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetDirection__SWIG_1(swigCPtr, Xm, Ym, Zm);
       }
 
       /// <summary>
       /// Affects only where the light is drawn in the view, not the direction it shines.
       /// </summary>
       public void SetDisplayPosition(double X, double Y, double Z) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetDisplayPosition(f, X, Y, Z);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetDisplayPosition(swigCPtr, X, Y, Z);
       }
 
       /// <summary>
       /// Overrides the positional behaviour with the directional native implementation.
       /// </summary>
       public override void SetPosition(double Xp, double Yp, double Zp) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetPosition(f, Xp, Yp, Zp);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_SetPosition(swigCPtr, Xp, Yp, Zp);
       }
 
       public override void Display(V3d_View aView, V3d_TypeOfRepresentation Representation) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_Display(f, Standard.Standard_Transient.getCPtr(aView), (int)Representation);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_Display(swigCPtr, Standard.Standard_Transient.getCPtr(aView), (int)Representation);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
@@ -304,22 +304,22 @@ namespace V3d {
       /// directional semantics.
       /// </summary>
       public override void Position(ref double X, ref double Y, ref double Z) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_Position(f, ref X, ref Y, ref Z);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_Position(swigCPtr, ref X, ref Y, ref Z);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void DisplayPosition(ref double X, ref double Y, ref double Z) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_DisplayPosition(f, ref X, ref Y, ref Z);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_DisplayPosition(swigCPtr, ref X, ref Y, ref Z);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public void Direction(ref double Vx, ref double Vy, ref double Vz) {
-        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_Direction(f, ref Vx, ref Vy, ref Vz);
+        SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_Direction(swigCPtr, ref Vx, ref Vy, ref Vz);
         if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       }
 
       public override Standard.Standard_Type DynamicType() {
-        Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_DynamicType(f), true);
+        Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.V3d_DirectionalLight_DynamicType(swigCPtr), true);
         return ret;
       }
 

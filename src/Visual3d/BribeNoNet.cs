@@ -27,39 +27,39 @@ namespace Visual3d
     }
 
     public void Activate() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Activate(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Activate(swigCPtr);
     }
 
     public void Deactivate() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Deactivate(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Deactivate(swigCPtr);
     }
 
     public override void Destroy() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Destroy(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Destroy(swigCPtr);
     }
 
     public void Erase() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Erase__SWIG_0(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Erase__SWIG_0(swigCPtr);
     }
 
     public void Redraw() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Redraw(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Redraw(swigCPtr);
     }
 
     public void RedrawImmediate() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_RedrawImmediate(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_RedrawImmediate(swigCPtr);
     }
 
     public void Invalidate() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Invalidate(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Invalidate(swigCPtr);
     }
 
     public void Remove() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Remove(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Remove(swigCPtr);
     }
 
     public override void Update() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Update(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Update(swigCPtr);
     }
 
     /// <summary>
@@ -67,63 +67,63 @@ namespace Visual3d
     /// the caller disposes.
     /// </summary>
     public global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView ActivatedView() {
-      global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView ret = new global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ActivatedView(f), true);
+      global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView ret = new global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ActivatedView(swigCPtr), true);
       return ret;
     }
 
     public global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView DefinedView() {
-      global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView ret = new global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_DefinedView(f), true);
+      global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView ret = new global::SWIG.SWIGTYPE_p_Handle_Visual3d_HSequenceOfView(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_DefinedView(swigCPtr), true);
       return ret;
     }
 
     public int MaxNumOfViews() {
-      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_MaxNumOfViews(f);
+      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_MaxNumOfViews(swigCPtr);
       return ret;
     }
 
     public int Identification(global::Visual3d.Visual3d_View AView) {
-      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Identification__SWIG_0(f, Standard.Standard_Transient.getCPtr(AView));
+      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Identification__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(AView));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void UnIdentification(int aViewId) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnIdentification(f, aViewId);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnIdentification(swigCPtr, aViewId);
     }
 
     public override global::Graphic3d.Graphic3d_Structure Identification(int AId) {
-      global::Graphic3d.Graphic3d_Structure ret = new global::Graphic3d.Graphic3d_Structure(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Identification__SWIG_1(f, AId), true);
+      global::Graphic3d.Graphic3d_Structure ret = new global::Graphic3d.Graphic3d_Structure(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Identification__SWIG_1(swigCPtr, AId), true);
       return ret;
     }
 
     public override int Identification() {
-      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Identification__SWIG_2(f);
+      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Identification__SWIG_2(swigCPtr);
       return ret;
     }
 
     public override void ChangeDisplayPriority(global::Graphic3d.Graphic3d_Structure AStructure, int OldPriority, int NewPriority) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ChangeDisplayPriority(f, Standard.Standard_Transient.getCPtr(AStructure), OldPriority, NewPriority);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ChangeDisplayPriority(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure), OldPriority, NewPriority);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void ChangeZLayer(global::Graphic3d.Graphic3d_Structure theStructure, int theLayerId) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ChangeZLayer(f, Standard.Standard_Transient.getCPtr(theStructure), theLayerId);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ChangeZLayer(swigCPtr, Standard.Standard_Transient.getCPtr(theStructure), theLayerId);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override int GetZLayer(global::Graphic3d.Graphic3d_Structure theStructure) {
-      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_GetZLayer(f, Standard.Standard_Transient.getCPtr(theStructure));
+      int ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_GetZLayer(swigCPtr, Standard.Standard_Transient.getCPtr(theStructure));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public override void SetZLayerSettings(int theLayerId, global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings theSettings) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetZLayerSettings(f, theLayerId, global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings.getCPtr(theSettings));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetZLayerSettings(swigCPtr, theLayerId, global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings.getCPtr(theSettings));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings ZLayerSettings(int theLayerId) {
-      global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings ret = new global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ZLayerSettings(f, theLayerId), true);
+      global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings ret = new global::SWIG.SWIGTYPE_p_Graphic3d_ZLayerSettings(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ZLayerSettings(swigCPtr, theLayerId), true);
       return ret;
     }
 
@@ -132,7 +132,7 @@ namespace Visual3d
     /// reports whether a layer was added.
     /// </summary>
     public override bool AddZLayer(ref int theLayerId) {
-      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_AddZLayer(f, ref theLayerId);
+      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_AddZLayer(swigCPtr, ref theLayerId);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -142,7 +142,7 @@ namespace Visual3d
     /// converted into a managed exception.
     /// </summary>
     public override bool RemoveZLayer(int theLayerId) {
-      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_RemoveZLayer(f, theLayerId);
+      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_RemoveZLayer(swigCPtr, theLayerId);
       return ret;
     }
 
@@ -150,7 +150,7 @@ namespace Visual3d
     /// The caller supplies the sequence to be filled; this wrapper does not allocate it.
     /// </summary>
     public override void GetAllZLayers(global::SWIG.SWIGTYPE_p_TColStd_SequenceOfInteger theLayerSeq) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_GetAllZLayers(f, global::SWIG.SWIGTYPE_p_TColStd_SequenceOfInteger.getCPtr(theLayerSeq));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_GetAllZLayers(swigCPtr, global::SWIG.SWIGTYPE_p_TColStd_SequenceOfInteger.getCPtr(theLayerSeq));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -158,89 +158,89 @@ namespace Visual3d
     /// WithDestruction is passed through unchanged to the native Clear.
     /// </summary>
     public override void Clear(global::Graphic3d.Graphic3d_Structure AStructure, bool WithDestruction) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Clear(f, Standard.Standard_Transient.getCPtr(AStructure), WithDestruction);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Clear(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure), WithDestruction);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void Connect(global::Graphic3d.Graphic3d_Structure AMother, global::Graphic3d.Graphic3d_Structure ADaughter) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Connect(f, Standard.Standard_Transient.getCPtr(AMother), Standard.Standard_Transient.getCPtr(ADaughter));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Connect(swigCPtr, Standard.Standard_Transient.getCPtr(AMother), Standard.Standard_Transient.getCPtr(ADaughter));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void Disconnect(global::Graphic3d.Graphic3d_Structure AMother, global::Graphic3d.Graphic3d_Structure ADaughter) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Disconnect(f, Standard.Standard_Transient.getCPtr(AMother), Standard.Standard_Transient.getCPtr(ADaughter));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Disconnect(swigCPtr, Standard.Standard_Transient.getCPtr(AMother), Standard.Standard_Transient.getCPtr(ADaughter));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void Display(global::Graphic3d.Graphic3d_Structure AStructure) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Display(f, Standard.Standard_Transient.getCPtr(AStructure));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Display(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void Erase(global::Graphic3d.Graphic3d_Structure AStructure) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Erase__SWIG_1(f, Standard.Standard_Transient.getCPtr(AStructure));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Erase__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void Highlight(global::Graphic3d.Graphic3d_Structure AStructure, global::Aspect.Aspect_TypeOfHighlightMethod AMethod) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Highlight(f, Standard.Standard_Transient.getCPtr(AStructure), (int)AMethod);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Highlight(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure), (int)AMethod);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void SetTransform(global::Graphic3d.Graphic3d_Structure AStructure, global::SWIG.SWIGTYPE_p_TColStd_Array2OfReal ATrsf) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetTransform(f, Standard.Standard_Transient.getCPtr(AStructure), global::SWIG.SWIGTYPE_p_TColStd_Array2OfReal.getCPtr(ATrsf));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetTransform(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure), global::SWIG.SWIGTYPE_p_TColStd_Array2OfReal.getCPtr(ATrsf));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void UnHighlight() {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnHighlight__SWIG_0(f);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnHighlight__SWIG_0(swigCPtr);
     }
 
     public override void UnHighlight(global::Graphic3d.Graphic3d_Structure AStructure) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnHighlight__SWIG_1(f, Standard.Standard_Transient.getCPtr(AStructure));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnHighlight__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public global::Visual3d.Visual3d_Layer UnderLayer() {
-      global::Visual3d.Visual3d_Layer ret = new global::Visual3d.Visual3d_Layer(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnderLayer(f), true);
+      global::Visual3d.Visual3d_Layer ret = new global::Visual3d.Visual3d_Layer(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_UnderLayer(swigCPtr), true);
       return ret;
     }
 
     public global::Visual3d.Visual3d_Layer OverLayer() {
-      global::Visual3d.Visual3d_Layer ret = new global::Visual3d.Visual3d_Layer(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_OverLayer(f), true);
+      global::Visual3d.Visual3d_Layer ret = new global::Visual3d.Visual3d_Layer(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_OverLayer(swigCPtr), true);
       return ret;
     }
 
     public override void ReCompute(global::Graphic3d.Graphic3d_Structure AStructure) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ReCompute__SWIG_0(f, Standard.Standard_Transient.getCPtr(AStructure));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ReCompute__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public override void ReCompute(global::Graphic3d.Graphic3d_Structure AStructure, global::Graphic3d.Graphic3d_DataStructureManager AProjector) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ReCompute__SWIG_1(f, Standard.Standard_Transient.getCPtr(AStructure), Standard.Standard_Transient.getCPtr(AProjector));
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ReCompute__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(AStructure), Standard.Standard_Transient.getCPtr(AProjector));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public bool Transparency() {
-      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Transparency(f);
+      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_Transparency(swigCPtr);
       return ret;
     }
 
     public void SetTransparency(bool AFlag) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetTransparency(f, AFlag);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetTransparency(swigCPtr, AFlag);
     }
 
     public bool ZBufferAuto() {
-      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ZBufferAuto(f);
+      bool ret = SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_ZBufferAuto(swigCPtr);
       return ret;
     }
 
     public void SetZBufferAuto(bool AFlag) {
-      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetZBufferAuto(f, AFlag);
+      SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_SetZBufferAuto(swigCPtr, AFlag);
     }
 
     public override global::Standard.Standard_Type DynamicType() {
-      global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_DynamicType(f), true);
+      global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Visual3d_ViewManager_DynamicType(swigCPtr), true);
       return ret;
     }
 
@@ -285,52 +285,52 @@ namespace Units
     }
 
     public double Mass() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Mass(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Mass(swigCPtr);
       return ret;
     }
 
     public double Length() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Length(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Length(swigCPtr);
       return ret;
     }
 
     public double Time() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Time(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Time(swigCPtr);
       return ret;
     }
 
     public double ElectricCurrent() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_ElectricCurrent(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_ElectricCurrent(swigCPtr);
       return ret;
     }
 
     public double ThermodynamicTemperature() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_ThermodynamicTemperature(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_ThermodynamicTemperature(swigCPtr);
       return ret;
     }
 
     public double AmountOfSubstance() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_AmountOfSubstance(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_AmountOfSubstance(swigCPtr);
       return ret;
     }
 
     public double LuminousIntensity() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_LuminousIntensity(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_LuminousIntensity(swigCPtr);
       return ret;
     }
 
     public double PlaneAngle() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_PlaneAngle(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_PlaneAngle(swigCPtr);
       return ret;
     }
 
     public double SolidAngle() {
-      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_SolidAngle(f);
+      double ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_SolidAngle(swigCPtr);
       return ret;
     }
 
     public string Quantity() {
-      string ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Quantity(f);
+      string ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_Quantity(swigCPtr);
       return ret;
     }
 
@@ -339,7 +339,7 @@ namespace Units
     /// length 1 and time -1.
     /// </summary>
     public global::Units.Units_Dimensions Multiply(global::Units.Units_Dimensions adimensions) {
-      global::Units.Units_Dimensions ret = new global::Units.Units_Dimensions(SWIG.BribeNo680PINVOKE.Units_Dimensions_Multiply(f, Standard.Standard_Transient.getCPtr(adimensions)), true);
+      global::Units.Units_Dimensions ret = new global::Units.Units_Dimensions(SWIG.BribeNo680PINVOKE.Units_Dimensions_Multiply(swigCPtr, Standard.Standard_Transient.getCPtr(adimensions)), true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -348,7 +348,7 @@ namespace Units
     /// Dividing subtracts exponents pairwise; length divided by time gives length 1 and time -1.
     /// </summary>
     public global::Units.Units_Dimensions Divide(global::Units.Units_Dimensions adimensions) {
-      global::Units.Units_Dimensions ret = new global::Units.Units_Dimensions(SWIG.BribeNo680PINVOKE.Units_Dimensions_Divide(f, Standard.Standard_Transient.getCPtr(adimensions)), true);
+      global::Units.Units_Dimensions ret = new global::Units.Units_Dimensions(SWIG.BribeNo680PINVOKE.Units_Dimensions_Divide(swigCPtr, Standard.Standard_Transient.getCPtr(adimensions)), true);
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -358,7 +358,7 @@ namespace Units
     /// and 0.5 gives fractional exponents.
     /// </summary>
     public global::Units.Units_Dimensions Power(double anexponent) {
-      global::Units.Units_Dimensions ret = new global::Units.Units_Dimensions(SWIG.BribeNo680PINVOKE.Units_Dimensions_Power(f, anexponent), true);
+      global::Units.Units_Dimensions ret = new global::Units.Units_Dimensions(SWIG.BribeNo680PINVOKE.Units_Dimensions_Power(swigCPtr, anexponent), true);
       return ret;
     }
 
@@ -367,19 +367,19 @@ namespace Units
     /// exponents are equal.
     /// </summary>
     public bool IsEqual(global::Units.Units_Dimensions adimensions) {
-      bool ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_IsEqual(f, Standard.Standard_Transient.getCPtr(adimensions));
+      bool ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_IsEqual(swigCPtr, Standard.Standard_Transient.getCPtr(adimensions));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool IsNotEqual(global::Units.Units_Dimensions adimensions) {
-      bool ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_IsNotEqual(f, Standard.Standard_Transient.getCPtr(adimensions));
+      bool ret = SWIG.BribeNo680PINVOKE.Units_Dimensions_IsNotEqual(swigCPtr, Standard.Standard_Transient.getCPtr(adimensions));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void Dump(int ashift) {
-      SWIG.BribeNo680PINVOKE.Units_Dimensions_Dump(f, ashift);
+      SWIG.BribeNo680PINVOKE.Units_Dimensions_Dump(swigCPtr, ashift);
     }
 
     /// <summary>
@@ -437,7 +437,7 @@ namespace Units
     }
 
     public override global::Standard.Standard_Type DynamicType() {
-      global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Units_Dimensions_DynamicType(f), true);
+      global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Units_Dimensions_DynamicType(swigCPtr), true);
       return ret;
     }
 
@@ -487,22 +487,22 @@ namespace TopTools
     }
 
     public void Init(global::TopoDS.TopoDS_Shape V) {
-      SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Init(f, TopoDS.TopoDS_Shape.getCPtr(V));
+      SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Init(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(V));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
     public int Length() {
-      int ret = SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Length(f);
+      int ret = SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Length(swigCPtr);
       return ret;
     }
 
     public int Lower() {
-      int ret = SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Lower(f);
+      int ret = SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Lower(swigCPtr);
       return ret;
     }
 
     public int Upper() {
-      int ret = SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Upper(f);
+      int ret = SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Upper(swigCPtr);
       return ret;
     }
 
@@ -511,7 +511,7 @@ namespace TopTools
     /// exception by the pending check.
     /// </summary>
     public void SetValue(int Index, global::TopoDS.TopoDS_Shape Value) {
-      SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_SetValue(f, Index, TopoDS.TopoDS_Shape.getCPtr(Value));
+      SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_SetValue(swigCPtr, Index, TopoDS.TopoDS_Shape.getCPtr(Value));
       if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -522,31 +522,31 @@ namespace TopTools
     public global::TopoDS.TopoDS_Shape Value(int Index) {
       // The returned shape borrows storage inside the array and is not owned; keeping the array as
       // parent keeps that storage alive while the shape is in use.
-      global::TopoDS.TopoDS_Shape ret = new global::TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Value(f, Index), false, this);
+      global::TopoDS.TopoDS_Shape ret = new global::TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Value(swigCPtr, Index), false, this);
       return ret;
     }
 
     public global::TopoDS.TopoDS_Shape ChangeValue(int Index) {
       // Same borrowing rule as Value; changes made through the returned shape act on the array
       // element itself.
-      global::TopoDS.TopoDS_Shape ret = new global::TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_ChangeValue(f, Index), false, this);
+      global::TopoDS.TopoDS_Shape ret = new global::TopoDS.TopoDS_Shape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_ChangeValue(swigCPtr, Index), false, this);
       return ret;
     }
 
     public global::TopTools.TopTools_Array1OfShape Array1() {
       // The array view is non-owning and tied to this handle, so disposing it leaves the array
       // contents in place.
-      global::TopTools.TopTools_Array1OfShape ret = new global::TopTools.TopTools_Array1OfShape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Array1(f), false, this);
+      global::TopTools.TopTools_Array1OfShape ret = new global::TopTools.TopTools_Array1OfShape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_Array1(swigCPtr), false, this);
       return ret;
     }
 
     public global::TopTools.TopTools_Array1OfShape ChangeArray1() {
-      global::TopTools.TopTools_Array1OfShape ret = new global::TopTools.TopTools_Array1OfShape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_ChangeArray1(f), false, this);
+      global::TopTools.TopTools_Array1OfShape ret = new global::TopTools.TopTools_Array1OfShape(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_ChangeArray1(swigCPtr), false, this);
       return ret;
     }
 
     public override global::Standard.Standard_Type DynamicType() {
-      global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_DynamicType(f), true);
+      global::Standard.Standard_Type ret = new global::Standard.Standard_Type(SWIG.BribeNo680PINVOKE.TopTools_HArray1OfShape_DynamicType(swigCPtr), true);
       return ret;
     }
 

@@ -23,21 +23,21 @@ namespace XSControl {
         }
         
         public override void ClearData(int mode) {
-            BribeNo680PINVOKE.XSControl_WorkSession_ClearData(this.f, mode);
+            BribeNo680PINVOKE.XSControl_WorkSession_ClearData(this.swigCPtr, mode);
         }
         
         public bool SelectNorm(string normname, string profile) {
-            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectNorm__SWIG_0(this.f, normname, profile);
+            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectNorm__SWIG_0(this.swigCPtr, normname, profile);
             return ret;
         }
         
         public bool SelectNorm(string normname) {
-            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectNorm__SWIG_1(this.f, normname);
+            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectNorm__SWIG_1(this.swigCPtr, normname);
             return ret;
         }
         
         public bool SelectProfile(string profile) {
-            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectProfile(this.f, profile);
+            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectProfile(this.swigCPtr, profile);
             return ret;
         }
         
@@ -46,75 +46,75 @@ namespace XSControl {
         /// so a rejected controller is reported to the caller.
         /// </summary>
         public void SetController(XSControl_Controller ctl) {
-            BribeNo680PINVOKE.XSControl_WorkSession_SetController(this.f, Standard.Standard_Transient.getCPtr(ctl));
+            BribeNo680PINVOKE.XSControl_WorkSession_SetController(this.swigCPtr, Standard.Standard_Transient.getCPtr(ctl));
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
         }
         
         public virtual void AdaptNorm() {
-            BribeNo680PINVOKE.XSControl_WorkSession_AdaptNorm(this.f);
+            BribeNo680PINVOKE.XSControl_WorkSession_AdaptNorm(this.swigCPtr);
         }
 
         public string SelectedNorm(bool rsc) {
-            string ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectedNorm__SWIG_0(this.f, rsc);
+            string ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectedNorm__SWIG_0(this.swigCPtr, rsc);
             return ret;
         }
 
         public string SelectedNorm() {
-            string ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectedNorm__SWIG_1(this.f);
+            string ret = BribeNo680PINVOKE.XSControl_WorkSession_SelectedNorm__SWIG_1(this.swigCPtr);
             return ret;
         }
 
         public XSControl_Controller NormAdaptor() {
             // The controller is wrapped as owning, so the returned object holds its own share of
             // the native handle.
-            XSControl_Controller ret = new XSControl_Controller(BribeNo680PINVOKE.XSControl_WorkSession_NormAdaptor(this.f), true);
+            XSControl_Controller ret = new XSControl_Controller(BribeNo680PINVOKE.XSControl_WorkSession_NormAdaptor(this.swigCPtr), true);
             return ret;
         }
 
         public void ClearContext() {
-            BribeNo680PINVOKE.XSControl_WorkSession_ClearContext(this.f);
+            BribeNo680PINVOKE.XSControl_WorkSession_ClearContext(this.swigCPtr);
         }
         
         public bool PrintTransferStatus(int num, bool wri, SWIGTYPE_p_Handle_Message_Messenger S) {
-            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_PrintTransferStatus(this.f, num, wri, SWIGTYPE_p_Handle_Message_Messenger.getCPtr(S));
+            bool ret = BribeNo680PINVOKE.XSControl_WorkSession_PrintTransferStatus(this.swigCPtr, num, wri, SWIGTYPE_p_Handle_Message_Messenger.getCPtr(S));
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public void InitTransferReader(int mode) {
-            BribeNo680PINVOKE.XSControl_WorkSession_InitTransferReader(this.f, mode);
+            BribeNo680PINVOKE.XSControl_WorkSession_InitTransferReader(this.swigCPtr, mode);
         }
         
         public Standard.Standard_Transient Result(Standard.Standard_Transient ent, int mode) {
             // A null ent yields a zero pointer from getCPtr, and any native failure is rethrown
             // after the wrapper is built.
-            Standard.Standard_Transient ret = new Standard.Standard_Transient(BribeNo680PINVOKE.XSControl_WorkSession_Result(this.f, Standard.Standard_Transient.getCPtr(ent), mode), true);
+            Standard.Standard_Transient ret = new Standard.Standard_Transient(BribeNo680PINVOKE.XSControl_WorkSession_Result(this.swigCPtr, Standard.Standard_Transient.getCPtr(ent), mode), true);
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public int TransferReadOne(Standard.Standard_Transient ents) {
-            int ret = BribeNo680PINVOKE.XSControl_WorkSession_TransferReadOne(this.f, Standard.Standard_Transient.getCPtr(ents));
+            int ret = BribeNo680PINVOKE.XSControl_WorkSession_TransferReadOne(this.swigCPtr, Standard.Standard_Transient.getCPtr(ents));
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public int TransferReadRoots() {
-            int ret = BribeNo680PINVOKE.XSControl_WorkSession_TransferReadRoots(this.f);
+            int ret = BribeNo680PINVOKE.XSControl_WorkSession_TransferReadRoots(this.swigCPtr);
             return ret;
         }
 
         public Interface.Interface_InterfaceModel NewModel() {
-            Interface.Interface_InterfaceModel ret = new Interface.Interface_InterfaceModel(BribeNo680PINVOKE.XSControl_WorkSession_NewModel(this.f), true);
+            Interface.Interface_InterfaceModel ret = new Interface.Interface_InterfaceModel(BribeNo680PINVOKE.XSControl_WorkSession_NewModel(this.swigCPtr), true);
             return ret;
         }
 
         public void SetModeWriteShape(int mode) {
-            BribeNo680PINVOKE.XSControl_WorkSession_SetModeWriteShape(this.f, mode);
+            BribeNo680PINVOKE.XSControl_WorkSession_SetModeWriteShape(this.swigCPtr, mode);
         }
         
         public int ModeWriteShape() {
-            int ret = BribeNo680PINVOKE.XSControl_WorkSession_ModeWriteShape(this.f);
+            int ret = BribeNo680PINVOKE.XSControl_WorkSession_ModeWriteShape(this.swigCPtr);
             return ret;
         }
         
@@ -123,27 +123,27 @@ namespace XSControl {
         /// keep the same numeric values.
         /// </summary>
         public IFSelect.IFSelect_ReturnStatus TransferWriteShape(TopoDS.TopoDS_Shape shape, bool compgraph) {
-            IFSelect.IFSelect_ReturnStatus ret = ((IFSelect.IFSelect_ReturnStatus)(BribeNo680PINVOKE.XSControl_WorkSession_TransferWriteShape__SWIG_0(this.f, TopoDS.TopoDS_Shape.getCPtr(shape), compgraph)));
+            IFSelect.IFSelect_ReturnStatus ret = ((IFSelect.IFSelect_ReturnStatus)(BribeNo680PINVOKE.XSControl_WorkSession_TransferWriteShape__SWIG_0(this.swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape), compgraph)));
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
         
         public IFSelect.IFSelect_ReturnStatus TransferWriteShape(TopoDS.TopoDS_Shape shape) {
-            IFSelect.IFSelect_ReturnStatus ret = ((IFSelect.IFSelect_ReturnStatus)(BribeNo680PINVOKE.XSControl_WorkSession_TransferWriteShape__SWIG_1(this.f, TopoDS.TopoDS_Shape.getCPtr(shape))));
+            IFSelect.IFSelect_ReturnStatus ret = ((IFSelect.IFSelect_ReturnStatus)(BribeNo680PINVOKE.XSControl_WorkSession_TransferWriteShape__SWIG_1(this.swigCPtr, TopoDS.TopoDS_Shape.getCPtr(shape))));
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         public void ClearBinders() {
-            BribeNo680PINVOKE.XSControl_WorkSession_ClearBinders(this.f);
+            BribeNo680PINVOKE.XSControl_WorkSession_ClearBinders(this.swigCPtr);
         }
 
         public void Destroy() {
-            BribeNo680PINVOKE.XSControl_WorkSession_Destroy(this.f);
+            BribeNo680PINVOKE.XSControl_WorkSession_Destroy(this.swigCPtr);
         }
 
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.XSControl_WorkSession_DynamicType(this.f), true);
+            Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.XSControl_WorkSession_DynamicType(this.swigCPtr), true);
             return ret;
         }
         
