@@ -90,7 +90,7 @@ public class AdvApp2Var_MathBase : IDisposable {
 
   /// <summary>
   /// Every static routine below passes each argument straight through as a native pointer. The
-  /// integer result is whatever the native routine returns; the shown code does not interpret it.
+  /// integer result is whatever the native routine returns; the proxy does not interpret it.
   /// </summary>
   public static int mmapcmp_(SWIGTYPE_p_integer arg0, SWIGTYPE_p_integer arg1, SWIGTYPE_p_integer arg2, SWIGTYPE_p_double arg3, SWIGTYPE_p_double arg4) {
     int ret = BribeNo680PINVOKE.AdvApp2Var_MathBase_mmapcmp_(SWIGTYPE_p_integer.getCPtr(arg0), SWIGTYPE_p_integer.getCPtr(arg1), SWIGTYPE_p_integer.getCPtr(arg2), SWIGTYPE_p_double.getCPtr(arg3), SWIGTYPE_p_double.getCPtr(arg4));

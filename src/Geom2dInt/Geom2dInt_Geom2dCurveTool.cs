@@ -69,7 +69,7 @@ public class Geom2dInt_Geom2dCurveTool : IDisposable {
 
   /// <summary>
   /// Line, Circle, Ellipse, Parabola and Hyperbola read the curve as that conic type; call GetType
-  /// first, since the shown code does not check the kind before the native call.
+  /// first, since the proxy does not check the kind before the native call.
   /// </summary>
   public static gp_Lin2d Line(Adaptor2d_Curve2d C) {
     gp_Lin2d ret = new gp_Lin2d(SWIG.BribeNo680PINVOKE.Geom2dInt_Geom2dCurveTool_Line(Adaptor2d_Curve2d.getCPtr(C)), true);

@@ -531,7 +531,7 @@ public class ShapeAnalysis_Wire : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// The distance getters return values recorded by earlier native checks; the shown code has no
+  /// The distance getters return values recorded by earlier native checks; the proxy has no
   /// guard for calls made before any check.
   /// </summary>
   public double MinDistance3d() {
