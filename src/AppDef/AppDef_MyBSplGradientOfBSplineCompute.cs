@@ -33,9 +33,7 @@ public class AppDef_MyBSplGradientOfBSplineCompute : global::System.IDisposable 
   }
 
   public virtual void Dispose() {
-	  bool lockTaken = false;
-    try {
-		System.Threading.Monitor.Enter(this, ref lockTaken);
+    lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
@@ -44,8 +42,6 @@ public class AppDef_MyBSplGradientOfBSplineCompute : global::System.IDisposable 
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
-    } finally {
-      if(lockTaken) { System.Threading.Monitor.Exit(this); }
     }
   }
 

@@ -36,9 +36,7 @@ public class Aspect_SequenceOfColor : TCollection.TCollection_BaseSequence {
   /// is already false by then, so the base does not free it again.
   /// </summary>
   public override void Dispose() {
-	  bool lockTaken = false;
-    try {
-		System.Threading.Monitor.Enter(this, ref lockTaken);
+    lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
@@ -49,8 +47,6 @@ public class Aspect_SequenceOfColor : TCollection.TCollection_BaseSequence {
       global::System.GC.SuppressFinalize(this);
       // base.Dispose still runs to reset the base handle even when this handle was already zero.
       base.Dispose();
-    } finally {
-      if(lockTaken) { System.Threading.Monitor.Exit(this); }
     }
   }
 

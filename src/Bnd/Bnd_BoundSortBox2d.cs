@@ -40,11 +40,9 @@ public class Bnd_BoundSortBox2d : global::System.IDisposable {
   }
 
   public virtual void Dispose() {
-	  bool lockTaken = false;
-    try {
+    lock(this) {
 		// Locking on this object stops a finalizer and an explicit Dispose from freeing the native
 		// object twice.
-		System.Threading.Monitor.Enter(this, ref lockTaken);
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the delete call, so a repeated Dispose can never delete
@@ -56,8 +54,6 @@ public class Bnd_BoundSortBox2d : global::System.IDisposable {
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
-    } finally {
-      if(lockTaken) { System.Threading.Monitor.Exit(this); }
     }
   }
 

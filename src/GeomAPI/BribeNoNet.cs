@@ -38,13 +38,9 @@ namespace GeomAPI {
 }
 
   public virtual void Dispose() {
-    bool lockTaken1 = false;
-    try
-{
+    lock(this) {
       // Locking on this makes an explicit Dispose and a finalizer-driven Dispose exclusive, so the
       // ownership check and the delete happen together.
-      System.Threading.Monitor.Enter(this, ref lockTaken1);
-
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           // The flag is cleared before the native delete, so a second Dispose call, or the
@@ -59,9 +55,6 @@ namespace GeomAPI {
       // Suppressing finalization here covers both paths: after an explicit Dispose the finalizer
       // does not run again.
       global::System.GC.SuppressFinalize(this);
-    }
-    finally {
-      if (lockTaken1) System.Threading.Monitor.Exit(this);
     }
   }
   /// <summary>
@@ -314,11 +307,7 @@ namespace Geom2dGcc {
 }
 
   public virtual void Dispose() {
-    bool lockTaken1 = false;
-    try
-{
-      System.Threading.Monitor.Enter(this, ref lockTaken1);
-
+    lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
@@ -327,9 +316,6 @@ namespace Geom2dGcc {
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
-    }
-    finally {
-      if (lockTaken1) System.Threading.Monitor.Exit(this);
     }
   }
   public Geom2dGcc_Circ2d2TanRad(Geom2dGcc_QualifiedCurve Qualified1, Geom2dGcc_QualifiedCurve Qualified2, double Radius, double Tolerance) : this(SWIG.BribeNo680PINVOKE.new_Geom2dGcc_Circ2d2TanRad__SWIG_0(Geom2dGcc_QualifiedCurve.getCPtr(Qualified1), Geom2dGcc_QualifiedCurve.getCPtr(Qualified2), Radius, Tolerance), true) {
@@ -437,10 +423,7 @@ namespace gce {
   }
 
   public override void Dispose() {
-    bool lockTaken1 = false;
-    try {
-      System.Threading.Monitor.Enter(this, ref lockTaken1);
-
+    lock(this) {
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
@@ -453,9 +436,6 @@ namespace gce {
       // one native object, and only one delete is issued because swigCMemOwn is shared with the
       // base and is set false before the delete.
       base.Dispose();
-    }
-    finally {
-      if (lockTaken1) System.Threading.Monitor.Exit(this);
     }
   }
 
@@ -510,10 +490,7 @@ namespace gce {
   }
 
   public override void Dispose() {
-    bool lockTaken1 = false;
-    try {
-      System.Threading.Monitor.Enter(this, ref lockTaken1);
-
+    lock(this) {
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
@@ -525,9 +502,6 @@ namespace gce {
       // The base Dispose runs after swigCMemOwn is cleared here, so the base sees no ownership and
       // does not free the same native object a second time.
       base.Dispose();
-    }
-    finally {
-      if (lockTaken1) System.Threading.Monitor.Exit(this);
     }
   }
 

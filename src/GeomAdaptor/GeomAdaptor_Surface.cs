@@ -43,10 +43,7 @@ namespace GeomAdaptor {
         /// the finalizer, cannot delete the native object twice.
         /// </summary>
         public override void Dispose() {
-            bool lockTaken = false;
-            GeomAdaptor_Surface lockObject = default;
-            try {
-                System.Threading.Monitor.Enter((object)(lockObject = this), ref lockTaken);
+            lock (this) {
                 if (swigCPtr.Handle != System.IntPtr.Zero) {
                     // Only a wrapper that owns its native memory deletes it; clearing the flag
                     // before the delete keeps a repeated Dispose from deleting again.
@@ -62,10 +59,6 @@ namespace GeomAdaptor {
                 // Dispose is harmless because the handle is already zero.
                 System.GC.SuppressFinalize((object)this);
                 base.Dispose();
-            } finally {
-                if (lockTaken) {
-                    System.Threading.Monitor.Exit((object)lockObject);
-                }
             }
         }
         public GeomAdaptor_Surface() : this(SWIG.BribeNo680PINVOKE.new_GeomAdaptor_Surface__SWIG_0(), true) {

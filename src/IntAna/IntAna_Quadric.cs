@@ -37,34 +37,25 @@ namespace IntAna {
         }
 
         public virtual void Dispose() {
-            var lockTaken3 = false;
-            IntAna_Quadric target2 = default(IntAna_Quadric);
-            try {
+            lock (this) {
                 // The lock makes concurrent Dispose calls, and a finalizer racing an explicit
                 // Dispose, run one at a time, so the native delete below runs at most once.
-                System.Threading.Monitor.Enter(target2 = this, ref lockTaken3);
-                {
-                    if (swigCPtr.Handle != System.IntPtr.Zero) {
-                        if (swigCMemOwn) {
-                            // The ownership flag is cleared before the native delete, so a second
-                            // pass through Dispose never frees the same pointer again.
-                            swigCMemOwn = false;
-                            SWIG.BribeNo680PINVOKE.delete_IntAna_Quadric(swigCPtr);
-                        }
-
-                        // The handle is zeroed even when this wrapper does not own the memory, so
-                        // later native calls see a null pointer instead of a stale one.
-                        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+                if (swigCPtr.Handle != System.IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        // The ownership flag is cleared before the native delete, so a second
+                        // pass through Dispose never frees the same pointer again.
+                        swigCMemOwn = false;
+                        SWIG.BribeNo680PINVOKE.delete_IntAna_Quadric(swigCPtr);
                     }
 
-                    // After an explicit Dispose the finalizer has nothing left to release, so it
-                    // is suppressed.
-                    System.GC.SuppressFinalize(this);
+                    // The handle is zeroed even when this wrapper does not own the memory, so
+                    // later native calls see a null pointer instead of a stale one.
+                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
-            } finally {
-                if (lockTaken3) {
-                    System.Threading.Monitor.Exit(target2);
-                }
+
+                // After an explicit Dispose the finalizer has nothing left to release, so it
+                // is suppressed.
+                System.GC.SuppressFinalize(this);
             }
         }
 

@@ -27,10 +27,7 @@ namespace Poly {
             Dispose();
         }
         public virtual void Dispose() {
-            bool a = false;
-            Poly_CoherentLink b = default;
-            try {
-                System.Threading.Monitor.Enter((object)(b = this), ref a);
+            lock (this) {
                 if (swigCPtr.Handle != System.IntPtr.Zero) {
                     if (swigCMemOwn) {
                         swigCMemOwn = false;
@@ -39,10 +36,6 @@ namespace Poly {
                     swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
                 }
                 System.GC.SuppressFinalize((object)this);
-            } finally {
-                if (a) {
-                    System.Threading.Monitor.Exit((object)b);
-                }
             }
         }
         public Poly_CoherentLink() : this(SWIG.BribeNo680PINVOKE.new_Poly_CoherentLink__SWIG_0(), true) {

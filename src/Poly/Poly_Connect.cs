@@ -32,10 +32,7 @@ namespace Poly {
         /// pointer is freed once, then the handle is zeroed.
         /// </summary>
         public virtual void Dispose() {
-            bool a = false;
-            Poly_Connect b = default;
-            try {
-                System.Threading.Monitor.Enter((object)(b = this), ref a);
+            lock (this) {
                 if (swigCPtr.Handle != System.IntPtr.Zero) {
                     if (swigCMemOwn) {
                         swigCMemOwn = false;
@@ -44,10 +41,6 @@ namespace Poly {
                     swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
                 }
                 System.GC.SuppressFinalize((object)this);
-            } finally {
-                if (a) {
-                    System.Threading.Monitor.Exit((object)b);
-                }
             }
         }
         /// <summary>

@@ -44,10 +44,7 @@ namespace SelectBasics {
         /// native list only once.
         /// </summary>
         public virtual void Dispose() {
-            bool a = false;
-            SelectBasics_ListOfBox2d b = default;
-            try {
-                System.Threading.Monitor.Enter((object)(b = this), ref a);
+            lock (this) {
                 if (swigCPtr.Handle != System.IntPtr.Zero) {
                     if (swigCMemOwn) {
                         // Ownership is cleared before the delete, so a repeated or re-entrant call
@@ -60,10 +57,6 @@ namespace SelectBasics {
                     swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
                 }
                 System.GC.SuppressFinalize((object)this);
-            } finally {
-                if (a) {
-                    System.Threading.Monitor.Exit((object)b);
-                }
             }
         }
         public SelectBasics_ListOfBox2d() : this(SWIG.BribeNo680PINVOKE.new_SelectBasics_ListOfBox2d__SWIG_0(), true) {
