@@ -100,8 +100,8 @@ namespace BRepTools {
         {
             // IsDone is checked after Perform; ModifiedShape can raise an error when no result
             // exists for the shape.
-            bool tmp = BribeNo680PINVOKE.BRepTools_Modifier_IsDone(swigCPtr);
-            return tmp;
+            bool ret = BribeNo680PINVOKE.BRepTools_Modifier_IsDone(swigCPtr);
+            return ret;
         }
 
         /// <summary>
@@ -115,11 +115,11 @@ namespace BRepTools {
         {
             // The result is a non-owning view held inside the modifier, so it must not outlive
             // this object.
-            TopoDS.TopoDS_Shape tmp = new TopoDS.TopoDS_Shape(BribeNo680PINVOKE.BRepTools_Modifier_ModifiedShape(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(S)), false, this);
+            TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(BribeNo680PINVOKE.BRepTools_Modifier_ModifiedShape(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(S)), false, this);
             // The pending check comes after the wrapper is built, so an unknown shape throws
             // before the view is returned.
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-            return tmp;
+            return ret;
         }
 
     }

@@ -177,13 +177,13 @@ namespace GC {
         /// </exception>
         public Geom.Geom_Plane Value() {
             // The returned plane owns its native handle and is independent of this builder.
-            Geom.Geom_Plane tmp = new Geom.Geom_Plane(BribeNo680PINVOKE.GC_MakePlane_Value(swigCPtr), true);
-            return tmp;
+            Geom.Geom_Plane ret = new Geom.Geom_Plane(BribeNo680PINVOKE.GC_MakePlane_Value(swigCPtr), true);
+            return ret;
         }
 
         public Geom.Geom_Plane Operator() {
-            Geom.Geom_Plane tmp = new Geom.Geom_Plane(BribeNo680PINVOKE.GC_MakePlane_Operator(swigCPtr), true);
-            return tmp;
+            Geom.Geom_Plane ret = new Geom.Geom_Plane(BribeNo680PINVOKE.GC_MakePlane_Operator(swigCPtr), true);
+            return ret;
         }
 
     }

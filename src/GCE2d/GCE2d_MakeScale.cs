@@ -78,14 +78,14 @@ namespace GCE2d
         {
             // The transformation is returned as an owning wrapper, independent of the builder's
             // lifetime.
-            Geom2d_Transformation d = new Geom2d_Transformation(BribeNo680PINVOKE.GCE2d_MakeScale_Value(this.swigCPtr), true);
-            return d;
+            Geom2d_Transformation ret = new Geom2d_Transformation(BribeNo680PINVOKE.GCE2d_MakeScale_Value(this.swigCPtr), true);
+            return ret;
         }
 
         public Geom2d_Transformation Operator()
         {
-            Geom2d_Transformation d = new Geom2d_Transformation(BribeNo680PINVOKE.GCE2d_MakeScale_Operator(this.swigCPtr), true);
-            return d;
+            Geom2d_Transformation ret = new Geom2d_Transformation(BribeNo680PINVOKE.GCE2d_MakeScale_Operator(this.swigCPtr), true);
+            return ret;
         }
     }
 }

@@ -173,8 +173,8 @@ namespace GccAna
         /// </summary>
         public gp.gp_Circ2d ThisSolution(int Index)
         {
-            gp.gp_Circ2d d = new gp.gp_Circ2d(BribeNo680PINVOKE.GccAna_Circ2d2TanRad_ThisSolution(this.swigCPtr, Index), true);
-            return d;
+            gp.gp_Circ2d ret = new gp.gp_Circ2d(BribeNo680PINVOKE.GccAna_Circ2d2TanRad_ThisSolution(this.swigCPtr, Index), true);
+            return ret;
         }
 
         /// <summary>

@@ -121,8 +121,8 @@ namespace GccAna
         public gp.gp_Lin2d ThisSolution(int Index)
         {
             // Every call returns a new owning wrapper, so repeated calls yield distinct objects.
-            gp.gp_Lin2d d = new gp.gp_Lin2d(BribeNo680PINVOKE.GccAna_Lin2dTanObl_ThisSolution(this.swigCPtr, Index), true);
-            return d;
+            gp.gp_Lin2d ret = new gp.gp_Lin2d(BribeNo680PINVOKE.GccAna_Lin2dTanObl_ThisSolution(this.swigCPtr, Index), true);
+            return ret;
         }
 
         /// <summary>

@@ -60,8 +60,8 @@ public class Geom_Axis2Placement : Geom_AxisPlacement {
   /// Owned copy of the whole frame, so later setters do not change it.
   /// </summary>
   public gp.gp_Ax2 Ax2() {
-    gp.gp_Ax2 castToResult = new gp.gp_Ax2(BribeNo680PINVOKE.Geom_Axis2Placement_Ax2(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    gp.gp_Ax2 ret = new gp.gp_Ax2(BribeNo680PINVOKE.Geom_Axis2Placement_Ax2(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   /// <summary>
@@ -69,13 +69,13 @@ public class Geom_Axis2Placement : Geom_AxisPlacement {
   /// placement.
   /// </summary>
   public gp.gp_Dir XDirection() {
-    gp.gp_Dir castToResult = new gp.gp_Dir(BribeNo680PINVOKE.Geom_Axis2Placement_XDirection(Standard.Standard_Transient.getCPtr(this)), false, this);
-    return castToResult;
+    gp.gp_Dir ret = new gp.gp_Dir(BribeNo680PINVOKE.Geom_Axis2Placement_XDirection(Standard.Standard_Transient.getCPtr(this)), false, this);
+    return ret;
   }
 
   public gp.gp_Dir YDirection() {
-    gp.gp_Dir castToResult = new gp.gp_Dir(BribeNo680PINVOKE.Geom_Axis2Placement_YDirection(Standard.Standard_Transient.getCPtr(this)), false, this);
-    return castToResult;
+    gp.gp_Dir ret = new gp.gp_Dir(BribeNo680PINVOKE.Geom_Axis2Placement_YDirection(Standard.Standard_Transient.getCPtr(this)), false, this);
+    return ret;
   }
 
   public override void Transform(gp.gp_Trsf T) {
@@ -87,25 +87,25 @@ public class Geom_Axis2Placement : Geom_AxisPlacement {
   /// Wrapped as the base Geom_Geometry type; use DownCast to get the placement back.
   /// </summary>
   public override Geom_Geometry Copy() {
-    Geom_Geometry castToResult = new Geom_Geometry(BribeNo680PINVOKE.Geom_Axis2Placement_Copy(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    Geom_Geometry ret = new Geom_Geometry(BribeNo680PINVOKE.Geom_Axis2Placement_Copy(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type castToResult = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Axis2Placement_DynamicType(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Axis2Placement_DynamicType(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   public static Geom_Axis2Placement DownCast(Standard.Standard_Transient T) {
     IntPtr cPtr = BribeNo680PINVOKE.Geom_Axis2Placement_DownCast(Standard.Standard_Transient.getCPtr(T));
-    Geom_Axis2Placement castToResult = (cPtr == IntPtr.Zero) ? null : new Geom_Axis2Placement(cPtr, true);
+    Geom_Axis2Placement ret = (cPtr == IntPtr.Zero) ? null : new Geom_Axis2Placement(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return castToResult;
+    return ret;
   }
 
   public static Standard.Standard_Type TypeOf() {
-    Standard.Standard_Type castToResult = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Axis2Placement_TypeOf(), true);
-    return castToResult;
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_Axis2Placement_TypeOf(), true);
+    return ret;
   }
 
 }

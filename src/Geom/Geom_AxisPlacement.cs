@@ -50,8 +50,8 @@ public class Geom_AxisPlacement : Geom_Geometry {
   /// stays a view into this object and is only valid while the placement lives.
   /// </summary>
   public gp.gp_Ax1 Axis() {
-    gp.gp_Ax1 castToResult = new gp.gp_Ax1(BribeNo680PINVOKE.Geom_AxisPlacement_Axis(Standard.Standard_Transient.getCPtr(this)), false, this);
-    return castToResult;
+    gp.gp_Ax1 ret = new gp.gp_Ax1(BribeNo680PINVOKE.Geom_AxisPlacement_Axis(Standard.Standard_Transient.getCPtr(this)), false, this);
+    return ret;
   }
 
   /// <summary>
@@ -59,18 +59,18 @@ public class Geom_AxisPlacement : Geom_Geometry {
   /// back to the placement.
   /// </summary>
   public gp.gp_Dir Direction() {
-    gp.gp_Dir castToResult = new gp.gp_Dir(BribeNo680PINVOKE.Geom_AxisPlacement_Direction(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    gp.gp_Dir ret = new gp.gp_Dir(BribeNo680PINVOKE.Geom_AxisPlacement_Direction(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   public gp.gp_Pnt Location() {
-    gp.gp_Pnt castToResult = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_AxisPlacement_Location(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    gp.gp_Pnt ret = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_AxisPlacement_Location(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type castToResult = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_AxisPlacement_DynamicType(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_AxisPlacement_DynamicType(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   /// <summary>
@@ -78,14 +78,14 @@ public class Geom_AxisPlacement : Geom_Geometry {
   /// </summary>
   public static Geom_AxisPlacement DownCast(Standard.Standard_Transient T) {
     IntPtr cPtr = BribeNo680PINVOKE.Geom_AxisPlacement_DownCast(Standard.Standard_Transient.getCPtr(T));
-    Geom_AxisPlacement castToResult = (cPtr == IntPtr.Zero) ? null : new Geom_AxisPlacement(cPtr, true);
+    Geom_AxisPlacement ret = (cPtr == IntPtr.Zero) ? null : new Geom_AxisPlacement(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return castToResult;
+    return ret;
   }
 
   public static Standard.Standard_Type TypeOf() {
-    Standard.Standard_Type castToResult = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_AxisPlacement_TypeOf(), true);
-    return castToResult;
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_AxisPlacement_TypeOf(), true);
+    return ret;
   }
 
 }

@@ -20,18 +20,18 @@ public class Geom_BoundedCurve : Geom_Curve {
   public virtual gp.gp_Pnt EndPoint() {
     // The point comes back as a new native object that this proxy owns, so changing it leaves the
     // curve as it was.
-    gp.gp_Pnt castToResult = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_BoundedCurve_EndPoint(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    gp.gp_Pnt ret = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_BoundedCurve_EndPoint(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   public virtual gp.gp_Pnt StartPoint() {
-    gp.gp_Pnt castToResult = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_BoundedCurve_StartPoint(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    gp.gp_Pnt ret = new gp.gp_Pnt(BribeNo680PINVOKE.Geom_BoundedCurve_StartPoint(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    Standard.Standard_Type castToResult = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_BoundedCurve_DynamicType(Standard.Standard_Transient.getCPtr(this)), true);
-    return castToResult;
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_BoundedCurve_DynamicType(Standard.Standard_Transient.getCPtr(this)), true);
+    return ret;
   }
 
   /// <summary>
@@ -39,14 +39,14 @@ public class Geom_BoundedCurve : Geom_Curve {
   /// </summary>
   public static Geom_BoundedCurve DownCast(Standard.Standard_Transient T) {
     IntPtr cPtr = BribeNo680PINVOKE.Geom_BoundedCurve_DownCast(Standard.Standard_Transient.getCPtr(T));
-    Geom_BoundedCurve castToResult = (cPtr == IntPtr.Zero) ? null : new Geom_BoundedCurve(cPtr, true);
+    Geom_BoundedCurve ret = (cPtr == IntPtr.Zero) ? null : new Geom_BoundedCurve(cPtr, true);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return castToResult;
+    return ret;
   }
 
   public static Standard.Standard_Type TypeOf() {
-    Standard.Standard_Type castToResult = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_BoundedCurve_TypeOf(), true);
-    return castToResult;
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom_BoundedCurve_TypeOf(), true);
+    return ret;
   }
 
 }

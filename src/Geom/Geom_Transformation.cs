@@ -98,36 +98,36 @@ namespace Geom {
         }
         
         public bool IsNegative() {
-            bool tmpBool = SWIG.BribeNo680PINVOKE.Geom_Transformation_IsNegative(swigCPtr);
-			return tmpBool;
+            bool ret = SWIG.BribeNo680PINVOKE.Geom_Transformation_IsNegative(swigCPtr);
+			return ret;
         }
         
         /// <summary>
         /// The cast relies on gp_TrsfForm numbering its values the same way as the native enum.
         /// </summary>
         public gp.gp_TrsfForm Form() {
-            gp.gp_TrsfForm tmpForm = (gp.gp_TrsfForm)SWIG.BribeNo680PINVOKE.Geom_Transformation_Form(swigCPtr);
-			return tmpForm;
+            gp.gp_TrsfForm ret = (gp.gp_TrsfForm)SWIG.BribeNo680PINVOKE.Geom_Transformation_Form(swigCPtr);
+			return ret;
         }
         
         public double ScaleFactor() {
-            double tmpDouble = SWIG.BribeNo680PINVOKE.Geom_Transformation_ScaleFactor(swigCPtr);
-			return tmpDouble;
+            double ret = SWIG.BribeNo680PINVOKE.Geom_Transformation_ScaleFactor(swigCPtr);
+			return ret;
         }
         
         public gp.gp_Trsf Trsf() {
             // The result does not free its native object and gets this instance as parent, so it
             // is tied to this transformation's native data.
-            gp.gp_Trsf tmpgp_Trsf = new gp.gp_Trsf(SWIG.BribeNo680PINVOKE.Geom_Transformation_Trsf(swigCPtr), false, this);
-			return tmpgp_Trsf;
+            gp.gp_Trsf ret = new gp.gp_Trsf(SWIG.BribeNo680PINVOKE.Geom_Transformation_Trsf(swigCPtr), false, this);
+			return ret;
         }
         
         /// <summary>
         /// Row and Col go to the native side without any range check here.
         /// </summary>
         public double Value(int Row, int Col) {
-            double tmpDouble = SWIG.BribeNo680PINVOKE.Geom_Transformation_Value(swigCPtr, Row, Col);
-			return tmpDouble;
+            double ret = SWIG.BribeNo680PINVOKE.Geom_Transformation_Value(swigCPtr, Row, Col);
+			return ret;
         }
         
         /// <summary>
@@ -139,14 +139,14 @@ namespace Geom {
         }
         
         public Geom_Transformation Inverted() {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Inverted(swigCPtr), true);
-			return tmpGeom_Transformation;
+            Geom_Transformation ret = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Inverted(swigCPtr), true);
+			return ret;
         }
         
         public Geom_Transformation Multiplied(Geom_Transformation Other) {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Multiplied(swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
+            Geom_Transformation ret = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Multiplied(swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-			return tmpGeom_Transformation;
+			return ret;
         }
         
         /// <summary>
@@ -166,8 +166,8 @@ namespace Geom {
         }
         
         public Geom_Transformation Powered(int N) {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Powered(swigCPtr, N), true);
-			return tmpGeom_Transformation;
+            Geom_Transformation ret = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Powered(swigCPtr, N), true);
+			return ret;
         }
         
         public void PreMultiply(Geom_Transformation Other) {
@@ -188,26 +188,26 @@ namespace Geom {
         /// The copy owns its own native object, so changing it does not affect this one.
         /// </summary>
         public Geom_Transformation Copy() {
-            Geom_Transformation tmpGeom_Transformation = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Copy(swigCPtr), true);
-			return tmpGeom_Transformation;
+            Geom_Transformation ret = new Geom_Transformation(SWIG.BribeNo680PINVOKE.Geom_Transformation_Copy(swigCPtr), true);
+			return ret;
         }
         
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type tmpStandard_Type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Transformation_DynamicType(swigCPtr), true);
-			return tmpStandard_Type;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Transformation_DynamicType(swigCPtr), true);
+			return ret;
         }
         
         public static Geom_Transformation DownCast(Standard.Standard_Transient T) {
             // The result owns its native handle and is disposed independently of T.
             IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom_Transformation_DownCast(Standard.Standard_Transient.getCPtr(T));
-            Geom_Transformation tmpGeom_Transformation = (cPtr == IntPtr.Zero) ? null : new Geom_Transformation(cPtr, true);
+            Geom_Transformation ret = (cPtr == IntPtr.Zero) ? null : new Geom_Transformation(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-			return tmpGeom_Transformation;
+			return ret;
         }
         
         public static Standard.Standard_Type TypeOf() {
-            Standard.Standard_Type tmpStandard_Type = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Transformation_TypeOf(), true);
-			return tmpStandard_Type;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_Transformation_TypeOf(), true);
+			return ret;
         }
     }
 }

@@ -60,20 +60,20 @@ namespace Geom2d {
         }
 
         public override gp.gp_Pnt2d Pnt2d() {
-            gp.gp_Pnt2d tmp = new gp.gp_Pnt2d(BribeNo680PINVOKE.Geom2d_CartesianPoint_Pnt2d(swigCPtr), true);
-            return tmp;
+            gp.gp_Pnt2d ret = new gp.gp_Pnt2d(BribeNo680PINVOKE.Geom2d_CartesianPoint_Pnt2d(swigCPtr), true);
+            return ret;
         }
 
         public override double X() 
         {
-            double tmp = BribeNo680PINVOKE.Geom2d_CartesianPoint_X(swigCPtr);
-            return tmp;
+            double ret = BribeNo680PINVOKE.Geom2d_CartesianPoint_X(swigCPtr);
+            return ret;
         }
 
         public override double Y() 
         {
-            double tmp = BribeNo680PINVOKE.Geom2d_CartesianPoint_Y(swigCPtr);
-            return tmp;
+            double ret = BribeNo680PINVOKE.Geom2d_CartesianPoint_Y(swigCPtr);
+            return ret;
         }
 
         public override void Transform(gp.gp_Trsf2d T) {
@@ -84,25 +84,25 @@ namespace Geom2d {
         public override Geom2d_Geometry Copy() {
             // The copy is wrapped as the base Geom2d_Geometry type with ownership taken, so
             // disposing the result frees the native copy.
-            Geom2d_Geometry tmp = new Geom2d_Geometry(BribeNo680PINVOKE.Geom2d_CartesianPoint_Copy(swigCPtr), true);
-            return tmp;
+            Geom2d_Geometry ret = new Geom2d_Geometry(BribeNo680PINVOKE.Geom2d_CartesianPoint_Copy(swigCPtr), true);
+            return ret;
         }
 
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type tmp = new Standard.Standard_Type(BribeNo680PINVOKE.Geom2d_CartesianPoint_DynamicType(swigCPtr), true);
-            return tmp;
+            Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom2d_CartesianPoint_DynamicType(swigCPtr), true);
+            return ret;
         }
 
         public static Geom2d_CartesianPoint DownCast(Standard.Standard_Transient T) {
             IntPtr cPtr = BribeNo680PINVOKE.Geom2d_CartesianPoint_DownCast(Standard.Standard_Transient.getCPtr(T));
-            Geom2d_CartesianPoint tmp = (cPtr == IntPtr.Zero) ? null : new Geom2d_CartesianPoint(cPtr, true);
+            Geom2d_CartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_CartesianPoint(cPtr, true);
             if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-            return tmp;
+            return ret;
         }
 
         public static Standard.Standard_Type TypeOf() {
-            Standard.Standard_Type tmp = new Standard.Standard_Type(BribeNo680PINVOKE.Geom2d_CartesianPoint_TypeOf(), true);
-            return tmp;
+            Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo680PINVOKE.Geom2d_CartesianPoint_TypeOf(), true);
+            return ret;
         }
 
     }

@@ -174,8 +174,8 @@ namespace Geom2d
         /// </summary>
         public virtual gp.gp_Vec2d DN(double U, int N)
         {
-            gp.gp_Vec2d td = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_DN(this.swigCPtr, U, N), true);
-            return td;
+            gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_DN(this.swigCPtr, U, N), true);
+            return ret;
         }
 
         /// <summary>
@@ -184,8 +184,8 @@ namespace Geom2d
         /// </summary>
         public gp.gp_Pnt2d Value(double U)
         {
-            gp.gp_Pnt2d td = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Value(this.swigCPtr, U), true);
-            return td;
+            gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.Geom2d_Curve_Value(this.swigCPtr, U), true);
+            return ret;
         }
 
         public override Standard.Standard_Type DynamicType()

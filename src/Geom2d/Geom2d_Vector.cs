@@ -118,8 +118,8 @@ namespace Geom2d
         /// </summary>
         public gp.gp_Vec2d Vec2d()
         {
-            gp.gp_Vec2d td = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Vector_Vec2d(this.swigCPtr), true);
-            return td;
+            gp.gp_Vec2d ret = new gp.gp_Vec2d(SWIG.BribeNo680PINVOKE.Geom2d_Vector_Vec2d(this.swigCPtr), true);
+            return ret;
         }
 
         public override Standard.Standard_Type DynamicType()

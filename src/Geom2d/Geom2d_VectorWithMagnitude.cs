@@ -105,12 +105,12 @@ namespace Geom2d
 
         public Geom2d_VectorWithMagnitude Added(Geom2d_Vector Other)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Added(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
+            Geom2d_VectorWithMagnitude ret = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Added(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
-            return magnitude;
+            return ret;
         }
 
         public override double Crossed(Geom2d_Vector Other)
@@ -137,14 +137,14 @@ namespace Geom2d
         /// </summary>
         public Geom2d_VectorWithMagnitude Divided(double Scalar)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Divided(this.swigCPtr, Scalar), true);
-            return magnitude;
+            Geom2d_VectorWithMagnitude ret = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Divided(this.swigCPtr, Scalar), true);
+            return ret;
         }
 
         public Geom2d_VectorWithMagnitude Multiplied(double Scalar)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Multiplied(this.swigCPtr, Scalar), true);
-            return magnitude;
+            Geom2d_VectorWithMagnitude ret = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Multiplied(this.swigCPtr, Scalar), true);
+            return ret;
         }
 
         public void Multiply(double Scalar)
@@ -162,8 +162,8 @@ namespace Geom2d
 
         public Geom2d_VectorWithMagnitude Normalized()
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Normalized(this.swigCPtr), true);
-            return magnitude;
+            Geom2d_VectorWithMagnitude ret = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Normalized(this.swigCPtr), true);
+            return ret;
         }
 
         /// <summary>
@@ -180,12 +180,12 @@ namespace Geom2d
 
         public Geom2d_VectorWithMagnitude Subtracted(Geom2d_Vector Other)
         {
-            Geom2d_VectorWithMagnitude magnitude = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Subtracted(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
+            Geom2d_VectorWithMagnitude ret = new Geom2d_VectorWithMagnitude(SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_Subtracted(this.swigCPtr, Standard.Standard_Transient.getCPtr(Other)), true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
-            return magnitude;
+            return ret;
         }
 
         /// <summary>
@@ -222,12 +222,12 @@ namespace Geom2d
         public static Geom2d_VectorWithMagnitude DownCast(Standard.Standard_Transient T)
         {
             IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_VectorWithMagnitude_DownCast(Standard.Standard_Transient.getCPtr(T));
-            Geom2d_VectorWithMagnitude magnitude = (cPtr == IntPtr.Zero) ? null : new Geom2d_VectorWithMagnitude(cPtr, true);
+            Geom2d_VectorWithMagnitude ret = (cPtr == IntPtr.Zero) ? null : new Geom2d_VectorWithMagnitude(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
-            return magnitude;
+            return ret;
         }
 
         public static Standard.Standard_Type TypeOf()

@@ -132,12 +132,12 @@ namespace GeomFill
         public static GeomFill_BoundWithSurf DownCast(Standard.Standard_Transient T)
         {
             IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_BoundWithSurf_DownCast(Standard.Standard_Transient.getCPtr(T));
-            GeomFill_BoundWithSurf surf = (cPtr == IntPtr.Zero) ? null : new GeomFill_BoundWithSurf(cPtr, true);
+            GeomFill_BoundWithSurf ret = (cPtr == IntPtr.Zero) ? null : new GeomFill_BoundWithSurf(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending)
             {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
-            return surf;
+            return ret;
         }
 
         /// <summary>

@@ -81,31 +81,31 @@ namespace GeomInt {
         /// Reports whether the native solve succeeded.
         /// </summary>
         public bool IsDone() {
-            bool tmpBool = SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_IsDone(swigCPtr);
-			return tmpBool;
+            bool ret = SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_IsDone(swigCPtr);
+			return ret;
         }
         
         public math.math_Matrix ConstraintMatrix() {
             // The returned matrices and vector do not own their data and keep this solver as
             // parent, so they are tied to this object's native storage.
-            math.math_Matrix tmpmath_Matrix = new math.math_Matrix(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_ConstraintMatrix(swigCPtr), false, this);
-			return tmpmath_Matrix;
+            math.math_Matrix ret = new math.math_Matrix(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_ConstraintMatrix(swigCPtr), false, this);
+			return ret;
         }
         
         public math.math_Vector Duale() {
-            math.math_Vector tmpmath_Vector = new math.math_Vector(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_Duale(swigCPtr), false, this);
-			return tmpmath_Vector;
+            math.math_Vector ret = new math.math_Vector(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_Duale(swigCPtr), false, this);
+			return ret;
         }
         
         public math.math_Matrix ConstraintDerivative(GeomInt_TheMultiLineOfWLApprox SSP, math.math_Vector Parameters, int Deg, math.math_Matrix DA) {
-            math.math_Matrix tmpmath_Matrix = new math.math_Matrix(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_ConstraintDerivative(swigCPtr, GeomInt_TheMultiLineOfWLApprox.getCPtr(SSP), math.math_Vector.getCPtr(Parameters), Deg, math.math_Matrix.getCPtr(DA)), false, this);
+            math.math_Matrix ret = new math.math_Matrix(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_ConstraintDerivative(swigCPtr, GeomInt_TheMultiLineOfWLApprox.getCPtr(SSP), math.math_Vector.getCPtr(Parameters), Deg, math.math_Matrix.getCPtr(DA)), false, this);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-			return tmpmath_Matrix;
+			return ret;
         }
         
         public math.math_Matrix InverseMatrix() {
-            math.math_Matrix tmpmath_Matrix = new math.math_Matrix(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_InverseMatrix(swigCPtr), false, this);
-			return tmpmath_Matrix;
+            math.math_Matrix ret = new math.math_Matrix(SWIG.BribeNo680PINVOKE.GeomInt_ResConstraintOfMyGradientbisOfTheComputeLineOfWLApprox_InverseMatrix(swigCPtr), false, this);
+			return ret;
         }
     }
 }

@@ -83,30 +83,30 @@ namespace GeomPlate {
         }
         
         public bool IsAllocated() {
-            bool tmpBool = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_IsAllocated(swigCPtr);
-			return tmpBool;
+            bool ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_IsAllocated(swigCPtr);
+			return ret;
         }
         
         public GeomPlate_Array1OfHCurveOnSurface Assign(GeomPlate_Array1OfHCurveOnSurface Other) {
             // The result does not own its pointer and holds this array as parent.
-            GeomPlate_Array1OfHCurveOnSurface tmpGeomPlate_Array1OfHCurveOnSurface = new GeomPlate_Array1OfHCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Assign(swigCPtr, GeomPlate_Array1OfHCurveOnSurface.getCPtr(Other)), false, this);
+            GeomPlate_Array1OfHCurveOnSurface ret = new GeomPlate_Array1OfHCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Assign(swigCPtr, GeomPlate_Array1OfHCurveOnSurface.getCPtr(Other)), false, this);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-			return tmpGeomPlate_Array1OfHCurveOnSurface;
+			return ret;
         }
         
         public int Length() {
-            int tmpInt = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Length(swigCPtr);
-			return tmpInt;
+            int ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Length(swigCPtr);
+			return ret;
         }
         
         public int Lower() {
-            int tmpInt = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Lower(swigCPtr);
-			return tmpInt;
+            int ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Lower(swigCPtr);
+			return ret;
         }
         
         public int Upper() {
-            int tmpInt = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Upper(swigCPtr);
-			return tmpInt;
+            int ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Upper(swigCPtr);
+			return ret;
         }
         
         public void SetValue(int Index, SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface Value) {
@@ -117,13 +117,13 @@ namespace GeomPlate {
         public SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface Value(int Index) {
             // The returned handle wrapper owns nothing and holds no parent; it is only usable
             // while this array is alive.
-            SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface tmpSWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface = new SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Value(swigCPtr, Index), false);
-			return tmpSWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface;
+            SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface ret = new SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_Value(swigCPtr, Index), false);
+			return ret;
         }
         
         public SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface ChangeValue(int Index) {
-            SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface tmpSWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface = new SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_ChangeValue(swigCPtr, Index), false);
-			return tmpSWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface;
+            SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface ret = new SWIG.SWIGTYPE_p_Handle_Adaptor3d_HCurveOnSurface(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfHCurveOnSurface_ChangeValue(swigCPtr, Index), false);
+			return ret;
         }
     }
 }

@@ -85,30 +85,30 @@ namespace GeomPlate {
         }
         
         public bool IsAllocated() {
-            bool tmpBool = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_IsAllocated(swigCPtr);
-			return tmpBool;
+            bool ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_IsAllocated(swigCPtr);
+			return ret;
         }
         
         public GeomPlate_Array1OfSequenceOfReal Assign(GeomPlate_Array1OfSequenceOfReal Other) {
             // The returned wrapper does not own its pointer and keeps this array as parent.
-            GeomPlate_Array1OfSequenceOfReal tmpGeomPlate_Array1OfSequenceOfReal = new GeomPlate_Array1OfSequenceOfReal(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Assign(swigCPtr, GeomPlate_Array1OfSequenceOfReal.getCPtr(Other)), false, this);
+            GeomPlate_Array1OfSequenceOfReal ret = new GeomPlate_Array1OfSequenceOfReal(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Assign(swigCPtr, GeomPlate_Array1OfSequenceOfReal.getCPtr(Other)), false, this);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-			return tmpGeomPlate_Array1OfSequenceOfReal;
+			return ret;
         }
         
         public int Length() {
-            int tmpInt = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Length(swigCPtr);
-			return tmpInt;
+            int ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Length(swigCPtr);
+			return ret;
         }
         
         public int Lower() {
-            int tmpInt = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Lower(swigCPtr);
-			return tmpInt;
+            int ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Lower(swigCPtr);
+			return ret;
         }
         
         public int Upper() {
-            int tmpInt = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Upper(swigCPtr);
-			return tmpInt;
+            int ret = SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Upper(swigCPtr);
+			return ret;
         }
         
         public void SetValue(int Index, SWIG.SWIGTYPE_p_TColStd_SequenceOfReal Value) {
@@ -119,13 +119,13 @@ namespace GeomPlate {
         public SWIG.SWIGTYPE_p_TColStd_SequenceOfReal Value(int Index) {
             // Element wrappers neither own their pointer nor hold a parent, so keep this array
             // alive while using them.
-            SWIG.SWIGTYPE_p_TColStd_SequenceOfReal tmpSWIGTYPE_p_TColStd_SequenceOfReal = new SWIG.SWIGTYPE_p_TColStd_SequenceOfReal(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Value(swigCPtr, Index), false);
-			return tmpSWIGTYPE_p_TColStd_SequenceOfReal;
+            SWIG.SWIGTYPE_p_TColStd_SequenceOfReal ret = new SWIG.SWIGTYPE_p_TColStd_SequenceOfReal(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_Value(swigCPtr, Index), false);
+			return ret;
         }
         
         public SWIG.SWIGTYPE_p_TColStd_SequenceOfReal ChangeValue(int Index) {
-            SWIG.SWIGTYPE_p_TColStd_SequenceOfReal tmpSWIGTYPE_p_TColStd_SequenceOfReal = new SWIG.SWIGTYPE_p_TColStd_SequenceOfReal(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_ChangeValue(swigCPtr, Index), false);
-			return tmpSWIGTYPE_p_TColStd_SequenceOfReal;
+            SWIG.SWIGTYPE_p_TColStd_SequenceOfReal ret = new SWIG.SWIGTYPE_p_TColStd_SequenceOfReal(SWIG.BribeNo680PINVOKE.GeomPlate_Array1OfSequenceOfReal_ChangeValue(swigCPtr, Index), false);
+			return ret;
         }
     }
 }

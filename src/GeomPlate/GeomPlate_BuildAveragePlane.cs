@@ -67,13 +67,13 @@ public class GeomPlate_BuildAveragePlane : IDisposable {
   /// was found.
   /// </summary>
   public Geom.Geom_Plane Plane() {
-    Geom.Geom_Plane castToResult = new Geom.Geom_Plane(BribeNo680PINVOKE.GeomPlate_BuildAveragePlane_Plane(swigCPtr), true);
-    return castToResult;
+    Geom.Geom_Plane ret = new Geom.Geom_Plane(BribeNo680PINVOKE.GeomPlate_BuildAveragePlane_Plane(swigCPtr), true);
+    return ret;
   }
 
   public Geom.Geom_Line Line() {
-    Geom.Geom_Line castToResult = new Geom.Geom_Line(BribeNo680PINVOKE.GeomPlate_BuildAveragePlane_Line(swigCPtr), true);
-    return castToResult;
+    Geom.Geom_Line ret = new Geom.Geom_Line(BribeNo680PINVOKE.GeomPlate_BuildAveragePlane_Line(swigCPtr), true);
+    return ret;
   }
 
   public bool IsPlane() {

@@ -55,12 +55,12 @@ namespace Poly {
             }
         }
         public int Node(int ind) {
-            int a = SWIG.BribeNo680PINVOKE.Poly_CoherentLink_Node(swigCPtr, ind);
-            return a;
+            int ret = SWIG.BribeNo680PINVOKE.Poly_CoherentLink_Node(swigCPtr, ind);
+            return ret;
         }
         public int OppositeNode(int ind) {
-            int a = SWIG.BribeNo680PINVOKE.Poly_CoherentLink_OppositeNode(swigCPtr, ind);
-            return a;
+            int ret = SWIG.BribeNo680PINVOKE.Poly_CoherentLink_OppositeNode(swigCPtr, ind);
+            return ret;
         }
         /// <summary>
         /// A raw native pointer with no ownership. This wrapper never frees it.
@@ -76,8 +76,8 @@ namespace Poly {
             SWIG.BribeNo680PINVOKE.Poly_CoherentLink_SetAttribute(swigCPtr, theAtt);
         }
         public bool IsEmpty() {
-            bool a = SWIG.BribeNo680PINVOKE.Poly_CoherentLink_IsEmpty(swigCPtr);
-            return a;
+            bool ret = SWIG.BribeNo680PINVOKE.Poly_CoherentLink_IsEmpty(swigCPtr);
+            return ret;
         }
         /// <summary>
         /// Clears the link back to its empty state, so IsEmpty returns true afterwards only as far

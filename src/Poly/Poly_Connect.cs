@@ -57,12 +57,12 @@ namespace Poly {
         /// object.
         /// </summary>
         public SWIG.SWIGTYPE_p_Handle_Poly_Triangulation Triangulation() {
-            SWIG.SWIGTYPE_p_Handle_Poly_Triangulation a = new SWIG.SWIGTYPE_p_Handle_Poly_Triangulation(SWIG.BribeNo680PINVOKE.Poly_Connect_Triangulation(swigCPtr), true);
-            return a;
+            SWIG.SWIGTYPE_p_Handle_Poly_Triangulation ret = new SWIG.SWIGTYPE_p_Handle_Poly_Triangulation(SWIG.BribeNo680PINVOKE.Poly_Connect_Triangulation(swigCPtr), true);
+            return ret;
         }
         public int Triangle(int N) {
-            int a = SWIG.BribeNo680PINVOKE.Poly_Connect_Triangle(swigCPtr, N);
-            return a;
+            int ret = SWIG.BribeNo680PINVOKE.Poly_Connect_Triangle(swigCPtr, N);
+            return ret;
         }
         /// <summary>
         /// All three results come back through the refs. Their values before the call are passed in
@@ -90,15 +90,15 @@ namespace Poly {
             SWIG.BribeNo680PINVOKE.Poly_Connect_Initialize(swigCPtr, N);
         }
         public bool More() {
-            bool a = SWIG.BribeNo680PINVOKE.Poly_Connect_More(swigCPtr);
-            return a;
+            bool ret = SWIG.BribeNo680PINVOKE.Poly_Connect_More(swigCPtr);
+            return ret;
         }
         public void Next() {
             SWIG.BribeNo680PINVOKE.Poly_Connect_Next(swigCPtr);
         }
         public int Value() {
-            int a = SWIG.BribeNo680PINVOKE.Poly_Connect_Value(swigCPtr);
-            return a;
+            int ret = SWIG.BribeNo680PINVOKE.Poly_Connect_Value(swigCPtr);
+            return ret;
         }
     }
 }

@@ -51,8 +51,8 @@ namespace Prs3d {
         /// The returned aspect wrapper owns its handle (true).
         /// </summary>
         public Graphic3d.Graphic3d_AspectMarker3d Aspect() {
-            Graphic3d.Graphic3d_AspectMarker3d a = new Graphic3d.Graphic3d_AspectMarker3d(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_Aspect(swigCPtr), true);
-            return a;
+            Graphic3d.Graphic3d_AspectMarker3d ret = new Graphic3d.Graphic3d_AspectMarker3d(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_Aspect(swigCPtr), true);
+            return ret;
         }
         /// <summary>
         /// The native code writes both values through the refs, so they carry the texture size
@@ -69,24 +69,24 @@ namespace Prs3d {
         /// texture in place.
         /// </summary>
         public SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle GetTexture() {
-            SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle a = new SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_GetTexture(swigCPtr), false);
-            return a;
+            SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle ret = new SWIG.SWIGTYPE_p_Graphic3d_MarkerImage_Handle(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_GetTexture(swigCPtr), false);
+            return ret;
         }
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_DynamicType(swigCPtr), true);
-            return a;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_DynamicType(swigCPtr), true);
+            return ret;
         }
         public static Prs3d_PointAspect DownCast(Standard.Standard_Transient T) {
             global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_DownCast(Standard.Standard_Transient.getCPtr(T));
-            Prs3d_PointAspect a = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_PointAspect(cPtr, true);
+            Prs3d_PointAspect ret = (cPtr == global::System.IntPtr.Zero) ? null : new Prs3d_PointAspect(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
-            return a;
+            return ret;
         }
         public static Standard.Standard_Type TypeOf() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_TypeOf(), true);
-            return a;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Prs3d_PointAspect_TypeOf(), true);
+            return ret;
         }
     }
 }

@@ -77,15 +77,15 @@ namespace SelectBasics {
             }
         }
         public int Extent() {
-            int a = SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Extent(swigCPtr);
-            return a;
+            int ret = SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Extent(swigCPtr);
+            return ret;
         }
         public void Clear() {
             SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Clear(swigCPtr);
         }
         public bool IsEmpty() {
-            bool a = SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_IsEmpty(swigCPtr);
-            return a;
+            bool ret = SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_IsEmpty(swigCPtr);
+            return ret;
         }
         public void Prepend(Bnd.Bnd_Box2d I) {
             SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Prepend__SWIG_0(swigCPtr, Bnd.Bnd_Box2d.getCPtr(I));
@@ -136,12 +136,12 @@ namespace SelectBasics {
         /// Disposing it leaves the list element in place.
         /// </summary>
         public Bnd.Bnd_Box2d First() {
-            Bnd.Bnd_Box2d a = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_First(swigCPtr), false, (object)this);
-            return a;
+            Bnd.Bnd_Box2d ret = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_First(swigCPtr), false, (object)this);
+            return ret;
         }
         public Bnd.Bnd_Box2d Last() {
-            Bnd.Bnd_Box2d a = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Last(swigCPtr), false, (object)this);
-            return a;
+            Bnd.Bnd_Box2d ret = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Last(swigCPtr), false, (object)this);
+            return ret;
         }
         public void RemoveFirst() {
             SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_RemoveFirst(swigCPtr);

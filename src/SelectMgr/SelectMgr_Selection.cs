@@ -34,12 +34,12 @@ namespace SelectMgr {
             SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Clear(swigCPtr);
         }
         public bool IsEmpty() {
-            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_IsEmpty(swigCPtr);
-            return a;
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_IsEmpty(swigCPtr);
+            return ret;
         }
         public int Mode() {
-            int a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Mode(swigCPtr);
-            return a;
+            int ret = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Mode(swigCPtr);
+            return ret;
         }
         /// <summary>
         /// Call this before More/Next/Sensitive. It starts the traversal from the first entity
@@ -49,8 +49,8 @@ namespace SelectMgr {
             SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Init(swigCPtr);
         }
         public bool More() {
-            bool a = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_More(swigCPtr);
-            return a;
+            bool ret = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_More(swigCPtr);
+            return ret;
         }
         public void Next() {
             SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Next(swigCPtr);
@@ -60,33 +60,33 @@ namespace SelectMgr {
         /// by the selection.
         /// </summary>
         public SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity Sensitive() {
-            SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity a = new SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Sensitive(swigCPtr), false);
-            return a;
+            SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity ret = new SWIG.SWIGTYPE_p_Handle_SelectBasics_SensitiveEntity(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_Sensitive(swigCPtr), false);
+            return ret;
         }
         public SelectMgr_TypeOfUpdate UpdateStatus() {
             // The native value is an int cast to the enum. A value that no member defines still
             // casts without error.
-            SelectMgr_TypeOfUpdate a = (SelectMgr_TypeOfUpdate)SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_0(swigCPtr);
-            return a;
+            SelectMgr_TypeOfUpdate ret = (SelectMgr_TypeOfUpdate)SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_0(swigCPtr);
+            return ret;
         }
         public void UpdateStatus(SelectMgr_TypeOfUpdate UpdateFlag) {
             SWIG.BribeNo680PINVOKE.SelectMgr_Selection_UpdateStatus__SWIG_1(swigCPtr, (int)UpdateFlag);
         }
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DynamicType(swigCPtr), true);
-            return a;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DynamicType(swigCPtr), true);
+            return ret;
         }
         public static SelectMgr_Selection DownCast(Standard.Standard_Transient T) {
             global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.SelectMgr_Selection_DownCast(Standard.Standard_Transient.getCPtr(T));
-            SelectMgr_Selection a = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_Selection(cPtr, true);
+            SelectMgr_Selection ret = (cPtr == global::System.IntPtr.Zero) ? null : new SelectMgr_Selection(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
-            return a;
+            return ret;
         }
         public static Standard.Standard_Type TypeOf() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_TypeOf(), true);
-            return a;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.SelectMgr_Selection_TypeOf(), true);
+            return ret;
         }
     }
 }

@@ -99,8 +99,8 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : MMgt.MMgt_TShared {
   /// Split keeps items 1 up to anIndex-1 here and returns the rest as a new owned sequence.
   /// </summary>
   public ShapeAnalysis_HSequenceOfFreeBounds Split(int anIndex) {
-    ShapeAnalysis_HSequenceOfFreeBounds retHSequenceue = new ShapeAnalysis_HSequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Split(swigCPtr, anIndex), true);
-    return retHSequenceue;
+    ShapeAnalysis_HSequenceOfFreeBounds ret = new ShapeAnalysis_HSequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Split(swigCPtr, anIndex), true);
+    return ret;
   }
 
   public void SetValue(int anIndex, SWIG.SWIGTYPE_p_Handle_ShapeAnalysis_FreeBoundData anItem) {
@@ -135,13 +135,13 @@ public class ShapeAnalysis_HSequenceOfFreeBounds : MMgt.MMgt_TShared {
   public ShapeAnalysis_SequenceOfFreeBounds Sequence() {
     // Both views borrow the internal sequence and keep this object alive as parent. Changes made
     // through ChangeSequence change this container.
-    ShapeAnalysis_SequenceOfFreeBounds retSequenceue = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Sequence(swigCPtr), false, this);
-    return retSequenceue;
+    ShapeAnalysis_SequenceOfFreeBounds ret = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_Sequence(swigCPtr), false, this);
+    return ret;
   }
 
   public ShapeAnalysis_SequenceOfFreeBounds ChangeSequence() {
-    ShapeAnalysis_SequenceOfFreeBounds retSequenceue = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_ChangeSequence(swigCPtr), false, this);
-    return retSequenceue;
+    ShapeAnalysis_SequenceOfFreeBounds ret = new ShapeAnalysis_SequenceOfFreeBounds(SWIG.BribeNo680PINVOKE.ShapeAnalysis_HSequenceOfFreeBounds_ChangeSequence(swigCPtr), false, this);
+    return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {

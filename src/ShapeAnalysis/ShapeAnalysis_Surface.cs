@@ -45,18 +45,18 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   }
 
   public Geom.Geom_Surface Surface() {
-    Geom.Geom_Surface retSurfaceue = new Geom.Geom_Surface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Surface(swigCPtr), true);
-    return retSurfaceue;
+    Geom.Geom_Surface ret = new Geom.Geom_Surface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Surface(swigCPtr), true);
+    return ret;
   }
 
   public GeomAdaptor.GeomAdaptor_HSurface Adaptor3d() {
-    GeomAdaptor.GeomAdaptor_HSurface retHSurfaceue = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Adaptor3d(swigCPtr), true);
-    return retHSurfaceue;
+    GeomAdaptor.GeomAdaptor_HSurface ret = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Adaptor3d(swigCPtr), true);
+    return ret;
   }
 
   public GeomAdaptor.GeomAdaptor_HSurface TrueAdaptor3d() {
-    GeomAdaptor.GeomAdaptor_HSurface retHSurfaceue = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_TrueAdaptor3d(swigCPtr), true);
-    return retHSurfaceue;
+    GeomAdaptor.GeomAdaptor_HSurface ret = new GeomAdaptor.GeomAdaptor_HSurface(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_TrueAdaptor3d(swigCPtr), true);
+    return ret;
   }
 
   /// <summary>
@@ -64,19 +64,19 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// NextValueOfUV or UVFromIso.
   /// </summary>
   public double Gap() {
-    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Gap(swigCPtr);
-    return retDoubleue;
+    double ret = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Gap(swigCPtr);
+    return ret;
   }
 
   public gp.gp_Pnt Value(double u, double v) {
-    gp.gp_Pnt retPntlue = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_0(swigCPtr, u, v), true);
-    return retPntlue;
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_0(swigCPtr, u, v), true);
+    return ret;
   }
 
   public gp.gp_Pnt Value(gp.gp_Pnt2d p2d) {
-    gp.gp_Pnt retPntlue = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_1(swigCPtr, gp.gp_Pnt2d.getCPtr(p2d)), true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_Value__SWIG_1(swigCPtr, gp.gp_Pnt2d.getCPtr(p2d)), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return retPntlue;
+    return ret;
   }
 
   public bool HasSingularities(double preci) {
@@ -155,13 +155,13 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   }
 
   public Geom.Geom_Curve UIso(double U) {
-    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UIso(swigCPtr, U), true);
-    return retCurvelue;
+    Geom.Geom_Curve ret = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UIso(swigCPtr, U), true);
+    return ret;
   }
 
   public Geom.Geom_Curve VIso(double V) {
-    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VIso(swigCPtr, V), true);
-    return retCurvelue;
+    Geom.Geom_Curve ret = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VIso(swigCPtr, V), true);
+    return ret;
   }
 
   public bool IsUClosed(double preci) {
@@ -189,9 +189,9 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   }
 
   public gp.gp_Pnt2d ValueOfUV(gp.gp_Pnt P3D, double preci) {
-    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ValueOfUV(swigCPtr, gp.gp_Pnt.getCPtr(P3D), preci), true);
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_ValueOfUV(swigCPtr, gp.gp_Pnt.getCPtr(P3D), preci), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return retPnt2dlue;
+    return ret;
   }
 
   /// <summary>
@@ -199,15 +199,15 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// surfaces. maxpreci caps the accepted distance.
   /// </summary>
   public gp.gp_Pnt2d NextValueOfUV(gp.gp_Pnt2d p2dPrev, gp.gp_Pnt P3D, double preci, double maxpreci) {
-    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_0(swigCPtr, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci, maxpreci), true);
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_0(swigCPtr, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci, maxpreci), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return retPnt2dlue;
+    return ret;
   }
 
   public gp.gp_Pnt2d NextValueOfUV(gp.gp_Pnt2d p2dPrev, gp.gp_Pnt P3D, double preci) {
-    gp.gp_Pnt2d retPnt2dlue = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_1(swigCPtr, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci), true);
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_NextValueOfUV__SWIG_1(swigCPtr, gp.gp_Pnt2d.getCPtr(p2dPrev), gp.gp_Pnt.getCPtr(P3D), preci), true);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return retPnt2dlue;
+    return ret;
   }
 
   /// <summary>
@@ -215,19 +215,19 @@ public class ShapeAnalysis_Surface : MMgt.MMgt_TShared {
   /// preci before using U and V.
   /// </summary>
   public double UVFromIso(gp.gp_Pnt P3D, double preci, ref double U, ref double V) {
-    double retdoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UVFromIso(swigCPtr, gp.gp_Pnt.getCPtr(P3D), preci, ref U, ref V);
+    double ret = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UVFromIso(swigCPtr, gp.gp_Pnt.getCPtr(P3D), preci, ref U, ref V);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
-    return retdoubleue;
+    return ret;
   }
 
   public double UCloseVal() {
-    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UCloseVal(swigCPtr);
-    return retDoubleue;
+    double ret = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_UCloseVal(swigCPtr);
+    return ret;
   }
 
   public double VCloseVal() {
-    double retDoubleue = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VCloseVal(swigCPtr);
-    return retDoubleue;
+    double ret = SWIG.BribeNo680PINVOKE.ShapeAnalysis_Surface_VCloseVal(swigCPtr);
+    return ret;
   }
 
   public Bnd.Bnd_Box GetBoxUF() {

@@ -45,8 +45,8 @@ namespace ShapeExtend {
             }
         }
         public override Standard.Standard_Type DynamicType() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_DynamicType(swigCPtr), true);
-            return a;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_DynamicType(swigCPtr), true);
+            return ret;
         }
         /// <summary>
         /// The wrapper takes ownership (true) of the handle returned by the native cast, so
@@ -54,15 +54,15 @@ namespace ShapeExtend {
         /// </summary>
         public static ShapeExtend_BasicMsgRegistrator DownCast(Standard.Standard_Transient T) {
             global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T));
-            ShapeExtend_BasicMsgRegistrator a = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeExtend_BasicMsgRegistrator(cPtr, true);
+            ShapeExtend_BasicMsgRegistrator ret = (cPtr == global::System.IntPtr.Zero) ? null : new ShapeExtend_BasicMsgRegistrator(cPtr, true);
             if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) {
                 throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
             }
-            return a;
+            return ret;
         }
         public static Standard.Standard_Type TypeOf() {
-            Standard.Standard_Type a = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_TypeOf(), true);
-            return a;
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.ShapeExtend_BasicMsgRegistrator_TypeOf(), true);
+            return ret;
         }
     }
 }

@@ -43,8 +43,8 @@ public class ShapeUpgrade_SplitCurve3dContinuity : ShapeUpgrade_SplitCurve3d {
   public Geom.Geom_Curve GetCurve() {
     // The returned wrapper takes ownership (true), so every call yields a separate managed handle
     // to the curve.
-    Geom.Geom_Curve retCurvelue = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_GetCurve(swigCPtr), true);
-    return retCurvelue;
+    Geom.Geom_Curve ret = new Geom.Geom_Curve(SWIG.BribeNo680PINVOKE.ShapeUpgrade_SplitCurve3dContinuity_GetCurve(swigCPtr), true);
+    return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {

@@ -78,15 +78,15 @@ namespace gce {
             // The transformation lives inside this builder's native object, so the wrapper does
             // not own it and keeps this builder alive as its parent. Do not use it after this
             // builder is disposed.
-            gp.gp_Trsf2d tmp = new gp.gp_Trsf2d(BribeNo680PINVOKE.gce_MakeRotation2d_Value(swigCPtr), false, this);
-            return tmp;
+            gp.gp_Trsf2d ret = new gp.gp_Trsf2d(BribeNo680PINVOKE.gce_MakeRotation2d_Value(swigCPtr), false, this);
+            return ret;
         }
 
         public gp.gp_Trsf2d Operator() {
             // Same non-owning view as Value: it references this builder's memory and depends on
             // this object staying undisposed.
-            gp.gp_Trsf2d tmp = new gp.gp_Trsf2d(BribeNo680PINVOKE.gce_MakeRotation2d_Operator(swigCPtr), false, this);
-            return tmp;
+            gp.gp_Trsf2d ret = new gp.gp_Trsf2d(BribeNo680PINVOKE.gce_MakeRotation2d_Operator(swigCPtr), false, this);
+            return ret;
         }
 
     }
@@ -281,15 +281,15 @@ namespace gce {
         public gp.gp_Circ2d Value() {
             // The circle is a view into this builder's native memory, not a copy, so it stays
             // valid only while this builder is undisposed.
-            gp.gp_Circ2d tmp = new gp.gp_Circ2d(BribeNo680PINVOKE.gce_MakeCirc2d_Value(swigCPtr), false, this);
-            return tmp;
+            gp.gp_Circ2d ret = new gp.gp_Circ2d(BribeNo680PINVOKE.gce_MakeCirc2d_Value(swigCPtr), false, this);
+            return ret;
         }
 
         public gp.gp_Circ2d Operator() {
             // Same non-owning view as Value, tied to this builder's lifetime through the parent
             // reference.
-            gp.gp_Circ2d tmp = new gp.gp_Circ2d(BribeNo680PINVOKE.gce_MakeCirc2d_Operator(swigCPtr), false, this);
-            return tmp;
+            gp.gp_Circ2d ret = new gp.gp_Circ2d(BribeNo680PINVOKE.gce_MakeCirc2d_Operator(swigCPtr), false, this);
+            return ret;
         }
 
     }
