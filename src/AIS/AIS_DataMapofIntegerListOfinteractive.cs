@@ -62,7 +62,7 @@ public class AIS_DataMapofIntegerListOfinteractive : TCollection.TCollection_Bas
 
   public AIS_DataMapofIntegerListOfinteractive Assign(AIS_DataMapofIntegerListOfinteractive Other) {
     // Returns a borrowed view of this map, not a copy, so it must not outlive this map.
-    AIS_DataMapofIntegerListOfinteractive ret = new AIS_DataMapofIntegerListOfinteractive(BribeNo680PINVOKE.AIS_DataMapofIntegerListOfinteractive_Assign(swigCPtr, AIS_DataMapofIntegerListOfinteractive.getCPtr(Other)), false, (object)this);
+    AIS_DataMapofIntegerListOfinteractive ret = new AIS_DataMapofIntegerListOfinteractive(BribeNo680PINVOKE.AIS_DataMapofIntegerListOfinteractive_Assign(swigCPtr, AIS_DataMapofIntegerListOfinteractive.getCPtr(Other)), false, this);
     if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

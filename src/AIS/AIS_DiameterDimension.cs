@@ -13,7 +13,7 @@ namespace AIS {
             this.swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         internal static System.Runtime.InteropServices.HandleRef getCPtr(AIS_DiameterDimension obj) {
-            return (obj == null) ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
         ~AIS_DiameterDimension() {
             this.Dispose();

@@ -19,7 +19,7 @@ namespace AppCont {
             }
         }
         internal static System.Runtime.InteropServices.HandleRef getCPtr(AppCont_FitFunction obj) {
-            return (obj == null) ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
         ~AppCont_FitFunction() {
             this.Dispose();

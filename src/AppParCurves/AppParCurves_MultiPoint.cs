@@ -29,7 +29,7 @@ namespace AppParCurves {
         /// a managed exception.
         /// </summary>
         internal static System.Runtime.InteropServices.HandleRef getCPtr(AppParCurves_MultiPoint obj) {
-            return (obj == null) ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
         ~AppParCurves_MultiPoint() {
             this.Dispose();

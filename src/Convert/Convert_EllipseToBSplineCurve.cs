@@ -20,7 +20,7 @@ namespace Convert {
             if(obj != null) {
                 return obj.swigCPtr;
             }
-            return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+            return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         }
 
         ~Convert_EllipseToBSplineCurve() {

@@ -31,7 +31,7 @@ namespace GccAna {
             if(obj != null) {
                 return obj.swigCPtr;
             }
-            return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+            return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         }
 
         ~GccAna_CircLin2dBisec() {
@@ -115,7 +115,7 @@ namespace GccAna {
             if(obj != null) {
                 return obj.swigCPtr;
             }
-            return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+            return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         }
 
         ~GccAna_Circ2dTanCen() {

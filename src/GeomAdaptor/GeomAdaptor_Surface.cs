@@ -12,14 +12,14 @@ namespace GeomAdaptor {
         internal GeomAdaptor_Surface(nint cPtr, bool cMemoryOwn) : base(SWIG.BribeNo680PINVOKE.GeomAdaptor_Surface_SWIGUpcast(cPtr), cMemoryOwn) {
             // The HandleRef ties the native pointer to this wrapper, keeping the wrapper alive for
             // the duration of each platform invoke that receives it.
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         /// <summary>
         /// Parent is passed to the base so that an owning managed object stays reachable while this
         /// wrapper refers into its native memory.
         /// </summary>
         internal GeomAdaptor_Surface(nint cPtr, bool cMemoryOwn, object Parent) : base(SWIG.BribeNo680PINVOKE.GeomAdaptor_Surface_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         /// <summary>
         /// A null wrapper maps to a zero handle, so native calls receive a null pointer instead of
@@ -29,7 +29,7 @@ namespace GeomAdaptor {
             if (obj != null) {
                 return obj.swigCPtr;
             }
-            return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+            return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
         /// <summary>
         /// The finalizer reuses Dispose, so native memory owned by this wrapper is released even
@@ -53,11 +53,11 @@ namespace GeomAdaptor {
                     }
                     // The handle is zeroed whether or not this wrapper owned the memory, so later
                     // calls see a null pointer instead of a stale address.
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
                 // Finalization is suppressed before the base runs its own cleanup, and a second
                 // Dispose is harmless because the handle is already zero.
-                System.GC.SuppressFinalize((object)this);
+                System.GC.SuppressFinalize(this);
                 base.Dispose();
             }
         }

@@ -8,11 +8,11 @@ namespace Poly {
         protected object swigParent;
         internal Poly_CoherentLink(nint cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         internal Poly_CoherentLink(nint cPtr, bool cMemoryOwn, object Parent) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
             if (!cMemoryOwn) {
                 swigParent = Parent;
             }
@@ -21,7 +21,7 @@ namespace Poly {
             if (obj != null) {
                 return obj.swigCPtr;
             }
-            return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+            return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
         ~Poly_CoherentLink() {
             Dispose();
@@ -33,9 +33,9 @@ namespace Poly {
                         swigCMemOwn = false;
                         SWIG.BribeNo680PINVOKE.delete_Poly_CoherentLink(swigCPtr);
                     }
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
-                System.GC.SuppressFinalize((object)this);
+                System.GC.SuppressFinalize(this);
             }
         }
         public Poly_CoherentLink() : this(SWIG.BribeNo680PINVOKE.new_Poly_CoherentLink__SWIG_0(), true) {

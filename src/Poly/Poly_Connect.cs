@@ -9,11 +9,11 @@ namespace Poly {
         protected object swigParent;
         internal Poly_Connect(nint cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         internal Poly_Connect(nint cPtr, bool cMemoryOwn, object Parent) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
             if (!cMemoryOwn) {
                 swigParent = Parent;
             }
@@ -22,7 +22,7 @@ namespace Poly {
             if (obj != null) {
                 return obj.swigCPtr;
             }
-            return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+            return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
         ~Poly_Connect() {
             Dispose();
@@ -38,9 +38,9 @@ namespace Poly {
                         swigCMemOwn = false;
                         SWIG.BribeNo680PINVOKE.delete_Poly_Connect(swigCPtr);
                     }
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
-                System.GC.SuppressFinalize((object)this);
+                System.GC.SuppressFinalize(this);
             }
         }
         /// <summary>

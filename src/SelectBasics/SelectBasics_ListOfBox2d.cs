@@ -9,7 +9,7 @@ namespace SelectBasics {
         protected object swigParent;
         internal SelectBasics_ListOfBox2d(nint cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         /// <summary>
         /// Parent is kept only for a wrapper that does not own its pointer. This reference keeps
@@ -17,7 +17,7 @@ namespace SelectBasics {
         /// </summary>
         internal SelectBasics_ListOfBox2d(nint cPtr, bool cMemoryOwn, object Parent) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
             if (!cMemoryOwn) {
                 swigParent = Parent;
             }
@@ -30,7 +30,7 @@ namespace SelectBasics {
             if (obj != null) {
                 return obj.swigCPtr;
             }
-            return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+            return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
         /// <summary>
         /// The finalizer only runs if Dispose was never called, because Dispose suppresses
@@ -54,9 +54,9 @@ namespace SelectBasics {
                     }
                     // The handle is zeroed even for a non-owning wrapper. After this, every method
                     // passes a null pointer.
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
                 }
-                System.GC.SuppressFinalize((object)this);
+                System.GC.SuppressFinalize(this);
             }
         }
         public SelectBasics_ListOfBox2d() : this(SWIG.BribeNo680PINVOKE.new_SelectBasics_ListOfBox2d__SWIG_0(), true) {
@@ -136,11 +136,11 @@ namespace SelectBasics {
         /// Disposing it leaves the list element in place.
         /// </summary>
         public Bnd.Bnd_Box2d First() {
-            Bnd.Bnd_Box2d ret = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_First(swigCPtr), false, (object)this);
+            Bnd.Bnd_Box2d ret = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_First(swigCPtr), false, this);
             return ret;
         }
         public Bnd.Bnd_Box2d Last() {
-            Bnd.Bnd_Box2d ret = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Last(swigCPtr), false, (object)this);
+            Bnd.Bnd_Box2d ret = new Bnd.Bnd_Box2d(SWIG.BribeNo680PINVOKE.SelectBasics_ListOfBox2d_Last(swigCPtr), false, this);
             return ret;
         }
         public void RemoveFirst() {

@@ -30,7 +30,7 @@ namespace gce {
             if(obj != null) {
                 return obj.swigCPtr;
             }
-            return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+            return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         }
 
         ~gce_MakeLin2d() {
@@ -120,7 +120,7 @@ namespace gce {
             if(obj != null) {
                 return obj.swigCPtr;
             }
-            return new global::System.Runtime.InteropServices.HandleRef((object)null, global::System.IntPtr.Zero);
+            return new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
         }
 
         ~gce_MakeLin() {
