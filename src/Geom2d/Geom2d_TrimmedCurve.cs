@@ -57,8 +57,7 @@ namespace Geom2d
         /// </summary>
         public Geom2d.Geom2d_Curve BasisCurve()
         {
-            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.Geom2d_TrimmedCurve_BasisCurve(swigCPtr);
-            Geom2d.Geom2d_Curve ret = new Geom2d.Geom2d_Curve(cPtr, true);
+            Geom2d.Geom2d_Curve ret = new Geom2d.Geom2d_Curve(SWIG.BribeNo680PINVOKE.Geom2d_TrimmedCurve_BasisCurve(swigCPtr), true);
             return ret;
         }
 

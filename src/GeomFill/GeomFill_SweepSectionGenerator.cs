@@ -90,8 +90,7 @@ namespace GeomFill
         /// </summary>
         public gp.gp_Trsf Transformation(int Index)
         {
-            global::System.IntPtr cPtr = SWIG.BribeNo680PINVOKE.GeomFill_SweepSectionGenerator_Transformation(swigCPtr, Index);
-            gp.gp_Trsf ret = new gp.gp_Trsf(cPtr, false, this);
+            gp.gp_Trsf ret = new gp.gp_Trsf(SWIG.BribeNo680PINVOKE.GeomFill_SweepSectionGenerator_Transformation(swigCPtr, Index), false, this);
             return ret;
         }
 

@@ -53,16 +53,14 @@ public class gce_MakeElips : gce_Root {
   }
 
   public gp.gp_Elips Value() {
-    global::System.IntPtr cPtr = BribeNo680PINVOKE.gce_MakeElips_Value(swigCPtr);
     // The ellipse is a view into this builder's memory and keeps the builder alive through its
     // parent reference.
-    gp.gp_Elips ret = new gp.gp_Elips(cPtr, false, this);
+    gp.gp_Elips ret = new gp.gp_Elips(BribeNo680PINVOKE.gce_MakeElips_Value(swigCPtr), false, this);
     return ret;
   }
 
   public gp.gp_Elips Operator() {
-    global::System.IntPtr cPtr = BribeNo680PINVOKE.gce_MakeElips_Operator(swigCPtr);
-    gp.gp_Elips ret = new gp.gp_Elips(cPtr, false, this);
+    gp.gp_Elips ret = new gp.gp_Elips(BribeNo680PINVOKE.gce_MakeElips_Operator(swigCPtr), false, this);
     return ret;
   }
 

@@ -80,16 +80,14 @@ public class gce_MakeMirror : IDisposable {
   }
 
   public gp.gp_Trsf Value() {
-    global::System.IntPtr cPtr = BribeNo680PINVOKE.gce_MakeMirror_Value(swigCPtr);
     // The result borrows memory from this builder; passing this as parent keeps the builder alive
     // as long as the transformation is referenced.
-    gp.gp_Trsf ret = new gp.gp_Trsf(cPtr, false, this);
+    gp.gp_Trsf ret = new gp.gp_Trsf(BribeNo680PINVOKE.gce_MakeMirror_Value(swigCPtr), false, this);
     return ret;
   }
 
   public gp.gp_Trsf Operator() {
-    global::System.IntPtr cPtr = BribeNo680PINVOKE.gce_MakeMirror_Operator(swigCPtr);
-    gp.gp_Trsf ret = new gp.gp_Trsf(cPtr, false, this);
+    gp.gp_Trsf ret = new gp.gp_Trsf(BribeNo680PINVOKE.gce_MakeMirror_Operator(swigCPtr), false, this);
     return ret;
   }
 
