@@ -48,15 +48,12 @@ public class IntSurf_InteriorPoint : IDisposable {
   public IntSurf_InteriorPoint() : this(SWIG.BribeNo680PINVOKE.new_IntSurf_InteriorPoint__SWIG_0(), true) {
   }
 
-  /// <summary>
-  /// The @ prefix on Direc only escapes the identifier in C#.
-  /// </summary>
-  public IntSurf_InteriorPoint(gp.gp_Pnt P, double U, double V, gp.gp_Vec @Direc, gp.gp_Vec2d Direc2d) : this(SWIG.BribeNo680PINVOKE.new_IntSurf_InteriorPoint__SWIG_1(gp.gp_Pnt.getCPtr(P), U, V, gp.gp_Vec.getCPtr(@Direc), gp.gp_Vec2d.getCPtr(Direc2d)), true) {
+  public IntSurf_InteriorPoint(gp.gp_Pnt P, double U, double V, gp.gp_Vec Direc, gp.gp_Vec2d Direc2d) : this(SWIG.BribeNo680PINVOKE.new_IntSurf_InteriorPoint__SWIG_1(gp.gp_Pnt.getCPtr(P), U, V, gp.gp_Vec.getCPtr(Direc), gp.gp_Vec2d.getCPtr(Direc2d)), true) {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetValue(gp.gp_Pnt P, double U, double V, gp.gp_Vec @Direc, gp.gp_Vec2d Direc2d) {
-    SWIG.BribeNo680PINVOKE.IntSurf_InteriorPoint_SetValue(swigCPtr, gp.gp_Pnt.getCPtr(P), U, V, gp.gp_Vec.getCPtr(@Direc), gp.gp_Vec2d.getCPtr(Direc2d));
+  public void SetValue(gp.gp_Pnt P, double U, double V, gp.gp_Vec Direc, gp.gp_Vec2d Direc2d) {
+    SWIG.BribeNo680PINVOKE.IntSurf_InteriorPoint_SetValue(swigCPtr, gp.gp_Pnt.getCPtr(P), U, V, gp.gp_Vec.getCPtr(Direc), gp.gp_Vec2d.getCPtr(Direc2d));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
