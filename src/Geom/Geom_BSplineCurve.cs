@@ -1,7 +1,6 @@
 using System;
 
 namespace Geom {
-#line 41 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
 /// <summary>
 /// Managed view of a native B-spline curve. Every member forwards to a native entry point through
 /// the handle swigCPtr, which is held by the base class. Nothing in this class keeps its own copy of curve
@@ -9,7 +8,6 @@ namespace Geom {
 /// </summary>
 public class Geom_BSplineCurve : Geom_BoundedCurve {
 
-#line 1 "(null)"
   /// <summary>
   /// The cMemoryOwn flag tells the base class whether this wrapper releases the native object.
   /// Every public constructor and factory here passes true, so the new wrapper takes that
@@ -29,7 +27,6 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   private  void ensureTransientInheritance() {
     checkTransientInheritance();
   }
-#line 174 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// The native object is created first, inside the chained this(...) call. The pending check runs
   /// only afterwards, so a rejected input still produced a wrapper that owns whatever pointer came
@@ -40,11 +37,9 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   // that point the object under construction is never handed back to the caller.
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 189 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe Geom_BSplineCurve(TColgp.TColgp_Array1OfPnt Poles, SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Multiplicities, int Degree) : this(SWIG.BribeNo680PINVOKE.new_Geom_BSplineCurve__SWIG_1(TColgp.TColgp_Array1OfPnt.getCPtr(Poles), SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Multiplicities), Degree), true) {
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 209 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// CheckRational is forwarded unchanged to the native constructor. This overload is the only one
   /// that exposes it.
@@ -52,15 +47,12 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   public unsafe Geom_BSplineCurve(TColgp.TColgp_Array1OfPnt Poles, SWIG.SWIGTYPE_p_TColStd_Array1OfReal Weights, SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Multiplicities, int Degree, bool Periodic, bool CheckRational) : this(SWIG.BribeNo680PINVOKE.new_Geom_BSplineCurve__SWIG_2(TColgp.TColgp_Array1OfPnt.getCPtr(Poles), SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Weights), SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Multiplicities), Degree, Periodic, CheckRational), true) {
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 224 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe Geom_BSplineCurve(TColgp.TColgp_Array1OfPnt Poles, SWIG.SWIGTYPE_p_TColStd_Array1OfReal Weights, SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Multiplicities, int Degree, bool Periodic) : this(SWIG.BribeNo680PINVOKE.new_Geom_BSplineCurve__SWIG_3(TColgp.TColgp_Array1OfPnt.getCPtr(Poles), SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Weights), SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Multiplicities), Degree, Periodic), true) {
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 239 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe Geom_BSplineCurve(TColgp.TColgp_Array1OfPnt Poles, SWIG.SWIGTYPE_p_TColStd_Array1OfReal Weights, SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Multiplicities, int Degree) : this(SWIG.BribeNo680PINVOKE.new_Geom_BSplineCurve__SWIG_4(TColgp.TColgp_Array1OfPnt.getCPtr(Poles), SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Weights), SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Multiplicities), Degree), true) {
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 460 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// No pending-exception check follows this call, so an error set natively is not re-raised by
   /// this method. The same holds for every forwarder below that ends right after its native call.
@@ -68,19 +60,15 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   public unsafe  void IncreaseDegree(int Degree) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseDegree(swigCPtr, Degree);
   }
-#line 498 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void IncreaseMultiplicity(int Index, int M) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseMultiplicity__SWIG_0(swigCPtr, Index, M);
   }
-#line 534 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void IncreaseMultiplicity(int I1, int I2, int M) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncreaseMultiplicity__SWIG_1(swigCPtr, I1, I2, M);
   }
-#line 548 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void IncrementMultiplicity(int I1, int I2, int M) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IncrementMultiplicity(swigCPtr, I1, I2, M);
   }
-#line 589 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// Add and ParametricTolerance go straight to the native side. The shorter overloads below leave
   /// them to native defaults rather than to values chosen here.
@@ -89,19 +77,15 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_0(swigCPtr, U, M, ParametricTolerance, Add);
   }
 
-#line 610 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnot(double U, int M, double ParametricTolerance) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_1(swigCPtr, U, M, ParametricTolerance);
   }
-#line 630 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnot(double U, int M) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_2(swigCPtr, U, M);
   }
-#line 644 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnot(double U) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnot__SWIG_3(swigCPtr, U);
   }
-#line 676 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// Knots and Mults are passed as native array pointers and are not inspected here. Any mismatch
   /// in their lengths or index ranges can only surface through the pending check that follows.
@@ -110,17 +94,14 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_0(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance, Add);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 706 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Mults, double ParametricTolerance) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_1(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults), ParametricTolerance);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 735 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void InsertKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal Knots, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger Mults) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_InsertKnots__SWIG_2(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(Knots), SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(Mults));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 797 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// The result comes straight from the native call, and this method does not re-raise native
   /// errors. Callers should use the returned flag to tell whether the removal was made.
@@ -129,33 +110,26 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_RemoveKnot(swigCPtr, Index, M, Tolerance);
     return ret;
   }
-#line 841 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void Reverse() {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Reverse(swigCPtr);
   }
-#line 874 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  double ReversedParameter(double U) {
     double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_ReversedParameter(swigCPtr, U);
     return ret;
   }
-#line 921 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void Segment(double U1, double U2) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Segment(swigCPtr, U1, U2);
   }
-#line 966 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetKnot(int Index, double K) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnot__SWIG_0(swigCPtr, Index, K);
   }
-#line 1015 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetKnots(SWIG.SWIGTYPE_p_TColStd_Array1OfReal K) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnots(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1047 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetKnot(int Index, double K, int M) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetKnot__SWIG_1(swigCPtr, Index, K, M);
   }
-#line 1090 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// U is passed by reference, so the native side may overwrite it in place. The caller sees the
   /// adjusted parameter only if no exception is thrown afterwards.
@@ -164,37 +138,29 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_PeriodicNormalization(swigCPtr, ref U);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1126 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetPeriodic() {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPeriodic(swigCPtr);
   }
-#line 1151 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetOrigin(int Index) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetOrigin__SWIG_0(swigCPtr, Index);
   }
-#line 1176 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetOrigin(double U, double Tol) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetOrigin__SWIG_1(swigCPtr, U, Tol);
   }
-#line 1214 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetNotPeriodic() {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetNotPeriodic(swigCPtr);
   }
-#line 1325 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetPole(int Index, gp.gp_Pnt P) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPole__SWIG_0(swigCPtr, Index, gp.gp_Pnt.getCPtr(P));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1360 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetPole(int Index, gp.gp_Pnt P, double Weight) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetPole__SWIG_1(swigCPtr, Index, gp.gp_Pnt.getCPtr(P), Weight);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1394 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void SetWeight(int Index, double Weight) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_SetWeight(swigCPtr, Index, Weight);
   }
-#line 1446 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// FirstModifiedPole and LastModifiedPole are outputs written natively through ref. Their values
   /// are meaningful only when the call returns normally, without the pending check throwing.
@@ -204,7 +170,6 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
-#line 1481 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// ErrorStatus is written through ref by the native side. It is a separate channel from the
   /// pending-exception check, so callers need to inspect both.
@@ -213,27 +178,22 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_MovePointAndTangent(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(Tangent), Tolerance, StartingCondition, EndingCondition, ref ErrorStatus);
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1579 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  bool IsCN(int N) {
     bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsCN(swigCPtr, N);
     return ret;
   }
-#line 1595 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  bool IsClosed() {
     bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsClosed(swigCPtr);
     return ret;
   }
-#line 1614 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  bool IsPeriodic() {
     bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsPeriodic(swigCPtr);
     return ret;
   }
-#line 1623 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  bool IsRational() {
     bool ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_IsRational(swigCPtr);
     return ret;
   }
-#line 1638 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// The native result is wrapped as an opaque SWIG pointer type rather than an enum. The wrapper
   /// is created with ownership set to true.
@@ -242,12 +202,10 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Continuity(swigCPtr), true);
     return ret;
   }
-#line 1652 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int Degree() {
     int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Degree(swigCPtr);
     return ret;
   }
-#line 1693 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// P is a ref parameter, but only its native pointer is passed and P itself is never reassigned.
   /// The caller must therefore pass an already constructed gp_Pnt, which receives the result in
@@ -257,22 +215,18 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D0(swigCPtr, U, gp.gp_Pnt.getCPtr(P));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1734 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void D1(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D1(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1789 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void D2(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D2(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1854 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void D3(double U, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2, ref gp.gp_Vec V3) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_D3(swigCPtr, U, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3));
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 1933 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// Each call returns a new gp_Vec that owns its native memory. Unlike D0 to D3, no
   /// pending-exception check follows this call.
@@ -281,7 +235,6 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DN(swigCPtr, U, N), true);
     return ret;
   }
-#line 1958 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// FromK1 and ToK2 are passed through without any range check here. LocalValue, unlike LocalD0 to
   /// LocalD3, does not re-raise native errors.
@@ -290,52 +243,42 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalValue(swigCPtr, U, FromK1, ToK2), true);
     return ret;
   }
-#line 1992 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD0(double U, int FromK1, int ToK2, ref gp.gp_Pnt P) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD0(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2057 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD1(double U, int FromK1, int ToK2, ref gp.gp_Pnt P, ref gp.gp_Vec V1) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD1(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2132 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD2(double U, int FromK1, int ToK2, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD2(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2218 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocalD3(double U, int FromK1, int ToK2, ref gp.gp_Pnt P, ref gp.gp_Vec V1, ref gp.gp_Vec V2, ref gp.gp_Vec V3) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalD3(swigCPtr, U, FromK1, ToK2, gp.gp_Pnt.getCPtr(P), gp.gp_Vec.getCPtr(V1), gp.gp_Vec.getCPtr(V2), gp.gp_Vec.getCPtr(V3));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2315 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  gp.gp_Vec LocalDN(double U, int FromK1, int ToK2, int N) {
     gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocalDN(swigCPtr, U, FromK1, ToK2, N), true);
     return ret;
   }
-#line 2379 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  gp.gp_Pnt EndPoint() {
     gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_EndPoint(swigCPtr), true);
     return ret;
   }
-#line 2420 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int FirstUKnotIndex() {
     int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_FirstUKnotIndex(swigCPtr);
     return ret;
   }
-#line 2442 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  double FirstParameter() {
     double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_FirstParameter(swigCPtr);
     return ret;
   }
-#line 2470 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  double Knot(int Index) {
     double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Knot(swigCPtr, Index);
     return ret;
   }
-#line 2498 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// K is filled in place through its native pointer. Its size and bounds must already suit the
   /// native call, because nothing here resizes it. Multiplicities, Weights and KnotSequence work
@@ -345,12 +288,10 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Knots(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2528 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void KnotSequence(SWIG.SWIGTYPE_p_TColStd_Array1OfReal K) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_KnotSequence(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(K));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2560 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// The integer returned natively is cast directly to the enum. A value with no named member would
   /// still cast without an error.
@@ -359,17 +300,14 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     GeomAbs.GeomAbs_BSplKnotDistribution ret = (GeomAbs.GeomAbs_BSplKnotDistribution)SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_KnotDistribution(swigCPtr);
     return ret;
   }
-#line 2585 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int LastUKnotIndex() {
     int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LastUKnotIndex(swigCPtr);
     return ret;
   }
-#line 2611 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  double LastParameter() {
     double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LastParameter(swigCPtr);
     return ret;
   }
-#line 2659 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// I1 and I2 are outputs written natively through ref. Their values are set only when no
   /// exception is raised afterwards.
@@ -379,37 +317,30 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
-#line 2703 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void LocateU(double U, double ParametricTolerance, ref int I1, ref int I2) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_LocateU__SWIG_1(swigCPtr, U, ParametricTolerance, ref I1, ref I2);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2737 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int Multiplicity(int Index) {
     int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Multiplicity(swigCPtr, Index);
     return ret;
   }
-#line 2765 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void Multiplicities(SWIG.SWIGTYPE_p_TColStd_Array1OfInteger M) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Multiplicities(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfInteger.getCPtr(M));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2786 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int NbKnots() {
     int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_NbKnots(swigCPtr);
     return ret;
   }
-#line 2802 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  int NbPoles() {
     int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_NbPoles(swigCPtr);
     return ret;
   }
-#line 2827 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  gp.gp_Pnt Pole(int Index) {
     gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Pole(swigCPtr, Index), true);
     return ret;
   }
-#line 2857 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// P is ref for symmetry only, because the reference itself is never replaced. The poles are
   /// written into the existing native array that P already wraps.
@@ -418,32 +349,26 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Poles(swigCPtr, TColgp.TColgp_Array1OfPnt.getCPtr(P));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2878 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  gp.gp_Pnt StartPoint() {
     gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_StartPoint(swigCPtr), true);
     return ret;
   }
-#line 2904 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  double Weight(int Index) {
     double ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Weight(swigCPtr, Index);
     return ret;
   }
-#line 2930 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public unsafe  void Weights(SWIG.SWIGTYPE_p_TColStd_Array1OfReal W) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Weights(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(W));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2963 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe  void Transform(gp.gp_Trsf T) {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Transform(swigCPtr, gp.gp_Trsf.getCPtr(T));
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 2993 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public static unsafe  int MaxDegree() {
     int ret = SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_MaxDegree();
     return ret;
   }
-#line 3032 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// UTolerance is an output written through ref, derived natively from Tolerance3D.
   /// </summary>
@@ -451,7 +376,6 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Resolution(swigCPtr, Tolerance3D, ref UTolerance);
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
-#line 3060 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// The copy is wrapped as a plain Geom_Geometry that owns the new native object. Getting a
   /// Geom_BSplineCurve view back requires DownCast.
@@ -460,7 +384,6 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     Geom_Geometry ret = new Geom_Geometry(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_Copy(swigCPtr), true);
     return ret;
   }
-#line 3111 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// theOther is passed through the Standard_Transient pointer accessor, not through a
   /// Geom_BSplineCurve accessor. The result is returned only after the pending check has passed.
@@ -470,12 +393,10 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
   if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
-#line 3132 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   public override unsafe Standard.Standard_Type DynamicType() {
     Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo680PINVOKE.Geom_BSplineCurve_DynamicType(swigCPtr), true);
     return ret;
   }
-#line 3139 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// Returns null when T is not of this type.
   /// </summary>
@@ -485,7 +406,6 @@ public class Geom_BSplineCurve : Geom_BoundedCurve {
     if (SWIG.BribeNo680PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo680PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
-#line 3166 "D:/OCC/BribeNo/Geom/Geom_BSplineCurve.hxx"
   /// <summary>
   /// The static entry points, TypeOf and MaxDegree, need no instance handle. Each call wraps a
   /// fresh owning Standard_Type.
