@@ -1,7 +1,3 @@
-using Handle_Standard_Type = global::System.Runtime.InteropServices.HandleRef;
-using Handle_HLRBRep_TheInterCSurfaceTool = global::System.Runtime.InteropServices.HandleRef;
-using Handle_HLRBRep_TheCSFunctionOfInterCSurfaceTool = global::System.Runtime.InteropServices.HandleRef;
-
 namespace GeomInt {
 /// <summary>
 /// Every query on this tool is static and takes the multi-line as an argument; an instance only

@@ -1,5 +1,3 @@
-using Handle_Standard_Type = global::System.Runtime.InteropServices.HandleRef;
-using Handle_MMgt_TShared = global::System.Runtime.InteropServices.HandleRef;
 namespace GeomPlate {
 /// <summary>
 /// Managed handle over a native sequence of point constraints; the base class holds the native
