@@ -208,8 +208,7 @@ namespace Geom2d
         }
 
         /// <summary>
-        /// As with the other DownCast methods, a failed cast yields a wrapper over a null pointer,
-        /// not a null reference.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static Geom2d.Geom2d_TrimmedCurve DownCast(Standard.Standard_Transient T)
         {

@@ -57,8 +57,7 @@ namespace GeomAdaptor
         }
 
         /// <summary>
-        /// The result always wraps whatever pointer the native cast returns, so a failed cast gives
-        /// a wrapper around a null pointer, not a null reference.
+        /// Returns null when T is not of this type.
         /// </summary>
         public static GeomAdaptor.GeomAdaptor_HSurface DownCast(Standard.Standard_Transient T)
         {
