@@ -18,9 +18,11 @@ public class V3d_Plane : MMgt.MMgt_TShared {
   }
 
   public V3d_Plane(double theA, double theB, double theC, double theD) : this(BribeNo680PINVOKE.new_V3d_Plane__SWIG_0(theA, theB, theC, theD), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public V3d_Plane(double theA, double theB, double theC) : this(BribeNo680PINVOKE.new_V3d_Plane__SWIG_1(theA, theB, theC), true) {
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public V3d_Plane(double theA, double theB) : this(BribeNo680PINVOKE.new_V3d_Plane__SWIG_2(theA, theB), true) {
@@ -37,6 +39,7 @@ public class V3d_Plane : MMgt.MMgt_TShared {
 
   public void SetPlane(double theA, double theB, double theC, double theD) {
     BribeNo680PINVOKE.V3d_Plane_SetPlane(swigCPtr, theA, theB, theC, theD);
+    if (BribeNo680PINVOKE.SWIGPendingException.Pending) throw BribeNo680PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void Display(V3d_View theView, Quantity.Quantity_Color theColor) {

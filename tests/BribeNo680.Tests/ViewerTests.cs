@@ -133,6 +133,9 @@ public class ViewerTests {
     Assert.False(Red(img.rows[1], 3), "a corner is red");
     Assert.InRange(Count(img, red: true), Width * Height / 10, Width * Height * 9 / 10);
     Assert.True(Count(img, red: false) > 0, "no grid");
+    var clip = new V3d_Plane(0, 0, 1, 0);
+    Assert.Throws<ApplicationException>(() => clip.SetPlane(0, 0, 0, 1));
+    Assert.Throws<ApplicationException>(() => new V3d_Plane(0, 0, 0, 1));
   }
 
   [Fact]
